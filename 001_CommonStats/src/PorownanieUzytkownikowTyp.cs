@@ -1,0 +1,8 @@
+namespace Common.Stats
+{
+    public enum PorownanieUzytkownikowTyp
+    {        
+        Dziennie,
+        Miesiecznie
+    }
+}

@@ -1,0 +1,128 @@
+using Common.Core.View;
+using Common.Enums;
+using Common.Scan;
+using Common.UI;
+using MobOCRV3.DaneFaktury;
+using Meltalix.Business;
+using Meltalix.DB;
+using Meltalix.DB.Model;
+using Meltalix.Lang;
+using Meltalix.Utils.Commons;
+using NHibernate.Linq;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Common.Stats.View.Modules
+{
+    public partial class EfektywnoscBaseWykres : WykresBasePanel
+    {
+        public DateTime DataOd => dataOdEdit.DateTime;
+        public DateTime DataDo => dataDoEdit.DateTime;
+        public string User => usersListEdit.Text;
+        public string Firma => firmaEdit.Text;
+
+        public EfektywnoscBaseWykres() : base()
+        {
+            InitializeComponent();
+
+            dataOdEdit.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            dataDoEdit.DateTime = DateTime.Now;
+        }
+
+        protected override void LoadData()
+        {
+            base.LoadData();
+
+            if (Context == null) return;
+
+            usersListEdit.Properties.Items.AddRange(GetUsers());
+            firmaEdit.Properties.Items.AddRange(DataLoaders.LoadKontrahenci(Context.DbSession, true).Select(q => q.OptimaLogin).ToList());
+        }
+
+        private bool ValidateData()
+        {
+            bool result = true;
+            this.errorProvider.ClearErrors();
+
+            var dataOd = dataOdEdit.DateTime;
+            var dataDo = dataDoEdit.DateTime;
+
+            if (usersListEdit.SelectedIndex < 0)
+            {
+                result = false;
+                this.errorProvider.SetError(usersListEdit, MainLang.select_user);
+            }
+
+            return result;
+        }
+
+        protected override void GenerateWykres()
+        {
+            if (!ValidateData())
+            {
+                CommonDialogs.MessageBoxInfo(MainLang.select_param_chart);
+                return;
+            }
+
+            Context.ShowWaiter("Trwa generowanie wykresu", "Proszę czekać");
+
+            try
+            {
+                LoadChartSource();
+            }
+            catch (Exception error)
+            {
+                CommonDialogs.MessageBoxError(error);
+            }
+            finally
+            {
+                Context.CloseWaiter();
+            }
+        }
+
+        protected virtual void LoadChartSource()
+        {
+        }
+
+        private void ShowOpisCheck_CheckedChanged(object sender, EventArgs e)
+        {
+            userEfektywnoscChart.LabelVisibility = showOpisCheck.Checked;
+            zbiorczyEfektywnoscChart.LabelVisibility = showOpisCheck.Checked;
+        }
+
+        private void FirmaEdit_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            var record = Context.DbSession.Query<Kontrahenci>().FirstOrDefault(g => g.OptimaLogin == firmaEdit.Text);
+
+            if (record == null) return;
+            if (record.Users != null) usersListEdit.SelectedItem = record.Users.Name;
+        }
+
+        protected override void PrintWykres()
+        {
+            if (xtraTabControl1.SelectedTabPageIndex == 0)
+            {
+                userEfektywnoscChart.PrintWykres();
+            }
+            else
+            {
+                zbiorczyEfektywnoscChart.PrintWykres();
+            }
+        }
+
+        private void UsersListEdit_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            firmaEdit.Properties.Items.Clear();
+            firmaEdit.Properties.Items.AddRange(DataLoaders.LoadKontrahenci(Context.DbSession, true)
+                .Where(q => q.Users?.Name == usersListEdit.Text)
+                .Select(q => q.OptimaLogin).ToList());
+        }
+
+        public void ChartTitle(string title)
+        {
+            userEfektywnoscChart.ChartTitle(title);
+            zbiorczyEfektywnoscChart.ChartTitle(title);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using Common.Enums.API;
+using Common.Functions;
+using Meltalix.Robotyzacja.KrsSchema.JI;
+using Meltalix.Robotyzacja.KrsSchema.JM;
+using System;
+using System.Collections.Generic;
+
+namespace Meltalix.Robotyzacja.Krs
+{
+    public class UchwalaPodzialZyskuDokument : KrsFileCore
+    {
+        public override string Nazwa => "Uchwała - podział zysku";
+        readonly string dateFormat = "dd-MM-yyyy";
+        public UchwalaPodzialZyskuDokument() : base("Uchwała - podział zysku.docx") { }
+
+        public override string Generate()
+        {
+            DateTime dataKrs = DateTime.Now;
+            Dictionary<string, string> dic = new Dictionary<string, string>();
+            if (typ == TypJednostkiKrs.Mala)
+            {
+                dic = GenerateJednostkaMala(out dataKrs);
+            }
+            else if (typ == TypJednostkiKrs.Inna)
+            {
+                dic = GenerateJednostkaInna(out dataKrs);
+            }
+
+            string wspolnicy = string.Empty;
+            foreach (var w in this.wspolnicy)
+            {
+                foreach (var b in w.ListaBeneficjentowRzeczywistych)
+                {
+                    var imie = Meltalix.Business.ExternalApi.CRBRApi.GetValue(b, Meltalix.Business.CRBR_v4.ItemsChoiceType1.Imie);
+                    var nazwisko = Meltalix.Business.ExternalApi.CRBRApi.GetValue(b, Meltalix.Business.CRBR_v4.ItemsChoiceType1.Nazwisko);
+
+                    wspolnicy += imie + " " + nazwisko + "              " + "...............................................................\n";
+                }
+            }
+            dic.Add("wspolnicy", wspolnicy);
+            MakeFile(dataKrs, dic);
+            return outputFile;
+        }
+
+        private Dictionary<string, string> GenerateJednostkaMala(out DateTime dataKrs)
+        {
+            JednostkaMala j = (JednostkaMala)jednostka;
+            Dictionary<string, string> dic = new Dictionary<string, string>()
+            {
+                { "data", Converters.DateToString(DataUchwal,dateFormat) }
+            };
+
+            dataKrs = j.Naglowek.OkresOd;
+            if (j.Item.GetType() == typeof(JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala))
+            {
+                JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala item = (JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala)j.Item;
+                dic.Add("rok", j.Naglowek.OkresOd.Year.ToString());
+                dic.Add("miejscowosc", item.P_1.P_1B.Adres.Miejscowosc);
+                dic.Add("nazwaFirmy", item.P_1.P_1A.NazwaFirmy);
+                RZiSJednostkaMala item2 = (RZiSJednostkaMala)j.Item2;
+                if (item2.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
+                {
+                    var rz = (RZiSJednostkaMalaRZiSPor)item2.Item;
+                    dic.Add("kwota", Converters.DecimalToString(rz.J.KwotaA));
+                }
+                else if (item2.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
+                {
+                    var rz = (RZiSJednostkaMalaRZiSKalk)item2.Item;
+                    dic.Add("kwota", Converters.DecimalToString(rz.J.KwotaA));
+                }
+            }
+
+            return dic;
+        }
+
+        private Dictionary<string, string> GenerateJednostkaInna(out DateTime dataKrs)
+        {
+            JednostkaInna j = (JednostkaInna)jednostka;
+            Dictionary<string, string> dic = new Dictionary<string, string>()
+            {
+                { "data", Converters.DateToString(DataUchwal,dateFormat) }
+            };
+
+            dataKrs = j.Naglowek.OkresOd;
+            dic.Add("rok", j.Naglowek.OkresOd.Year.ToString());
+            dic.Add("miejscowosc", j.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1B.Adres.Miejscowosc);
+            dic.Add("nazwaFirmy", j.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1A.NazwaFirmy);
+            if (j.RZiS.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
+            {
+                RZiSJednostkaInnaRZiSPor item = (RZiSJednostkaInnaRZiSPor)j.RZiS.Item;
+                dic.Add("kwota", Common.Functions.Converters.DecimalToString(item.J.KwotaA));
+            }
+            else if (j.RZiS.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
+            {
+                RZiSJednostkaInnaRZiSKalk item = (RZiSJednostkaInnaRZiSKalk)j.RZiS.Item;
+                dic.Add("kwota", Common.Functions.Converters.DecimalToString(item.J.KwotaA));
+            }
+
+            return dic;
+        }
+    }
+}

@@ -1,0 +1,346 @@
+namespace Meltalix.Robotyzacja.KrsSchema.JI
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09" +
+        "/JednostkaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_I : TKwotyPozycji {
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania b_I_1Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania b_I_2Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        private RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3 b_I_3Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania b_I_4Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+        
+        public RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_I() {
+            this.pozycjaUszczegolawiajaca_5Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_4Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3Field = new RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3();
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_2Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_1 {
+            get {
+                return this.b_I_1Field;
+            }
+            set {
+                this.b_I_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_2 {
+            get {
+                return this.b_I_2Field;
+            }
+            set {
+                this.b_I_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        public RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3 B_I_3 {
+            get {
+                return this.b_I_3Field;
+            }
+            set {
+                this.b_I_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_4 {
+            get {
+                return this.b_I_4Field;
+            }
+            set {
+                this.b_I_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09" +
+        "/JednostkaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3 : TKwotyPozycji {
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania b_I_3_AField;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3B_I_3_B b_I_3_BField;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        public RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3() {
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_BField = new RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3B_I_3_B();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_AField = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_A {
+            get {
+                return this.b_I_3_AField;
+            }
+            set {
+                this.b_I_3_AField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3B_I_3_B B_I_3_B {
+            get {
+                return this.b_I_3_BField;
+            }
+            set {
+                this.b_I_3_BField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09" +
+        "/JednostkaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3B_I_3_B : TKwotyPozycji {
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_1Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_2Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_3Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_4Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_5Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_6Field;
+        
+        public RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3B_I_3_B() {
+            this.pozycjaUszczegolawiajaca_6Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_B_5Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_5Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_B_4Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_B_3Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_B_2Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_I_3_B_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_1 {
+            get {
+                return this.b_I_3_B_1Field;
+            }
+            set {
+                this.b_I_3_B_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_2 {
+            get {
+                return this.b_I_3_B_2Field;
+            }
+            set {
+                this.b_I_3_B_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_3 {
+            get {
+                return this.b_I_3_B_3Field;
+            }
+            set {
+                this.b_I_3_B_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_4 {
+            get {
+                return this.b_I_3_B_4Field;
+            }
+            set {
+                this.b_I_3_B_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_5 {
+            get {
+                return this.b_I_3_B_5Field;
+            }
+            set {
+                this.b_I_3_B_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_6 {
+            get {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Meltalix.Robotyzacja.KrsSchema.JI {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedn" +
+        "ostkaInnaStruktury")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ZestZmianWKapitaleJednostkaInnaIAIA_3IA_3_1IA_3_1_B : TKwotyPozycji {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania iA_3_1_B_1Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_3IA_3_1IA_3_1_B() {
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.iA_3_1_B_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania IA_3_1_B_1 {
+            get {
+                return this.iA_3_1_B_1Field;
+            }
+            set {
+                this.iA_3_1_B_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+    }
+}

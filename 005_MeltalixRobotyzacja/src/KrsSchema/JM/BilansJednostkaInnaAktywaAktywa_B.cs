@@ -1,0 +1,138 @@
+namespace Meltalix.Robotyzacja.KrsSchema.JM {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/0" +
+        "9/JednostkaInnaStruktury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaInnaAktywaAktywa_B : TKwotyPozycji {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private BilansJednostkaInnaAktywaAktywa_BAktywa_B_I aktywa_B_IField;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private BilansJednostkaInnaAktywaAktywa_BAktywa_B_II aktywa_B_IIField;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        private BilansJednostkaInnaAktywaAktywa_BAktywa_B_III aktywa_B_IIIField;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania aktywa_B_IVField;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+        
+        public BilansJednostkaInnaAktywaAktywa_B() {
+            this.pozycjaUszczegolawiajaca_5Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_IVField = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_IIIField = new BilansJednostkaInnaAktywaAktywa_BAktywa_B_III();
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_IIField = new BilansJednostkaInnaAktywaAktywa_BAktywa_B_II();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_IField = new BilansJednostkaInnaAktywaAktywa_BAktywa_B_I();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaAktywaAktywa_BAktywa_B_I Aktywa_B_I {
+            get {
+                return this.aktywa_B_IField;
+            }
+            set {
+                this.aktywa_B_IField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaAktywaAktywa_BAktywa_B_II Aktywa_B_II {
+            get {
+                return this.aktywa_B_IIField;
+            }
+            set {
+                this.aktywa_B_IIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaAktywaAktywa_BAktywa_B_III Aktywa_B_III {
+            get {
+                return this.aktywa_B_IIIField;
+            }
+            set {
+                this.aktywa_B_IIIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_IV {
+            get {
+                return this.aktywa_B_IVField;
+            }
+            set {
+                this.aktywa_B_IVField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace Meltalix.Robotyzacja.KrsSchema.JM
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3 : TKwotyPozycji {
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3Aktywa_B_II_3_A aktywa_B_II_3_AField;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania aktywa_B_II_3_BField;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        private TPozycjaSprawozdania aktywa_B_II_3_CField;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania aktywa_B_II_3_DField;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+        
+        public BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3() {
+            this.pozycjaUszczegolawiajaca_5Field = new List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_II_3_DField = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_II_3_CField = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_3Field = new List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_II_3_BField = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new List<TKwotyPozycjiSprawozdania>();
+            this.aktywa_B_II_3_AField = new BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3Aktywa_B_II_3_A();
+            this.pozycjaUszczegolawiajaca_1Field = new List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3Aktywa_B_II_3_A Aktywa_B_II_3_A {
+            get {
+                return this.aktywa_B_II_3_AField;
+            }
+            set {
+                this.aktywa_B_II_3_AField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_II_3_B {
+            get {
+                return this.aktywa_B_II_3_BField;
+            }
+            set {
+                this.aktywa_B_II_3_BField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_II_3_C {
+            get {
+                return this.aktywa_B_II_3_CField;
+            }
+            set {
+                this.aktywa_B_II_3_CField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_II_3_D {
+            get {
+                return this.aktywa_B_II_3_DField;
+            }
+            set {
+                this.aktywa_B_II_3_DField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+}

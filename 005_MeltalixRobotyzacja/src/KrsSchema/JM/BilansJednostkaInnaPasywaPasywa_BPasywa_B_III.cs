@@ -1,0 +1,138 @@
+namespace Meltalix.Robotyzacja.KrsSchema.JM {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/J" +
+        "ednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywaPasywa_BPasywa_B_III : TKwotyPozycji {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_1 pasywa_B_III_1Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_2 pasywa_B_III_2Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        private BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_3 pasywa_B_III_3Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania pasywa_B_III_4Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+        
+        public BilansJednostkaInnaPasywaPasywa_BPasywa_B_III() {
+            this.pozycjaUszczegolawiajaca_5Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.pasywa_B_III_4Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.pasywa_B_III_3Field = new BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_3();
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.pasywa_B_III_2Field = new BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_2();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.pasywa_B_III_1Field = new BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_1();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_1 Pasywa_B_III_1 {
+            get {
+                return this.pasywa_B_III_1Field;
+            }
+            set {
+                this.pasywa_B_III_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_2 Pasywa_B_III_2 {
+            get {
+                return this.pasywa_B_III_2Field;
+            }
+            set {
+                this.pasywa_B_III_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_3 Pasywa_B_III_3 {
+            get {
+                return this.pasywa_B_III_3Field;
+            }
+            set {
+                this.pasywa_B_III_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_B_III_4 {
+            get {
+                return this.pasywa_B_III_4Field;
+            }
+            set {
+                this.pasywa_B_III_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace Meltalix.Robotyzacja.KrsSchema.JM {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/J" +
+        "ednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_1Pasywa_B_III_1_A : TKwotyPozycji {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania pasywa_B_III_1_A_1Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania pasywa_B_III_1_A_2Field;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_1Pasywa_B_III_1_A() {
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.pasywa_B_III_1_A_2Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.pasywa_B_III_1_A_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_B_III_1_A_1 {
+            get {
+                return this.pasywa_B_III_1_A_1Field;
+            }
+            set {
+                this.pasywa_B_III_1_A_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_B_III_1_A_2 {
+            get {
+                return this.pasywa_B_III_1_A_2Field;
+            }
+            set {
+                this.pasywa_B_III_1_A_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+}

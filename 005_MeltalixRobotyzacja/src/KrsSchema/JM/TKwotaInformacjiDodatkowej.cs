@@ -1,0 +1,85 @@
+namespace Meltalix.Robotyzacja.KrsSchema.JM
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Defin" +
+        "icjeTypySprawozdaniaFinansowe/")]
+    public class TKwotaInformacjiDodatkowej
+    {
+
+        private decimal kwotaAField;
+
+        private decimal kwotaBField;
+
+        private bool kwotaBFieldSpecified;
+
+        private decimal kwotaCField;
+
+        private bool kwotaCFieldSpecified;
+
+        public decimal KwotaA
+        {
+            get
+            {
+                return this.kwotaAField;
+            }
+            set
+            {
+                this.kwotaAField = value;
+            }
+        }
+
+        public decimal KwotaB
+        {
+            get
+            {
+                return this.kwotaBField;
+            }
+            set
+            {
+                this.kwotaBField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KwotaBSpecified
+        {
+            get
+            {
+                return this.kwotaBFieldSpecified;
+            }
+            set
+            {
+                this.kwotaBFieldSpecified = value;
+            }
+        }
+
+        public decimal KwotaC
+        {
+            get
+            {
+                return this.kwotaCField;
+            }
+            set
+            {
+                this.kwotaCField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KwotaCSpecified
+        {
+            get
+            {
+                return this.kwotaCFieldSpecified;
+            }
+            set
+            {
+                this.kwotaCFieldSpecified = value;
+            }
+        }
+    }
+}

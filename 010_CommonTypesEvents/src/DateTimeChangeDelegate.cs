@@ -1,0 +1,4 @@
+namespace Common.Types.Events
+{
+    public delegate void DateTimeChangeDelegate(DateTimeChangeEvent e);
+}

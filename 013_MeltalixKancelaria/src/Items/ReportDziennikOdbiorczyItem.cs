@@ -1,0 +1,13 @@
+namespace Meltalix.Kancelaria.Items
+{
+    public class ReportDziennikOdbiorczyItem
+    {
+        public string Lp { get; set; } = string.Empty;
+        public string Data { get; set; } = string.Empty;
+        public string OdKogo { get; set; } = string.Empty;
+        public string Tresc { get; set; } = string.Empty;
+        public string NrNadawczy { get; set; } = string.Empty;
+        public string NrOdpowiedzi { get; set; } = string.Empty;
+        public string Uwagi { get; set; } = string.Empty;
+    }
+}
