@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 
 namespace Meltalix.Data.Helpers;
@@ -39,7 +40,7 @@ public class PatternBuilder
                 return "[a-zA-Z]+";
             if (CharIsSpecial(c))
             {
-                return $"[{c}]";
+                return c == '\\' || c == '^' ? @"\" + c : $"[{c}]";
             }
             return c.ToString();
         }

@@ -87,7 +87,7 @@ namespace Meltalix.Data.Items
             get
             {
                 string st = TypStr;
-                if (!string.IsNullOrEmpty(ImieNazwisko))
+                if (!string.IsNullOrEmpty(ImieNazwisko) && Typ != TypDeklaracji.UBZPENIA && Typ != TypDeklaracji.ZUS)
                     st += " (" + ImieNazwisko + ")";
 
                 return st;

@@ -1,5 +1,4 @@
 using Common.Enums;
-using Meltalix.Common.Interface;
 using Meltalix.DB.Model;
 using Meltalix.Data.Interfaces;
 using System;

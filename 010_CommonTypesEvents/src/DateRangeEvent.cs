@@ -1,0 +1,7 @@
+namespace Common.Types.Events
+{
+    /// <summary>Zdarzenie zmiany zakresu dat.</summary>
+    public class DateRangeEvent
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.Types.Events
+{
+    /// <summary>Zdarzenie zmiany daty.</summary>
+    public class DateTimeChangeEvent
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace Meltalix.Data.Items
+{
+    /// <summary>Zdarzenie obiektu tworzącego dokumenty w Fk.</summary>
+    public delegate void CreatorEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace Meltalix.Data.Items
+{
+    /// <summary>Status złożenia deklaracji w Fk.</summary>
+    public enum DeklStatus
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Meltalix.Data.ProgramFkItems
+{
+    /// <summary>Zapis rejestru VAT w programie Fk.</summary>
+    public class RejestrVatItem
+    {
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Common.Functions
+{
+    /// <summary>Konwersje wartości.</summary>
+    public static class Converters
+    {
+        private static readonly byte[] salt = Encoding.ASCII.GetBytes("Meltalix.Converters");
+
+        /// <summary>Zamienia datę na tekst (domyślnie yyyy-MM-dd, postać bezpieczna dla zapytań SQL).</summary>
+        public static string DateToString(this DateTime d, string format = "yyyy-MM-dd")
+        {
+            return d.ToString(format, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Szyfruje tekst (AES), wynik w Base64.</summary>
+        public static string Encrypt(this string text)
+        {
+            if (string.IsNullOrEmpty(text))
+                return string.Empty;
+            using (var aes = CreateAes())
+            using (var ms = new MemoryStream())
+            {
+                ms.Write(aes.IV, 0, aes.IV.Length);
+                using (var cs = new CryptoStream(ms, aes.CreateEncryptor(), CryptoStreamMode.Write))
+                {
+                    var bytes = Encoding.UTF8.GetBytes(text);
+                    cs.Write(bytes, 0, bytes.Length);
+                }
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        /// <summary>Odszyfrowuje tekst zaszyfrowany przez <see cref="Encrypt"/>.</summary>
+        public static string Decrypt(this string text)
+        {
+            if (string.IsNullOrEmpty(text))
+                return string.Empty;
+            var data = Convert.FromBase64String(text);
+            using (var aes = CreateAes())
+            {
+                var iv = new byte[aes.BlockSize / 8];
+                Array.Copy(data, iv, iv.Length);
+                aes.IV = iv;
+                using (var dec = aes.CreateDecryptor())
+                {
+                    var plain = dec.TransformFinalBlock(data, iv.Length, data.Length - iv.Length);
+                    return Encoding.UTF8.GetString(plain);
+                }
+            }
+        }
+
+        private static Aes CreateAes()
+        {
+            var aes = Aes.Create();
+            using (var kdf = new Rfc2898DeriveBytes("Meltalix", salt, 1000))
+                aes.Key = kdf.GetBytes(32);
+            aes.GenerateIV();
+            return aes;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+
+namespace Common.UI
+{
+    /// <summary>Wspólne okna komunikatów.</summary>
+    public static class CommonDialogs
+    {
+        /// <summary>Pokazuje informację.</summary>
+        public static void MessageBoxInfo(string msg)
+        {
+            MessageBox.Show(msg, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Pokazuje błąd.</summary>
+        public static void MessageBoxError(string msg)
+        {
+            MessageBox.Show(msg, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>Pokazuje błąd wyjątku.</summary>
+        public static void MessageBoxError(Exception ex)
+        {
+            MessageBoxError(ex.Message);
+        }
+    }
+}

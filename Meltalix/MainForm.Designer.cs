@@ -1,0 +1,85 @@
+namespace Meltalix
+{
+    partial class MainForm
+    {
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.MenuStrip mainMenu;
+        private System.Windows.Forms.ToolStripMenuItem programMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem zakonczMenuItem;
+        private System.Windows.Forms.DataGridView klienciGrid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nazwaColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nipColumn;
+        private System.Windows.Forms.BindingSource klienciBindingSource;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel userStatusLabel;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.mainMenu = new System.Windows.Forms.MenuStrip();
+            this.programMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.zakonczMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.klienciGrid = new System.Windows.Forms.DataGridView();
+            this.nazwaColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.nipColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.klienciBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.userStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.SuspendLayout();
+            // 
+            // mainMenu
+            // 
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem });
+            // 
+            // programMenuItem
+            // 
+            this.programMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.zakonczMenuItem });
+            this.programMenuItem.Text = "Program";
+            // 
+            // zakonczMenuItem
+            // 
+            this.zakonczMenuItem.Text = "Zakończ";
+            this.zakonczMenuItem.Click += new System.EventHandler(this.ZakonczMenuItem_Click);
+            // 
+            // klienciGrid
+            // 
+            this.klienciGrid.AllowUserToAddRows = false;
+            this.klienciGrid.AllowUserToDeleteRows = false;
+            this.klienciGrid.AutoGenerateColumns = false;
+            this.klienciGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.nazwaColumn, this.nipColumn });
+            this.klienciGrid.DataSource = this.klienciBindingSource;
+            this.klienciGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.klienciGrid.MultiSelect = false;
+            this.klienciGrid.ReadOnly = true;
+            this.klienciGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
+            // nazwaColumn
+            // 
+            this.nazwaColumn.DataPropertyName = "Nazwa";
+            this.nazwaColumn.HeaderText = "Nazwa";
+            this.nazwaColumn.Width = 400;
+            // 
+            // nipColumn
+            // 
+            this.nipColumn.DataPropertyName = "NIP";
+            this.nipColumn.HeaderText = "NIP";
+            this.nipColumn.Width = 150;
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.userStatusLabel });
+            // 
+            // MainForm
+            // 
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.klienciGrid);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.mainMenu);
+            this.MainMenuStrip = this.mainMenu;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Meltalix - klienci biura";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Diagnostics;
+using Meltalix.Data.Interfaces;
+using Meltalix.DB.Model;
+using NHibernate;
+
+namespace Meltalix.Business
+{
+    /// <summary>Kontekst aplikacji: sesja bazy i zalogowany użytkownik.</summary>
+    public class ContextApp : IContextApp
+    {
+        public ContextApp(ISession session, Users user)
+        {
+            DbSession = session;
+            LoginUser = user;
+        }
+
+        public ISession DbSession { get; private set; }
+
+        public Users LoginUser { get; private set; }
+
+        /// <summary>Dodaje wydarzenie do głównego loga systemu (nasłuchy Trace z pliku konfiguracyjnego).</summary>
+        public void AddLog(string msg)
+        {
+            Trace.TraceInformation("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}", DateTime.Now, LoginUser?.Name, msg);
+            Trace.Flush();
+        }
+
+        /// <summary>Dodaje błąd do głównego loga systemu.</summary>
+        public void AddLogEx(string msg, Exception ex)
+        {
+            Trace.TraceError("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}: {3}", DateTime.Now, LoginUser?.Name, msg, ex);
+            Trace.Flush();
+        }
+
+        /// <summary>Wysyłka wzorców numerów dokumentów: usługa wzorców nie jest częścią programu.</summary>
+        public void SendWzorceSoap(string nip, string dok)
+        {
+            throw new NotSupportedException("Brak usługi wzorców dokumentów.");
+        }
+    }
+}

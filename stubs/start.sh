@@ -1,0 +1,10 @@
+#!/bin/sh
+# Start programu z tym, czego potrzebuje ze stubs/: buduje rozwiązanie, zakłada bazę demonstracyjną
+# (stubs/Demo) i uruchamia program pod Mono (pod xvfb-run, gdy nie ma ekranu).
+set -e
+cd "$(dirname "$0")/.."
+dotnet build Meltalix.sln -v q -nologo
+cd Meltalix/bin/Debug/net48
+export MONO_IOMAP=all
+mono ../../../../stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.config
+if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Meltalix.exe; fi
