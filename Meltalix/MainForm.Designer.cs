@@ -6,6 +6,11 @@ namespace Meltalix
         private System.Windows.Forms.MenuStrip mainMenu;
         private System.Windows.Forms.ToolStripMenuItem programMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zakonczMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem zalogujFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
+        private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn nazwaColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nipColumn;
@@ -19,6 +24,11 @@ namespace Meltalix
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.programMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zakonczMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.zalogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
             this.nazwaColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nipColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -29,7 +39,7 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem });
             // 
             // programMenuItem
             // 
@@ -41,12 +51,27 @@ namespace Meltalix
             this.zakonczMenuItem.Text = "Zakończ";
             this.zakonczMenuItem.Click += new System.EventHandler(this.ZakonczMenuItem_Click);
             // 
+            // fkMenuItem
+            // 
+            this.fkMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.zalogujFkMenuItem, this.wylogujFkMenuItem });
+            this.fkMenuItem.Text = "Program Fk";
+            // 
+            // zalogujFkMenuItem
+            // 
+            this.zalogujFkMenuItem.Text = "Zaloguj do firmy klienta";
+            this.zalogujFkMenuItem.Click += new System.EventHandler(this.ZalogujFkMenuItem_Click);
+            // 
+            // wylogujFkMenuItem
+            // 
+            this.wylogujFkMenuItem.Text = "Wyloguj";
+            this.wylogujFkMenuItem.Click += new System.EventHandler(this.WylogujFkMenuItem_Click);
+            // 
             // klienciGrid
             // 
             this.klienciGrid.AllowUserToAddRows = false;
             this.klienciGrid.AllowUserToDeleteRows = false;
             this.klienciGrid.AutoGenerateColumns = false;
-            this.klienciGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.nazwaColumn, this.nipColumn });
+            this.klienciGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.nazwaColumn, this.nipColumn, this.loginFkColumn });
             this.klienciGrid.DataSource = this.klienciBindingSource;
             this.klienciGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.klienciGrid.MultiSelect = false;
@@ -65,9 +90,15 @@ namespace Meltalix
             this.nipColumn.HeaderText = "NIP";
             this.nipColumn.Width = 150;
             // 
+            // loginFkColumn
+            // 
+            this.loginFkColumn.DataPropertyName = "OptimaLogin";
+            this.loginFkColumn.HeaderText = "Firma w Fk";
+            this.loginFkColumn.Width = 150;
+            // 
             // statusStrip
             // 
-            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.userStatusLabel });
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.userStatusLabel, this.fkStatusLabel });
             // 
             // MainForm
             // 

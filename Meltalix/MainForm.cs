@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
+using Common.FK.Core;
+using Common.UI;
 using Meltalix.Business;
+using Meltalix.Data.Interfaces;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 
@@ -10,6 +13,7 @@ namespace Meltalix
     public partial class MainForm : Form
     {
         private readonly ContextApp context;
+        private IProgramFKClass fk;
 
         public MainForm(ContextApp context)
         {
@@ -33,6 +37,26 @@ namespace Meltalix
         private void ZakonczMenuItem_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void ZalogujFkMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedKlient == null)
+                return;
+            fk?.Wyloguj();
+            fk = LoginFkCore.LoginFirm(context, SelectedKlient.OptimaLogin);
+            if (fk == null)
+                return;
+            var firma = fk.GetFirmaDane(true);
+            fkStatusLabel.Text = "Fk: " + firma.NazwaProgramFK;
+            CommonDialogs.MessageBoxInfo($"Zalogowano do firmy {firma.NazwaProgramFK}: {firma.Nazwa1}, NIP {firma.NIP}, kontrahentów: {fk.KontrahenciList.Count}.");
+        }
+
+        private void WylogujFkMenuItem_Click(object sender, EventArgs e)
+        {
+            fk?.Wyloguj();
+            fk = null;
+            fkStatusLabel.Text = string.Empty;
         }
     }
 }

@@ -67,4 +67,18 @@ namespace Common.Enums
         ScCashFdMain,
         InsertNexo
     }
+
+    /// <summary>Program Fk (księgowy) biura.</summary>
+    public enum ProgramFKTyp
+    {
+        [Description("InsERT nexo")]
+        InsertNexo
+    }
+
+    /// <summary>Rodzaj rejestru VAT.</summary>
+    public enum TypRejestru
+    {
+        Sprzedaz,
+        Zakup
+    }
 }

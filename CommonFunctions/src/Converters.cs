@@ -54,6 +54,19 @@ namespace Common.Functions
             }
         }
 
+        /// <summary>Tworzy obiekt typu T z wartościami właściwości o tych samych nazwach co w obiekcie źródłowym.</summary>
+        public static T As<T>(object src) where T : new()
+        {
+            var result = new T();
+            foreach (var prop in src.GetType().GetProperties())
+            {
+                var target = typeof(T).GetProperty(prop.Name);
+                if (target != null && target.CanWrite && prop.CanRead && target.PropertyType.IsAssignableFrom(prop.PropertyType))
+                    target.SetValue(result, prop.GetValue(src));
+            }
+            return result;
+        }
+
         private static Aes CreateAes()
         {
             var aes = Aes.Create();

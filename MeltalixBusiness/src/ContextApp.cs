@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
+using Common.Enums;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB.Model;
 using NHibernate;
@@ -14,6 +16,9 @@ namespace Meltalix.Business
             DbSession = session;
             LoginUser = user;
         }
+
+        /// <summary>Program Fk biura (ustawienie ProgramFK w pliku konfiguracyjnym programu).</summary>
+        public static ProgramFKTyp PROGRAM_TYP { get; set; } = (ProgramFKTyp)Enum.Parse(typeof(ProgramFKTyp), ConfigurationManager.AppSettings["ProgramFK"] ?? nameof(ProgramFKTyp.InsertNexo));
 
         public ISession DbSession { get; private set; }
 

@@ -1,9 +1,23 @@
+using Common.FK.Items.Interfaces;
 using Meltalix.Data.Interfaces;
 
 namespace Meltalix.Data.Items
 {
     /// <summary>Kontrahent w programie Fk.</summary>
-    public class KontrahentItem : IAddedObject
+    public class KontrahentItem : IKontrahentItem, IAddedObject
     {
+        public int ID { get; set; }
+        public string Nazwa { get; set; }
+        public string NazwaSkrot { get; set; }
+        public string Akronim { get; set; }
+        public string NIP { get; set; }
+        public string Regon { get; set; }
+        public string Ulica { get; set; }
+        public string NrDomu { get; set; }
+        public string NrLokalu { get; set; }
+        public string KodPocztowy { get; set; }
+        public string Miejscowosc { get; set; }
+        public string Email { get; set; }
+        public string Telefon { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Meltalix.DB.Model
         public virtual int ID { get; set; }
         public virtual string Nazwa { get; set; }
         public virtual string NIP { get; set; }
+        /// <summary>Nazwa firmy klienta w programie Fk.</summary>
+        public virtual string OptimaLogin { get; set; }
     }
 }

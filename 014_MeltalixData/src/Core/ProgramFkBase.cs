@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using Common.Enums;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+
+namespace Meltalix.Data
+{
+    /// <summary>Podstawa klas programów Fk: kontekst, zalogowany operator, lista firm, ostatni błąd.</summary>
+    public abstract class ProgramFkBase
+    {
+        private Exception error;
+
+        public IContextApp ContextApp { get; private set; }
+
+        /// <summary>Operator zalogowany do programu Fk.</summary>
+        public string USER { get; set; }
+
+        /// <summary>Hasło operatora programu Fk.</summary>
+        public string PASS { get; set; }
+
+        /// <summary>Ostatni błąd programu Fk; gdy operacja nie podała przyczyny - błąd ogólny.</summary>
+        public Exception Error
+        {
+            get { return error ?? new Exception("Operacja w programie Fk nie powiodła się."); }
+            protected set { error = value; }
+        }
+
+        public virtual void Init(IContextApp contextApp)
+        {
+            ContextApp = contextApp;
+        }
+
+        /// <summary>Firmy (bazy) programu Fk do wyboru w oknie logowania.</summary>
+        public List<string> Firmy
+        {
+            get { return GetFirmyAll(); }
+        }
+
+        protected abstract List<string> GetFirmyAll();
+
+        /// <summary>Ciąg połączenia z SQL Serverem programu Fk; pusta baza - bez katalogu.</summary>
+        protected string GetConnectionString(string server, string database, string user, string password, bool winAuth)
+        {
+            return new SqlConnectionVars(DbType.SQL_SERVER) { Server = server, DbName = database, User = user, Password = password, WinAuth = winAuth }.GetConnString();
+        }
+    }
+}

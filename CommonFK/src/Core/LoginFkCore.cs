@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+using Common.Enums;
+using Common.InsertNexo;
+using Common.InsertNexo.Dialogs;
+using Meltalix.Business;
+using Meltalix.Data.Interfaces;
+
+namespace Common.FK.Core
+{
+    /// <summary>Logowanie do firmy programu Fk biura (<see cref="ContextApp.PROGRAM_TYP"/>).</summary>
+    public static class LoginFkCore
+    {
+        /// <summary>Loguje do podanej firmy; null, gdy się nie udało.</summary>
+        public static IProgramFKClass LoginFirm(ContextApp contextApp, string firma)
+        {
+            switch (ContextApp.PROGRAM_TYP)
+            {
+                case ProgramFKTyp.InsertNexo:
+                    var nexo = new InsertNexoClass();
+                    nexo.Init(contextApp);
+                    using (var dialog = new LoginNexoDialogBase(nexo) { Context = contextApp })
+                    {
+                        dialog.SetDefaultFirma(firma);
+                        return dialog.ShowDialog() == DialogResult.OK ? nexo : null;
+                    }
+            }
+            return null;
+        }
+    }
+}

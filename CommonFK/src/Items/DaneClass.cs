@@ -1,0 +1,9 @@
+namespace Common.FK.Items
+{
+    /// <summary>Pozycja słownika programu Fk: nazwa i wartość.</summary>
+    public class DaneClass
+    {
+        public string Nazwa { get; set; }
+        public int Wartosc { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.FK.Items
+{
+    /// <summary>Nota odsetkowa z programu Fk.</summary>
+    public class NotaOdsetkItem
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telrivan.API.Items
+{
+    /// <summary>Bank w programie Fk.</summary>
+    public class BankItem
+    {
+    }
+}
