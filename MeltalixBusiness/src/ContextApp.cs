@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
 using Common.Enums;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB.Model;
@@ -11,6 +13,8 @@ namespace Meltalix.Business
     /// <summary>Kontekst aplikacji: sesja bazy i zalogowany użytkownik.</summary>
     public class ContextApp : IContextApp
     {
+        private Form waiter;
+
         public ContextApp(ISession session, Users user)
         {
             DbSession = session;
@@ -36,6 +40,23 @@ namespace Meltalix.Business
         {
             Trace.TraceError("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}: {3}", DateTime.Now, LoginUser?.Name, msg, ex);
             Trace.Flush();
+        }
+
+        /// <summary>Pokazuje okno oczekiwania z komunikatem.</summary>
+        public void ShowWaiter(string msg, string caption)
+        {
+            CloseWaiter();
+            waiter = new Form { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, ControlBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterScreen, ClientSize = new Size(320, 70) };
+            waiter.Controls.Add(new Label { Text = msg, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
+            waiter.Show();
+            waiter.Refresh();
+        }
+
+        /// <summary>Zamyka okno oczekiwania.</summary>
+        public void CloseWaiter()
+        {
+            waiter?.Close();
+            waiter = null;
         }
 
         /// <summary>Wysyłka wzorców numerów dokumentów: usługa wzorców nie jest częścią programu.</summary>
