@@ -1,6 +1,7 @@
 // Zamiennik (stand-in) SQL Servera: sterownik NHibernate nad Mono.Data.Sqlite.
 // Uzupełnia to, czego SQLite nie ma z T-SQL używanego w programie:
-// DATEDIFF(część, od, do) jako funkcja SQLite oraz ISNULL(a, b) przekazywane jako IFNULL.
+// DATEDIFF(część, od, do) jako funkcja SQLite, ISNULL(a, b) przekazywane jako IFNULL.
+// Jego polecenia podają typ kolumny wyniku, która ma sam NULL (TypedNullCommand).
 using System;
 using System.Data;
 using System.Data.Common;
@@ -30,6 +31,8 @@ namespace Meltalix.Stubs.Sqlite
         public override string NamedPrefix => "@";
         public override bool SupportsMultipleOpenReaders => false;
         public override bool SupportsMultipleQueries => true;
+
+        public override DbCommand CreateCommand() => new TypedNullCommand(base.CreateCommand());
 
         public override DbCommand GenerateCommand(CommandType type, SqlString sqlString, SqlType[] parameterTypes)
         {

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Meltalix.DB.Model
 {
     /// <summary>Kontrahent (klient) biura.</summary>
@@ -8,5 +10,6 @@ namespace Meltalix.DB.Model
         public virtual string NIP { get; set; }
         /// <summary>Nazwa firmy klienta w programie Fk.</summary>
         public virtual string OptimaLogin { get; set; }
+        public virtual IList<PodatnikParametry> PodatnikParametry { get; set; } = new List<PodatnikParametry>();
     }
 }

@@ -1,0 +1,9 @@
+namespace Common.Enums
+{
+    /// <summary>Rodzaj sesji pracy zapisywanej w statystykach.</summary>
+    public enum TypStatystyk
+    {
+        KsiegowanieDokumentow,
+        PoprawianieDokumentow
+    }
+}
