@@ -6,6 +6,7 @@ using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using Meltalix.Robotyzacja.Dialogs;
 
 namespace Meltalix
 {
@@ -57,6 +58,12 @@ namespace Meltalix
             fk?.Wyloguj();
             fk = null;
             fkStatusLabel.Text = string.Empty;
+        }
+
+        private void EzlaPobierzMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new EZwolnieniaDialog(context, fk))
+                dialog.ShowDialog(this);
         }
     }
 }

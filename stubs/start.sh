@@ -7,4 +7,6 @@ dotnet build Meltalix.sln -v q -nologo
 cd Meltalix/bin/Debug/net48
 export MONO_IOMAP=all
 mono ../../../../stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.config
+# zamiennik usługi e-ZLA (port z EZlaUrl w Meltalix.exe.config); działa w tle do zamknięcia
+mono ../../../../stubs/EZla/bin/Debug/net48/EZla.Stubs.exe 8740 &
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Meltalix.exe; fi

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Net.NetworkInformation;
 
 namespace Common.Functions
 {
@@ -15,6 +16,12 @@ namespace Common.Functions
             if (field != null && Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) is DescriptionAttribute attr)
                 return attr.Description;
             return value.ToString();
+        }
+
+        /// <summary>Czy jest dostępne połączenie sieciowe.</summary>
+        public static bool NetworkAvailable()
+        {
+            return NetworkInterface.GetIsNetworkAvailable();
         }
     }
 }

@@ -1,9 +1,11 @@
 // Zamiennik (stand-in) danych biura: zakłada bazę programu z jego ustawień i, gdy jest pusta,
 // wpisuje kilku użytkowników i klientów do prób. Uruchamiany przez stubs/start.sh przed programem.
 using System;
+using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Common.Enums;
+using Common.Functions;
 using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
@@ -29,9 +31,12 @@ namespace Meltalix.Demo
                 }
                 foreach (var name in new[] { "admin", "anna", "piotr" })
                     session.Save(new Users { Name = name });
-                session.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos Sp. z o.o.", NIP = "5260250274", OptimaLogin = "Piekarnia" });
-                session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis" });
-                session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro" });
+                // Loginy e-ZLA jak w danych zamiennika stubs/EZla/ezla.xml; Auto-Serwis zapisuje pliki w swoim katalogu dokumentów.
+                var folderAutoSerwis = Path.GetFullPath(Path.Combine("Dokumenty", "Auto-Serwis"));
+                Directory.CreateDirectory(folderAutoSerwis);
+                session.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos Sp. z o.o.", NIP = "5260250274", OptimaLogin = "Piekarnia", LoginEZLA = "piekarnia.klos", HasloELZA = "Ezla-Piekarnia1".Encrypt(), HasloZipELZA = "zip-piekarnia".Encrypt() });
+                session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis", LoginEZLA = "autoserwis.nowak", HasloELZA = "Ezla-AutoSerwis1".Encrypt(), HasloZipELZA = "zip-autoserwis".Encrypt(), ZapiszDoDokumentow = true, FolderDokumentow = folderAutoSerwis });
+                session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro", LoginEZLA = "horyzont.biuro", HasloELZA = "Ezla-Horyzont1".Encrypt(), HasloZipELZA = "zip-horyzont".Encrypt() });
                 session.Save(new Kontrahenci { Nazwa = "Zakład Stolarski Dąb", NIP = "6462933516", OptimaLogin = "Zakład" });
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };

@@ -8,5 +8,15 @@ namespace Meltalix.DB.Model
         public virtual string NIP { get; set; }
         /// <summary>Nazwa firmy klienta w programie Fk.</summary>
         public virtual string OptimaLogin { get; set; }
+        /// <summary>Katalog dokumentów klienta.</summary>
+        public virtual string FolderDokumentow { get; set; }
+        /// <summary>Czy pobierane pliki zapisywać w katalogu dokumentów klienta.</summary>
+        public virtual bool ZapiszDoDokumentow { get; set; }
+        /// <summary>Login płatnika do e-ZLA (ZUS).</summary>
+        public virtual string LoginEZLA { get; set; }
+        /// <summary>Hasło e-ZLA (zaszyfrowane).</summary>
+        public virtual string HasloELZA { get; set; }
+        /// <summary>Hasło archiwum ZIP z e-ZLA (zaszyfrowane).</summary>
+        public virtual string HasloZipELZA { get; set; }
     }
 }
