@@ -9,6 +9,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem fkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zalogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem crmMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem defDokMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -27,6 +29,8 @@ namespace Meltalix
             this.fkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zalogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.crmMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.defDokMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -65,6 +69,17 @@ namespace Meltalix
             // 
             this.wylogujFkMenuItem.Text = "Wyloguj";
             this.wylogujFkMenuItem.Click += new System.EventHandler(this.WylogujFkMenuItem_Click);
+            // 
+            // crmMenuItem
+            // 
+            this.mainMenu.Items.Add(this.crmMenuItem);
+            this.crmMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.defDokMenuItem });
+            this.crmMenuItem.Text = "CRM";
+            // 
+            // defDokMenuItem
+            // 
+            this.defDokMenuItem.Text = "Domyślne dokumenty sprzedaży klienta";
+            this.defDokMenuItem.Click += new System.EventHandler(this.DefDokMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -52,6 +52,16 @@ namespace Meltalix
             CommonDialogs.MessageBoxInfo($"Zalogowano do firmy {firma.NazwaProgramFK}: {firma.Nazwa1}, NIP {firma.NIP}, kontrahentów: {fk.KontrahenciList.Count}.");
         }
 
+        private void DefDokMenuItem_Click(object sender, EventArgs e)
+        {
+            var klient = SelectedKlient;
+            if (klient == null)
+                return;
+            string defDok = Common.CRM.View.Extensions.PobierzDefDokDoKlienta(context);
+            if (!string.IsNullOrEmpty(defDok))
+                CommonDialogs.MessageBoxInfo($"Domyślne dokumenty sprzedaży klienta {klient.Nazwa}: {defDok}");
+        }
+
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)
         {
             fk?.Wyloguj();

@@ -36,6 +36,8 @@ namespace Meltalix.Demo
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertNexo.ToString(), Wartosc = nexo.GetConnJson() });
+                // Baza główna do wystawiania faktur (Faktobot): firma biura w programie Fk.
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.ScCashFdMain.ToString(), Wartosc = "BiuroRachunkowe" });
                 tx.Commit();
                 Console.WriteLine("Założono bazę demonstracyjną.");
             }

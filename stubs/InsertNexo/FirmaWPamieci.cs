@@ -23,6 +23,7 @@ namespace InsERT.Moria.Sfera
         internal readonly List<TransakcjaVAT> Transakcje = new List<TransakcjaVAT>();
         internal readonly List<RejestrVAT> Rejestry = new List<RejestrVAT>();
         internal readonly List<OpisOperacjiGospodarczej> Opisy = new List<OpisOperacjiGospodarczej>();
+        internal readonly List<DefinicjaDokumentu> DefinicjeDokumentow = new List<DefinicjaDokumentu>();
         internal readonly List<Panstwo> Panstwa = new List<Panstwo>();
         internal readonly TypAdresu TypAdresuGlowny = new TypAdresu { Nazwa = "Główny" };
         internal readonly RodzajKontaktu Email = new RodzajKontaktu { Nazwa = "e-mail" };
@@ -63,6 +64,11 @@ namespace InsERT.Moria.Sfera
 
             Opisy.Add(new OpisOperacjiGospodarczej { Id = 1, Tekst = "Sprzedaż towarów i usług" });
             Opisy.Add(new OpisOperacjiGospodarczej { Id = 2, Tekst = "Zakup towarów i materiałów" });
+
+            DefinicjeDokumentow.Add(new DefinicjaDokumentu { Symbol = "FS", Nazwa = "Faktura sprzedaży", Typ = 1 });
+            DefinicjeDokumentow.Add(new DefinicjaDokumentu { Symbol = "PA", Nazwa = "Paragon", Typ = 1 });
+            DefinicjeDokumentow.Add(new DefinicjaDokumentu { Symbol = "FZAL", Nazwa = "Faktura zaliczkowa", Typ = 1 });
+            DefinicjeDokumentow.Add(new DefinicjaDokumentu { Symbol = "FZ", Nazwa = "Faktura zakupu", Typ = 2 });
 
             string nazwa = baza.StartsWith("Nexo_", StringComparison.OrdinalIgnoreCase) ? baza.Substring(5) : baza;
             MojaFirma = new Podmiot { Id = ++ostatniPodmiot, Firma = new Firma { Nazwa = nazwa } };

@@ -122,6 +122,16 @@ namespace InsERT.Moria.ModelDanych
     }
 
     /// <summary>
+    /// Definicja dokumentu (rodzaj dokumentu z symbolem); Typ 1 - sprzedaż, 2 - zakup.
+    /// </summary>
+    public class DefinicjaDokumentu
+    {
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+        public byte Typ { get; set; }
+    }
+
+    /// <summary>
     /// Zapis w ewidencji VAT; TypEwidencji 1 - sprzedaż, 2 - zakup.
     /// </summary>
     public class ZapisWEwidencjiVAT

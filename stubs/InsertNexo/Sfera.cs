@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using InsERT.Moria.Dokumenty.Logistyka;
 using InsERT.Moria.EwidencjaVAT;
 using InsERT.Moria.Klienci;
 using InsERT.Moria.Ksiegowosc;
@@ -76,6 +77,7 @@ namespace InsERT.Moria.Sfera
             [typeof(IStawkiVat)] = f => new StawkiVatWPamieci(f),
             [typeof(IWaluty)] = f => new WalutyWPamieci(f),
             [typeof(IOpisyOperacjiGospodarczych)] = f => new OpisyOperacjiGospodarczychWPamieci(f),
+            [typeof(IDefinicjeDokumentow)] = f => new DefinicjeDokumentowWPamieci(f),
         };
 
         private readonly FirmaWPamieci firma;

@@ -70,11 +70,3 @@ namespace InsERT.Moria.Allegro
     {
     }
 }
-
-namespace InsERT.Moria.Dokumenty.Logistyka
-{
-    // Przestrzeń importowana przez InsertNexoClass; wywołujący nie używają z niej żadnego typu.
-    internal static class ZnacznikPrzestrzeni
-    {
-    }
-}

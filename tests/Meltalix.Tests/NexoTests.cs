@@ -105,6 +105,14 @@ namespace Meltalix.Tests
         }
 
         [Fact]
+        public void GetDefDokSprzedazy_ListsSalesDefinitionsOnly()
+        {
+            var defs = Zaloguj().GetDefDokSprzedazy();
+            Assert.Equal(new[] { "FS", "FZAL", "PA" }, defs.Select(d => (string)d.Id));
+            Assert.Equal("Faktura sprzedaży", defs[0].Value);
+        }
+
+        [Fact]
         public void Wyloguj_ClosesSfera_ErrorReadableAfterFailure()
         {
             var nexo = Zaloguj();

@@ -41,5 +41,8 @@ namespace Meltalix.Data.Interfaces
 
         /// <summary>Nazwa bazy danych firmy programu Fk.</summary>
         string GetDatabaseName(string firma);
+
+        /// <summary>Definicje dokumentów sprzedaży firmy: Id - symbol, Value - nazwa.</summary>
+        List<ValueItem> GetDefDokSprzedazy();
     }
 }
