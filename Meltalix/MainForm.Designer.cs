@@ -11,6 +11,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem crmMenuItem;
         private System.Windows.Forms.ToolStripMenuItem defDokMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem insertGtMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kontrahentGtMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -31,6 +33,8 @@ namespace Meltalix
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.crmMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.defDokMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.insertGtMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kontrahentGtMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -80,6 +84,17 @@ namespace Meltalix
             // 
             this.defDokMenuItem.Text = "Domyślne dokumenty sprzedaży klienta";
             this.defDokMenuItem.Click += new System.EventHandler(this.DefDokMenuItem_Click);
+            // 
+            // insertGtMenuItem
+            // 
+            this.mainMenu.Items.Add(this.insertGtMenuItem);
+            this.insertGtMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.kontrahentGtMenuItem });
+            this.insertGtMenuItem.Text = "InsERT GT";
+            // 
+            // kontrahentGtMenuItem
+            // 
+            this.kontrahentGtMenuItem.Text = "Nowy kontrahent w firmie klienta";
+            this.kontrahentGtMenuItem.Click += new System.EventHandler(this.KontrahentGtMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Common.FK.Core;
+using Common.Insert;
+using Common.Insert.Dialogs;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
@@ -60,6 +62,26 @@ namespace Meltalix
             string defDok = Common.CRM.View.Extensions.PobierzDefDokDoKlienta(context);
             if (!string.IsNullOrEmpty(defDok))
                 CommonDialogs.MessageBoxInfo($"Domyślne dokumenty sprzedaży klienta {klient.Nazwa}: {defDok}");
+        }
+
+        private void KontrahentGtMenuItem_Click(object sender, EventArgs e)
+        {
+            var klient = SelectedKlient;
+            if (klient == null)
+                return;
+            var gt = new InsertClass();
+            gt.Init(context);
+            if (!gt.Zaloguj(null, klient.OptimaLogin, null, null, false, null, out string err))
+            {
+                CommonDialogs.MessageBoxError($"Nie udało się połączyć z firmą InsERT GT {klient.OptimaLogin}: {err}");
+                return;
+            }
+            using (var dialog = new KontrahentInsertDialog(gt))
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    CommonDialogs.MessageBoxInfo($"Dodano kontrahenta {dialog.Kontrahent.Akronim} (Id {dialog.Kontrahent.ID}, konto analityczne {dialog.Kontrahent.KontoAnalityczne}) w firmie {klient.OptimaLogin}; kontrahentów w firmie: {gt.KontrahenciList.Count}.");
+            }
+            gt.Wyloguj();
         }
 
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)

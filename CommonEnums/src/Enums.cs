@@ -65,14 +65,17 @@ namespace Common.Enums
     public enum KonfiguracjaField
     {
         ScCashFdMain,
-        InsertNexo
+        InsertNexo,
+        InsertGT
     }
 
     /// <summary>Program Fk (księgowy) biura.</summary>
     public enum ProgramFKTyp
     {
         [Description("InsERT nexo")]
-        InsertNexo
+        InsertNexo,
+        [Description("InsERT GT")]
+        Insert
     }
 
     /// <summary>Rodzaj rejestru VAT.</summary>

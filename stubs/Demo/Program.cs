@@ -36,6 +36,9 @@ namespace Meltalix.Demo
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertNexo.ToString(), Wartosc = nexo.GetConnJson() });
+                // Serwer SQL firm InsERT GT: tu katalog z plikami firm (zamiennik stubs/InsertGt), względny od katalogu programu.
+                var gt = new SqlConnectionVars(DbType.SQL_SERVER) { Server = "FirmyGT", User = "sa", Password = "demo" };
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertGT.ToString(), Wartosc = gt.GetConnJson() });
                 // Baza główna do wystawiania faktur (Faktobot): firma biura w programie Fk.
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.ScCashFdMain.ToString(), Wartosc = "BiuroRachunkowe" });
                 tx.Commit();
