@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Common.FK.Core;
+using Common.Insert;
+using Common.Insert.Dialogs;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
@@ -51,6 +53,36 @@ namespace Meltalix
             var firma = fk.GetFirmaDane(true);
             fkStatusLabel.Text = "Fk: " + firma.NazwaProgramFK;
             CommonDialogs.MessageBoxInfo($"Zalogowano do firmy {firma.NazwaProgramFK}: {firma.Nazwa1}, NIP {firma.NIP}, kontrahentów: {fk.KontrahenciList.Count}.");
+        }
+
+        private void DefDokMenuItem_Click(object sender, EventArgs e)
+        {
+            var klient = SelectedKlient;
+            if (klient == null)
+                return;
+            string defDok = Common.CRM.View.Extensions.PobierzDefDokDoKlienta(context);
+            if (!string.IsNullOrEmpty(defDok))
+                CommonDialogs.MessageBoxInfo($"Domyślne dokumenty sprzedaży klienta {klient.Nazwa}: {defDok}");
+        }
+
+        private void KontrahentGtMenuItem_Click(object sender, EventArgs e)
+        {
+            var klient = SelectedKlient;
+            if (klient == null)
+                return;
+            var gt = new InsertClass();
+            gt.Init(context);
+            if (!gt.Zaloguj(null, klient.OptimaLogin, null, null, false, null, out string err))
+            {
+                CommonDialogs.MessageBoxError($"Nie udało się połączyć z firmą InsERT GT {klient.OptimaLogin}: {err}");
+                return;
+            }
+            using (var dialog = new KontrahentInsertDialog(gt))
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    CommonDialogs.MessageBoxInfo($"Dodano kontrahenta {dialog.Kontrahent.Akronim} (Id {dialog.Kontrahent.ID}, konto analityczne {dialog.Kontrahent.KontoAnalityczne}) w firmie {klient.OptimaLogin}; kontrahentów w firmie: {gt.KontrahenciList.Count}.");
+            }
+            gt.Wyloguj();
         }
 
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)

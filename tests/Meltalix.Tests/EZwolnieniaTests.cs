@@ -146,6 +146,7 @@ namespace Meltalix.Tests
             public bool DocumentExist(string nrDok, object kntId) => throw new NotSupportedException();
             public List<RejestrVatItem> SearchInvoiceInFk(DateTime dataOd, DateTime dataDo, string firma, string nip, string nazwaKnt) => throw new NotSupportedException();
             public string GetDatabaseName(string firma) => throw new NotSupportedException();
+            public List<ValueItem> GetDefDokSprzedazy() => throw new NotSupportedException();
         }
     }
 }
