@@ -17,6 +17,22 @@ namespace Common.Functions
             return d.ToString(format, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Zamienia tekst daty (np. yyyy-MM-dd) na datę; pusty lub błędny tekst daje null.</summary>
+        public static DateTime? StringToDate(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+                return null;
+            return DateTime.TryParse(text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : (DateTime?)null;
+        }
+
+        /// <summary>Zamienia tekst kwoty (separator dziesiętny '.' lub ',') na liczbę z zachowaniem liczby miejsc po przecinku; pusty tekst daje 0.</summary>
+        public static decimal StringToDecimal(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+                return 0m;
+            return decimal.Parse(text.Trim().Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture);
+        }
+
         /// <summary>Szyfruje tekst (AES), wynik w Base64.</summary>
         public static string Encrypt(this string text)
         {

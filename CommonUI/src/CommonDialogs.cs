@@ -23,5 +23,17 @@ namespace Common.UI
         {
             MessageBoxError(ex.Message);
         }
+
+        /// <summary>Pokazuje błąd wyjątku poprzedzony opisem.</summary>
+        public static void MessageBoxError(Exception ex, string msg)
+        {
+            MessageBoxError(msg + Environment.NewLine + ex.Message);
+        }
+
+        /// <summary>Zadaje pytanie Tak/Nie.</summary>
+        public static DialogResult MessageBoxYesNo(string msg)
+        {
+            return MessageBox.Show(msg, "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        }
     }
 }

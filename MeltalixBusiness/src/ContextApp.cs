@@ -24,6 +24,9 @@ namespace Meltalix.Business
         /// <summary>Program Fk biura (ustawienie ProgramFK w pliku konfiguracyjnym programu).</summary>
         public static ProgramFKTyp PROGRAM_TYP { get; set; } = (ProgramFKTyp)Enum.Parse(typeof(ProgramFKTyp), ConfigurationManager.AppSettings["ProgramFK"] ?? nameof(ProgramFKTyp.InsertNexo));
 
+        /// <summary>Klucz biura w usłudze fakturowania online (ustawienie MeltalixApiKey w pliku konfiguracyjnym programu).</summary>
+        public static string API_KEY { get; set; } = ConfigurationManager.AppSettings["MeltalixApiKey"] ?? string.Empty;
+
         public ISession DbSession { get; private set; }
 
         public Users LoginUser { get; private set; }

@@ -70,19 +70,19 @@ namespace Common.Konektor.Converters
 				string fp = "0";
 				switch (f.MetodaPlatnosci.Value)
 				{
-					case MetodaPlatnosciOnline.Gotówka:
+					case MetodaPlatnosciFvatOnline.Gotówka:
 						fp = "1";
 						break;
-					case MetodaPlatnosciOnline.Przelew:
+					case MetodaPlatnosciFvatOnline.Przelew:
 						fp = "3";
 						break;
-					case MetodaPlatnosciOnline.Pobranie:
+					case MetodaPlatnosciFvatOnline.Pobranie:
 						fp = "6";
 						break;
-					case MetodaPlatnosciOnline.Karta:
-					case MetodaPlatnosciOnline.Kompensata:
-					case MetodaPlatnosciOnline.Czek:
-					case MetodaPlatnosciOnline.Inny:
+					case MetodaPlatnosciFvatOnline.Karta:
+					case MetodaPlatnosciFvatOnline.Kompensata:
+					case MetodaPlatnosciFvatOnline.Czek:
+					case MetodaPlatnosciFvatOnline.Inny:
 						fp = "5";
 						break;
 				}

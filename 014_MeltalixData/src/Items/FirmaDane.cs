@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Meltalix.Data.Items
 {
     /// <summary>Dane firmy, do której zalogowano się w programie Fk.</summary>
@@ -18,5 +20,22 @@ namespace Meltalix.Data.Items
         public string Telefon { get; set; }
         /// <summary>Nazwa firmy (bazy) w programie Fk.</summary>
         public string NazwaProgramFK { get; set; }
+        public string Miejscowosc { get; set; }
+
+        /// <summary>Pełna nazwa firmy.</summary>
+        public string Nazwa
+        {
+            get { return Nazwa1; }
+        }
+
+        /// <summary>Ulica z numerem domu i lokalu ("Ulica NrDomu/NrLokalu").</summary>
+        public string UlicaNrDomuLokalu
+        {
+            get
+            {
+                var adres = string.Join(" ", new[] { Ulica, NrDomu }.Where(s => !string.IsNullOrEmpty(s)));
+                return string.IsNullOrEmpty(NrLokalu) ? adres : adres + "/" + NrLokalu;
+            }
+        }
     }
 }

@@ -1,0 +1,10 @@
+namespace Common.Enums
+{
+    /// <summary>Rodzaj identyfikatora podatkowego nabywcy.</summary>
+    public enum Identyfikator
+    {
+        NIP,
+        PESEL,
+        Brak
+    }
+}
