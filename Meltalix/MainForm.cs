@@ -4,6 +4,7 @@ using Common.FK.Core;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 
@@ -50,6 +51,19 @@ namespace Meltalix
             var firma = fk.GetFirmaDane(true);
             fkStatusLabel.Text = "Fk: " + firma.NazwaProgramFK;
             CommonDialogs.MessageBoxInfo($"Zalogowano do firmy {firma.NazwaProgramFK}: {firma.Nazwa1}, NIP {firma.NIP}, kontrahentów: {fk.KontrahenciList.Count}.");
+        }
+
+        private void FakturyOnlineKlientaMenuItem_Click(object sender, EventArgs e)
+        {
+            var klient = SelectedKlient;
+            if (klient == null)
+                return;
+            // Dane firmy z programu Fk, gdy zalogowano do firmy tego klienta; inaczej z kartoteki klienta.
+            var firma = fk?.GetFirmaDane(true);
+            if (firma == null || firma.NazwaProgramFK != klient.OptimaLogin)
+                firma = new FirmaDane { Nazwa1 = klient.Nazwa, NIP = klient.NIP, Kraj = klient.Kraj, NazwaProgramFK = klient.OptimaLogin };
+            using (var dialog = new FakturyOnlineDialog(context, klient, firma))
+                dialog.ShowDialog(this);
         }
 
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)

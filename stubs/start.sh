@@ -7,4 +7,7 @@ dotnet build Meltalix.sln -v q -nologo
 cd Meltalix/bin/Debug/net48
 export MONO_IOMAP=all
 mono ../../../../stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.config
-if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Meltalix.exe; fi
+# Zamiennik usługi fakturowania online (MeltalixLite, adres w MeltalixServiceUrl), zamykany po wyjściu z programu.
+mono ../../../../stubs/MeltalixLite/bin/Debug/net48/Meltalix.Stubs.MeltalixLite.exe 8710 >MeltalixLite.log 2>&1 &
+trap "kill $! 2>/dev/null" EXIT
+if [ -z "$DISPLAY" ]; then xvfb-run -a mono Meltalix.exe; else mono Meltalix.exe; fi
