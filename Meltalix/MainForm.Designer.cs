@@ -15,6 +15,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem defDokMenuItem;
         private System.Windows.Forms.ToolStripMenuItem insertGtMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kontrahentGtMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fakturyOnlineMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fakturyOnlineKlientaMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -39,6 +41,8 @@ namespace Meltalix
             this.defDokMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.insertGtMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kontrahentGtMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fakturyOnlineMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fakturyOnlineKlientaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -52,6 +56,7 @@ namespace Meltalix
             // mainMenu
             // 
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.fakturyOnlineMenuItem });
             // 
             // programMenuItem
             // 
@@ -108,6 +113,15 @@ namespace Meltalix
             // 
             this.kontrahentGtMenuItem.Text = "Nowy kontrahent w firmie klienta";
             this.kontrahentGtMenuItem.Click += new System.EventHandler(this.KontrahentGtMenuItem_Click);
+            // fakturyOnlineMenuItem
+            // 
+            this.fakturyOnlineMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.fakturyOnlineKlientaMenuItem });
+            this.fakturyOnlineMenuItem.Text = "Faktury online";
+            // 
+            // fakturyOnlineKlientaMenuItem
+            // 
+            this.fakturyOnlineKlientaMenuItem.Text = "Pobierz i eksportuj faktury klienta";
+            this.fakturyOnlineKlientaMenuItem.Click += new System.EventHandler(this.FakturyOnlineKlientaMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -6,6 +6,7 @@ using Common.Insert.Dialogs;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Robotyzacja.Dialogs;
@@ -83,6 +84,19 @@ namespace Meltalix
                     CommonDialogs.MessageBoxInfo($"Dodano kontrahenta {dialog.Kontrahent.Akronim} (Id {dialog.Kontrahent.ID}, konto analityczne {dialog.Kontrahent.KontoAnalityczne}) w firmie {klient.OptimaLogin}; kontrahentów w firmie: {gt.KontrahenciList.Count}.");
             }
             gt.Wyloguj();
+        }
+
+        private void FakturyOnlineKlientaMenuItem_Click(object sender, EventArgs e)
+        {
+            var klient = SelectedKlient;
+            if (klient == null)
+                return;
+            // Dane firmy z programu Fk, gdy zalogowano do firmy tego klienta; inaczej z kartoteki klienta.
+            var firma = fk?.GetFirmaDane(true);
+            if (firma == null || firma.NazwaProgramFK != klient.OptimaLogin)
+                firma = new FirmaDane { Nazwa1 = klient.Nazwa, NIP = klient.NIP, Kraj = klient.Kraj, NazwaProgramFK = klient.OptimaLogin };
+            using (var dialog = new FakturyOnlineDialog(context, klient, firma))
+                dialog.ShowDialog(this);
         }
 
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)

@@ -10,3 +10,7 @@ mono ../../../../stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.confi
 # zamiennik usługi e-ZLA (port z EZlaUrl w Meltalix.exe.config); działa w tle do zamknięcia
 mono ../../../../stubs/EZla/bin/Debug/net48/EZla.Stubs.exe 8740 &
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Meltalix.exe; fi
+# Zamiennik usługi fakturowania online (MeltalixLite, adres w MeltalixServiceUrl), zamykany po wyjściu z programu.
+mono ../../../../stubs/MeltalixLite/bin/Debug/net48/Meltalix.Stubs.MeltalixLite.exe 8710 >MeltalixLite.log 2>&1 &
+trap "kill $! 2>/dev/null" EXIT
+if [ -z "$DISPLAY" ]; then xvfb-run -a mono Meltalix.exe; else mono Meltalix.exe; fi
