@@ -17,6 +17,21 @@ namespace Common.Functions
             return d.ToString(format, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Zamienia kwotę na tekst w zapisie polskim (domyślnie z separatorem tysięcy i dwoma miejscami po przecinku).</summary>
+        public static string DecimalToString(this decimal d, string format = "n2")
+        {
+            return d.ToString(format, plCulture);
+        }
+
+        /// <summary>Data słownie po polsku, np. "31 grudnia 2023".</summary>
+        public static string ToFriendlyDate(this DateTime d)
+        {
+            return string.Format("{0} {1} {2}", d.Day, miesiace[d.Month - 1], d.Year);
+        }
+
+        private static readonly CultureInfo plCulture = new CultureInfo("pl-PL");
+        private static readonly string[] miesiace = { "stycznia", "lutego", "marca", "kwietnia", "maja", "czerwca", "lipca", "sierpnia", "września", "października", "listopada", "grudnia" };
+
         /// <summary>Szyfruje tekst (AES), wynik w Base64.</summary>
         public static string Encrypt(this string text)
         {

@@ -16,5 +16,13 @@ namespace Common.Functions
                 return writer.ToString();
             }
         }
+
+        /// <summary>Czyta obiekt z pliku XML; rzuca wyjątek, gdy plik nie jest dokumentem typu T.</summary>
+        public static T DeserializeFile<T>(string path)
+        {
+            var serializer = new XmlSerializer(typeof(T));
+            using (var stream = File.OpenRead(path))
+                return (T)serializer.Deserialize(stream);
+        }
     }
 }

@@ -24,6 +24,9 @@ namespace Meltalix.Business
         /// <summary>Program Fk biura (ustawienie ProgramFK w pliku konfiguracyjnym programu).</summary>
         public static ProgramFKTyp PROGRAM_TYP { get; set; } = (ProgramFKTyp)Enum.Parse(typeof(ProgramFKTyp), ConfigurationManager.AppSettings["ProgramFK"] ?? nameof(ProgramFKTyp.InsertNexo));
 
+        /// <summary>Klucz użytkownika usługi GUS BIR (ustawienie GusApiKey w pliku konfiguracyjnym programu).</summary>
+        public static string GusApiKey { get; set; } = ConfigurationManager.AppSettings["GusApiKey"];
+
         public ISession DbSession { get; private set; }
 
         public Users LoginUser { get; private set; }

@@ -22,7 +22,6 @@ namespace Meltalix.Robotyzacja.Krs
         {
             DateTime dataKrs = DateTime.Today;
             Dictionary<string, string> res = new Dictionary<string, string>();
-            List<SpolkaIBeneficjenciApiZapytaniaTyp> sp = new List<SpolkaIBeneficjenciApiZapytaniaTyp>();
 
             if (typ == TypJednostkiKrs.Mala)
             {
@@ -38,7 +37,7 @@ namespace Meltalix.Robotyzacja.Krs
                 res.Add($"udzialowiec{i}", string.Empty);
             }
             int k = 0;
-            foreach (var f in sp)
+            foreach (var f in wspolnicy)
             {
                 foreach (var o in f.ListaBeneficjentowRzeczywistych)
                 {
@@ -59,7 +58,7 @@ namespace Meltalix.Robotyzacja.Krs
 
             for (int i = 0; i < b.Items.Length; i++)
             {
-                if (b.ItemsElementName[i] == ItemsChoiceType1.ImiePierwsze)
+                if (b.ItemsElementName[i] == ItemsChoiceType1.Imie)
                 {
                     imie = b.Items[i].ToString();
                 }
@@ -160,12 +159,12 @@ namespace Meltalix.Robotyzacja.Krs
             if (j.RZiS.Item.GetType() == typeof(JJ.RZiSJednostkaInnaRZiSPor))
             {
                 JJ.RZiSJednostkaInnaRZiSPor rzisPor = (JJ.RZiSJednostkaInnaRZiSPor)j.RZiS.Item;
-                res.Add("wynikNetto", rzisPor.J.KwotaA.DecimalToString());
+                res.Add("wynikNetto", rzisPor.L.KwotaA.DecimalToString());
             }
             else if (j.RZiS.Item.GetType() == typeof(JJ.RZiSJednostkaInnaRZiSKalk))
             {
                 JJ.RZiSJednostkaInnaRZiSKalk rzisPor = (JJ.RZiSJednostkaInnaRZiSKalk)j.RZiS.Item;
-                res.Add("wynikNetto", rzisPor.J.KwotaA.DecimalToString());
+                res.Add("wynikNetto", rzisPor.O.KwotaA.DecimalToString());
             }
 
             return res;

@@ -5,6 +5,9 @@ using Meltalix.Robotyzacja.KrsSchema.JI;
 using Meltalix.Robotyzacja.KrsSchema.JM;
 using System;
 using System.Collections.Generic;
+using RZiSJednostkaInna = Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInna;
+using RZiSJednostkaInnaRZiSPor = Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor;
+using RZiSJednostkaInnaRZiSKalk = Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk;
 
 namespace Meltalix.Robotyzacja.Krs
 {
@@ -101,15 +104,15 @@ namespace Meltalix.Robotyzacja.Krs
             {
                 var rzisp = (RZiSJednostkaInnaRZiSPor)rzis.Item;
                 vars.Add("sprzedazKrajowa", Converters.DecimalToString(rzisp.A.KwotaA));
-                vars.Add("wynikFinansowy", Converters.DecimalToString(rzisp.H.KwotaA));
-                wynikFinansowy = rzisp.H.KwotaA;
+                vars.Add("wynikFinansowy", Converters.DecimalToString(rzisp.I.KwotaA));
+                wynikFinansowy = rzisp.I.KwotaA;
             }
             else if (rzis.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
             {
                 var rzisk = (RZiSJednostkaInnaRZiSKalk)rzis.Item;
                 vars.Add("sprzedazKrajowa", Converters.DecimalToString(rzisk.A.KwotaA));
-                vars.Add("wynikFinansowy", Converters.DecimalToString(rzisk.H.KwotaA));
-                wynikFinansowy = rzisk.H.KwotaA;
+                vars.Add("wynikFinansowy", Converters.DecimalToString(rzisk.L.KwotaA));
+                wynikFinansowy = rzisk.L.KwotaA;
             }
             vars.Add("wynikPodatkowy", Converters.DecimalToString(ji.DodatkoweInformacjeIObjasnieniaJednostkaInna.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_10.RB));
             vars.Add("roznica", Converters.DecimalToString(ji.DodatkoweInformacjeIObjasnieniaJednostkaInna.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_10.RB - wynikFinansowy));

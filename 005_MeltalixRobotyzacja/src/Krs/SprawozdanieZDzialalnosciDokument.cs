@@ -143,11 +143,11 @@ namespace Meltalix.Robotyzacja.Krs
             vars.Add("kosztyDzialalnosci", ExtApiMeltalix.Decimal2Str(rzis.B.KwotaA));
             vars.Add("przychodyOperacyjne", ExtApiMeltalix.Decimal2Str(rzis.D.KwotaA));
             vars.Add("kosztyOperacyjne", ExtApiMeltalix.Decimal2Str(rzis.E.KwotaA));
-            vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.F.KwotaA));
-            vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.G.KwotaA));
-            vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzis.H.KwotaA));
-            vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzis.I.KwotaA));
-            vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzis.J.KwotaA));
+            vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.G.KwotaA));
+            vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.H.KwotaA));
+            vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzis.I.KwotaA));
+            vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzis.J.KwotaA));
+            vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzis.L.KwotaA));
             vars.Add("kapitalPodstawowy", ExtApiMeltalix.Decimal2Str(ji.Bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
             return vars;
         }

@@ -1,9 +1,11 @@
-using Common.Enums.API;
 using Common.Functions;
 using Meltalix.Robotyzacja.KrsSchema.JI;
 using Meltalix.Robotyzacja.KrsSchema.JM;
 using System;
 using System.Collections.Generic;
+using RZiSJednostkaInna = Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInna;
+using RZiSJednostkaInnaRZiSPor = Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor;
+using RZiSJednostkaInnaRZiSKalk = Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk;
 
 namespace Meltalix.Robotyzacja.Krs
 {
@@ -88,12 +90,12 @@ namespace Meltalix.Robotyzacja.Krs
             if (j.RZiS.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
             {
                 RZiSJednostkaInnaRZiSPor item = (RZiSJednostkaInnaRZiSPor)j.RZiS.Item;
-                dic.Add("kwota", Common.Functions.Converters.DecimalToString(item.J.KwotaA));
+                dic.Add("kwota", Common.Functions.Converters.DecimalToString(item.L.KwotaA));
             }
             else if (j.RZiS.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
             {
                 RZiSJednostkaInnaRZiSKalk item = (RZiSJednostkaInnaRZiSKalk)j.RZiS.Item;
-                dic.Add("kwota", Common.Functions.Converters.DecimalToString(item.J.KwotaA));
+                dic.Add("kwota", Common.Functions.Converters.DecimalToString(item.O.KwotaA));
             }
 
             return dic;

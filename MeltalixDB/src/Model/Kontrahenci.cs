@@ -8,5 +8,7 @@ namespace Meltalix.DB.Model
         public virtual string NIP { get; set; }
         /// <summary>Nazwa firmy klienta w programie Fk.</summary>
         public virtual string OptimaLogin { get; set; }
+        /// <summary>Katalog dokumentów klienta.</summary>
+        public virtual string FolderDokumentow { get; set; }
     }
 }
