@@ -9,6 +9,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem fkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zalogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem robotyzacjaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dokumentyKrsMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -27,6 +29,8 @@ namespace Meltalix
             this.fkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zalogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.robotyzacjaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dokumentyKrsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -39,7 +43,7 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.robotyzacjaMenuItem });
             // 
             // programMenuItem
             // 
@@ -65,6 +69,16 @@ namespace Meltalix
             // 
             this.wylogujFkMenuItem.Text = "Wyloguj";
             this.wylogujFkMenuItem.Click += new System.EventHandler(this.WylogujFkMenuItem_Click);
+            // 
+            // robotyzacjaMenuItem
+            // 
+            this.robotyzacjaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dokumentyKrsMenuItem });
+            this.robotyzacjaMenuItem.Text = "Robotyzacja";
+            // 
+            // dokumentyKrsMenuItem
+            // 
+            this.dokumentyKrsMenuItem.Text = "Dokumenty KRS ze sprawozdania finansowego...";
+            this.dokumentyKrsMenuItem.Click += new System.EventHandler(this.DokumentyKrsMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -52,6 +52,12 @@ namespace Meltalix
             CommonDialogs.MessageBoxInfo($"Zalogowano do firmy {firma.NazwaProgramFK}: {firma.Nazwa1}, NIP {firma.NIP}, kontrahentów: {fk.KontrahenciList.Count}.");
         }
 
+        private void DokumentyKrsMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new Meltalix.Robotyzacja.Views.SprawozdaniaKrsDialog(context))
+                dialog.ShowDialog(this);
+        }
+
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)
         {
             fk?.Wyloguj();

@@ -7,4 +7,8 @@ dotnet build Meltalix.sln -v q -nologo
 cd Meltalix/bin/Debug/net48
 export MONO_IOMAP=all
 mono ../../../../stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.config
-if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Meltalix.exe; fi
+# rejestry publiczne dla dokumentów KRS (GUS BIR, CRBR, NBP) na porcie z App.config
+mono ../../../../stubs/Rejestry/bin/Debug/net48/Meltalix.Stubs.Rejestry.exe 8730 &
+rejestry=$!
+trap 'kill $rejestry' EXIT
+if [ -z "$DISPLAY" ]; then xvfb-run -a mono Meltalix.exe; else mono Meltalix.exe; fi

@@ -1,6 +1,7 @@
 // Zamiennik (stand-in) danych biura: zakłada bazę programu z jego ustawień i, gdy jest pusta,
 // wpisuje kilku użytkowników i klientów do prób. Uruchamiany przez stubs/start.sh przed programem.
 using System;
+using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Common.Enums;
@@ -33,6 +34,14 @@ namespace Meltalix.Demo
                 session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis" });
                 session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro" });
                 session.Save(new Kontrahenci { Nazwa = "Zakład Stolarski Dąb", NIP = "6462933516", OptimaLogin = "Zakład" });
+                session.Save(new Kontrahenci { Nazwa = "Młyn Zbożowy Wierzba S.A.", NIP = "5213018759", OptimaLogin = "Mlyn" });
+                // Katalogi dokumentów klientów w katalogu dokumentów biura (ustawienie DocumentsPath).
+                var dokumenty = config.Descendants("add").FirstOrDefault(x => (string)x.Attribute("key") == "DocumentsPath")?.Attribute("value")?.Value ?? "Dokumenty";
+                foreach (var knt in session.Query<Kontrahenci>().ToList())
+                {
+                    knt.FolderDokumentow = Path.GetFullPath(Path.Combine(dokumenty, knt.OptimaLogin));
+                    Directory.CreateDirectory(knt.FolderDokumentow);
+                }
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertNexo.ToString(), Wartosc = nexo.GetConnJson() });

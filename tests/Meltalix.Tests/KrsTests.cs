@@ -93,6 +93,7 @@ namespace Meltalix.Tests
             Assert.Contains("Zysk (strata) netto: 247 665,00 zł", szd);
             Assert.Contains("według PKD:\n- 10.71.Z - Produkcja pieczywa", szd);
             Assert.Contains("spółka z ograniczoną odpowiedzialnością", szd);
+            Assert.Contains("\t- Jan Kłos\n\t- Maria Kłos", szd);
             // 31.12.2023 to niedziela: kursy z ostatniej wcześniejszej tabeli NBP (29.12.2023)
             var pkwf = Tekst(files, "Przychody i koszty oraz WF");
             Assert.Contains("USD: 3,9350 zł", pkwf);

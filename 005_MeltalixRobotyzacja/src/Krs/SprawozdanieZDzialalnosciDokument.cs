@@ -67,7 +67,6 @@ namespace Meltalix.Robotyzacja.Krs
                     {
                         { "data",  Converters.DateToString(jm.Naglowek.DataSporzadzenia) }
                     };
-            wspolnicy = new List<Business.CRBR_v4.SpolkaIBeneficjenciApiZapytaniaTyp>();
             if (jm.Item.GetType() == typeof(JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala))
             {
                 JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala wps = (JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala)jm.Item;
