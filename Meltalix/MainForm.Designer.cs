@@ -17,6 +17,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem kontrahentGtMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fakturyOnlineMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fakturyOnlineKlientaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem robotyzacjaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dokumentyKrsMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -43,6 +45,8 @@ namespace Meltalix
             this.kontrahentGtMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fakturyOnlineMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fakturyOnlineKlientaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.robotyzacjaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dokumentyKrsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -57,6 +61,7 @@ namespace Meltalix
             // 
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.fakturyOnlineMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.robotyzacjaMenuItem });
             // 
             // programMenuItem
             // 
@@ -122,6 +127,15 @@ namespace Meltalix
             // 
             this.fakturyOnlineKlientaMenuItem.Text = "Pobierz i eksportuj faktury klienta";
             this.fakturyOnlineKlientaMenuItem.Click += new System.EventHandler(this.FakturyOnlineKlientaMenuItem_Click);
+            // robotyzacjaMenuItem
+            // 
+            this.robotyzacjaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dokumentyKrsMenuItem });
+            this.robotyzacjaMenuItem.Text = "Robotyzacja";
+            // 
+            // dokumentyKrsMenuItem
+            // 
+            this.dokumentyKrsMenuItem.Text = "Dokumenty KRS ze sprawozdania finansowego...";
+            this.dokumentyKrsMenuItem.Click += new System.EventHandler(this.DokumentyKrsMenuItem_Click);
             // 
             // klienciGrid
             // 

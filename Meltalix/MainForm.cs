@@ -99,6 +99,12 @@ namespace Meltalix
                 dialog.ShowDialog(this);
         }
 
+        private void DokumentyKrsMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new Meltalix.Robotyzacja.Views.SprawozdaniaKrsDialog(context))
+                dialog.ShowDialog(this);
+        }
+
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)
         {
             fk?.Wyloguj();

@@ -13,4 +13,8 @@ if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Me
 # Zamiennik usługi fakturowania online (MeltalixLite, adres w MeltalixServiceUrl), zamykany po wyjściu z programu.
 mono ../../../../stubs/MeltalixLite/bin/Debug/net48/Meltalix.Stubs.MeltalixLite.exe 8710 >MeltalixLite.log 2>&1 &
 trap "kill $! 2>/dev/null" EXIT
+# rejestry publiczne dla dokumentów KRS (GUS BIR, CRBR, NBP) na porcie z App.config
+mono ../../../../stubs/Rejestry/bin/Debug/net48/Meltalix.Stubs.Rejestry.exe 8730 &
+rejestry=$!
+trap 'kill $rejestry' EXIT
 if [ -z "$DISPLAY" ]; then xvfb-run -a mono Meltalix.exe; else mono Meltalix.exe; fi

@@ -26,6 +26,8 @@ namespace Meltalix.Business
 
         /// <summary>Klucz biura w usłudze fakturowania online (ustawienie MeltalixApiKey w pliku konfiguracyjnym programu).</summary>
         public static string API_KEY { get; set; } = ConfigurationManager.AppSettings["MeltalixApiKey"] ?? string.Empty;
+        /// <summary>Klucz użytkownika usługi GUS BIR (ustawienie GusApiKey w pliku konfiguracyjnym programu).</summary>
+        public static string GusApiKey { get; set; } = ConfigurationManager.AppSettings["GusApiKey"];
 
         public ISession DbSession { get; private set; }
 
