@@ -59,6 +59,10 @@ namespace Common.Enums
     /// <summary>Rodzaj szablonu pisma.</summary>
     public enum RodzajSzablonu
     {
+        [Description("Firma")]
+        Firma,
+        [Description("Kontakt")]
+        Kontakt
     }
 
     /// <summary>Pola tabeli konfiguracji.</summary>
@@ -72,7 +76,17 @@ namespace Common.Enums
     public enum ProgramFKTyp
     {
         [Description("InsERT nexo")]
-        InsertNexo
+        InsertNexo,
+        [Description("Comarch ERP Optima")]
+        Optima,
+        [Description("InsERT GT (Rachmistrz, Rewizor)")]
+        Insert,
+        [Description("enova")]
+        Soneta,
+        [Description("Sage 50")]
+        Sage,
+        [Description("InsERT Gratyfikant")]
+        Gratyfikant
     }
 
     /// <summary>Rodzaj rejestru VAT.</summary>

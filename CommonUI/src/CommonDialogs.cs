@@ -12,6 +12,12 @@ namespace Common.UI
             MessageBox.Show(msg, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>Pokazuje informację z własnym tytułem okna.</summary>
+        public static void InformationMessage(string msg, string caption)
+        {
+            MessageBox.Show(msg, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         /// <summary>Pokazuje błąd.</summary>
         public static void MessageBoxError(string msg)
         {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Common.Enums;
 using Meltalix.DB.Model;
 using NHibernate;
 
@@ -12,6 +13,15 @@ namespace Meltalix.DB
         public static List<Kontrahenci> LoadKontrahenci(ISession session)
         {
             return session.Query<Kontrahenci>().OrderBy(k => k.Nazwa).ToList();
+        }
+
+        /// <summary>
+        /// Zwraca podmioty danego rodzaju posortowane po nazwie. Tabela kontrahentów trzyma tylko klientów biura
+        /// (<see cref="TypPodmiotuDB.Klient"/>) i nie ma kolumn aktywności ani archiwum, więc parametry listy nie zawężają.
+        /// </summary>
+        public static List<Kontrahenci> LoadKontrahenci(ISession session, bool aktywni, bool archiwalni, TypPodmiotuDB typ)
+        {
+            return LoadKontrahenci(session);
         }
     }
 }

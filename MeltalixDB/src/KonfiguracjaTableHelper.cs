@@ -10,5 +10,14 @@ namespace Meltalix.DB
         {
             get { return ConfigurationManager.AppSettings["DocumentsPath"] ?? string.Empty; }
         }
+
+        /// <summary>
+        /// Konto bramki SMS biura (ustawienie KonfiguracjaSynchronizacji w pliku konfiguracyjnym programu,
+        /// postać "Username=...;Password=...;From=..."); pusty, gdy bramki nie skonfigurowano.
+        /// </summary>
+        public static string KonfiguracjaSynchronizacji
+        {
+            get { return ConfigurationManager.AppSettings["KonfiguracjaSynchronizacji"] ?? string.Empty; }
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace Meltalix.Utils.Senders
         {
             if (string.IsNullOrEmpty(body))
             {
-                var list = session.Query<Szablony>().Where(r => r.Typ.ToUpper() == "E-mail").ToList();
+                var list = session.Query<Szablony>().Where(r => r.Typ.ToUpper() == "E-MAIL").ToList();
                 list = SearchSzablon(rodzaj, list);
 
                 var temp = new List<SmsDaneClass>();

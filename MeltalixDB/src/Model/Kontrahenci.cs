@@ -8,5 +8,7 @@ namespace Meltalix.DB.Model
         public virtual string NIP { get; set; }
         /// <summary>Nazwa firmy klienta w programie Fk.</summary>
         public virtual string OptimaLogin { get; set; }
+        public virtual string Email { get; set; }
+        public virtual string Telefon { get; set; }
     }
 }
