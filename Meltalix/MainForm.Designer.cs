@@ -10,6 +10,14 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem zalogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
+        private System.Windows.Forms.ToolStripMenuItem narzedziaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statusVatMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem viesMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem emailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem smsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem szukajFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem otworzPdfMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kopiujPdfMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn nazwaColumn;
@@ -28,6 +36,14 @@ namespace Meltalix
             this.zalogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.narzedziaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusVatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.viesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.emailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.smsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.szukajFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.otworzPdfMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kopiujPdfMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
             this.nazwaColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -39,7 +55,7 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.narzedziaMenuItem });
             // 
             // programMenuItem
             // 
@@ -65,6 +81,48 @@ namespace Meltalix
             // 
             this.wylogujFkMenuItem.Text = "Wyloguj";
             this.wylogujFkMenuItem.Click += new System.EventHandler(this.WylogujFkMenuItem_Click);
+            // 
+            // narzedziaMenuItem
+            // 
+            this.narzedziaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.statusVatMenuItem, this.viesMenuItem, new System.Windows.Forms.ToolStripSeparator(), this.emailMenuItem, this.smsMenuItem, new System.Windows.Forms.ToolStripSeparator(), this.szukajFkMenuItem, this.otworzPdfMenuItem, this.kopiujPdfMenuItem });
+            this.narzedziaMenuItem.Text = "Narzędzia";
+            // 
+            // statusVatMenuItem
+            // 
+            this.statusVatMenuItem.Text = "Sprawdź status VAT...";
+            this.statusVatMenuItem.Click += new System.EventHandler(this.StatusVatMenuItem_Click);
+            // 
+            // viesMenuItem
+            // 
+            this.viesMenuItem.Text = "Sprawdź numer VAT UE (VIES)...";
+            this.viesMenuItem.Click += new System.EventHandler(this.ViesMenuItem_Click);
+            // 
+            // emailMenuItem
+            // 
+            this.emailMenuItem.Text = "Wyślij e-mail z szablonu do klienta...";
+            this.emailMenuItem.Click += new System.EventHandler(this.EmailMenuItem_Click);
+            // 
+            // smsMenuItem
+            // 
+            this.smsMenuItem.Text = "Wyślij SMS z szablonu do klienta...";
+            this.smsMenuItem.Click += new System.EventHandler(this.SmsMenuItem_Click);
+            // 
+            // szukajFkMenuItem
+            // 
+            this.szukajFkMenuItem.Text = "Szukaj faktur w Fk...";
+            this.szukajFkMenuItem.Click += new System.EventHandler(this.SzukajFkMenuItem_Click);
+            // 
+            // otworzPdfMenuItem
+            // 
+            this.otworzPdfMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.O;
+            this.otworzPdfMenuItem.Text = "Otwórz PDF dokumentu z Fk";
+            this.otworzPdfMenuItem.Click += new System.EventHandler(this.OtworzPdfMenuItem_Click);
+            // 
+            // kopiujPdfMenuItem
+            // 
+            this.kopiujPdfMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.K;
+            this.kopiujPdfMenuItem.Text = "Kopiuj PDF dokumentu z Fk";
+            this.kopiujPdfMenuItem.Click += new System.EventHandler(this.KopiujPdfMenuItem_Click);
             // 
             // klienciGrid
             // 

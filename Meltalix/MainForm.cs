@@ -1,11 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using Common.Enums;
 using Common.FK.Core;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using Meltalix.Utils.Checkers;
+using Meltalix.Utils.Senders;
+using Meltalix.Utils.Wrapper;
 
 namespace Meltalix
 {
@@ -14,6 +19,7 @@ namespace Meltalix
     {
         private readonly ContextApp context;
         private IProgramFKClass fk;
+        private readonly OpenHookPdf openHookPdf = new OpenHookPdf();
 
         public MainForm(ContextApp context)
         {
@@ -57,6 +63,62 @@ namespace Meltalix
             fk?.Wyloguj();
             fk = null;
             fkStatusLabel.Text = string.Empty;
+        }
+    
+        /// <summary>Wartości kluczy szablonów wiadomości dla klienta.</summary>
+        private static Dictionary<string, string> WartosciSzablonu(Kontrahenci klient)
+        {
+            return new Dictionary<string, string> { ["[NAZWA]"] = klient.Nazwa ?? string.Empty, ["[NIP]"] = klient.NIP ?? string.Empty };
+        }
+
+        private void StatusVatMenuItem_Click(object sender, EventArgs e)
+        {
+            var nip = InputDialog.Ask(this, "Status VAT", "NIP podmiotu", SelectedKlient?.NIP);
+            if (!string.IsNullOrEmpty(nip))
+                StatusVatChecker.CheckStatusVat(nip, context);
+        }
+
+        private void ViesMenuItem_Click(object sender, EventArgs e)
+        {
+            var numer = InputDialog.Ask(this, "VIES", "Numer VAT UE z kodem kraju (np. DE811569869)", SelectedKlient == null ? null : "PL" + SelectedKlient.NIP)?.Replace(" ", string.Empty);
+            if (string.IsNullOrEmpty(numer) || numer.Length < 3)
+                return;
+            var vies = ViesChecker.ViesCheck(numer.Substring(0, 2).ToUpperInvariant(), numer.Substring(2));
+            if (vies != null)
+                CommonDialogs.MessageBoxInfo($"{vies.ValidMsg}.\n\nNazwa: {vies.Name}\nUlica: {vies.Ulica}\nNr domu: {vies.NrDomu}\nNr lokalu: {vies.NrLokalu}\nKod pocztowy: {vies.KodPocztowy}\nMiejscowość: {vies.Miejscowosc}");
+        }
+
+        private void EmailMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedKlient != null)
+                EmailExtendedSender.SendMail(context.DbSession, RodzajSzablonu.Firma, SelectedKlient.Email, WartosciSzablonu(SelectedKlient));
+        }
+
+        private void SmsMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedKlient != null)
+                SmsSender.SendSms(context, RodzajSzablonu.Firma, SelectedKlient.Telefon, WartosciSzablonu(SelectedKlient));
+        }
+
+        private void SzukajFkMenuItem_Click(object sender, EventArgs e)
+        {
+            if (fk == null)
+            {
+                CommonDialogs.MessageBoxInfo("Najpierw zaloguj się do programu Fk (Program Fk → Zaloguj do firmy klienta).");
+                return;
+            }
+            using (var form = new SearchInFkForm(context.DbSession, fk))
+                form.ShowDialog(this);
+        }
+
+        private void OtworzPdfMenuItem_Click(object sender, EventArgs e)
+        {
+            InvoiceOpener.HandleHotkey(HotKeyEvent.OTWORZ_DOKUMENT, openHookPdf, context);
+        }
+
+        private void KopiujPdfMenuItem_Click(object sender, EventArgs e)
+        {
+            InvoiceOpener.HandleHotkey(HotKeyEvent.SKOPIUJ_DOKUMENT, openHookPdf, context);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Meltalix.Stubs.SmsGateway
                         var id = Interlocked.Increment(ref numer);
                         var wpis = string.Join(";", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), form["from"], form["to"], form["message"].Replace("\r", "").Replace("\n", "\\n"));
                         lock (konta)
-                            File.AppendAllText(plikWyslanych, wpis + Environment.NewLine, Encoding.UTF8);
+                            File.AppendAllText(plikWyslanych, wpis + Environment.NewLine, new UTF8Encoding(false));
                         Console.WriteLine("SMS " + wpis);
                         Write(ctx, 200, "OK " + id);
                     }

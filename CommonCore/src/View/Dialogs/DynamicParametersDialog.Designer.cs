@@ -67,7 +67,7 @@ namespace Common.Core.View.Dialogs
             this.MinimizeBox = false;
             this.MaximizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.buttonsPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }

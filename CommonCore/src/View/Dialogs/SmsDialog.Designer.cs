@@ -90,7 +90,7 @@ namespace Common.Core.View.Dialogs
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Wyślij SMS";
             this.ResumeLayout(false);
             this.PerformLayout();

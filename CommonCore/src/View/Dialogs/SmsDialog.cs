@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Common.UI;
 using Meltalix.Business.Sms;
@@ -13,9 +14,9 @@ namespace Common.Core.View.Dialogs
         public SmsDialog(List<string> phones, List<SmsDaneClass> templates)
         {
             InitializeComponent();
-            telefonCombo.Items.AddRange(phones.ToArray());
-            if (phones.Count > 0)
-                telefonCombo.Text = phones[0];
+            telefonCombo.Items.AddRange(phones.Where(p => !string.IsNullOrEmpty(p)).ToArray());
+            if (telefonCombo.Items.Count > 0)
+                telefonCombo.SelectedIndex = 0;
             szablonCombo.DisplayMember = nameof(SmsDaneClass.Nazwa);
             szablonCombo.Items.AddRange(templates.ToArray());
             if (templates.Count > 0)
