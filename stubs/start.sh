@@ -1,20 +1,23 @@
 #!/bin/sh
-# Start programu z tym, czego potrzebuje ze stubs/: buduje rozwiązanie, zakłada bazę demonstracyjną
-# (stubs/Demo) i uruchamia program pod Mono (pod xvfb-run, gdy nie ma ekranu).
+# Start programu z tym, czego potrzebuje ze stubs/: buduje rozwiązanie, zakłada bazę demonstracyjną (stubs/Demo),
+# uruchamia w tle zamienniki usług (adresy w Meltalix.exe.config), uruchamia program pod Mono (pod xvfb-run, gdy nie ma
+# ekranu) i po jego zamknięciu kończy zamienniki.
 set -e
 cd "$(dirname "$0")/.."
 dotnet build Meltalix.sln -v q -nologo
 cd Meltalix/bin/Debug/net48
 export MONO_IOMAP=all
-mono ../../../../stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.config
-# zamiennik usługi e-ZLA (port z EZlaUrl w Meltalix.exe.config); działa w tle do zamknięcia
-mono ../../../../stubs/EZla/bin/Debug/net48/EZla.Stubs.exe 8740 &
-if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Meltalix.exe; else exec mono Meltalix.exe; fi
-# Zamiennik usługi fakturowania online (MeltalixLite, adres w MeltalixServiceUrl), zamykany po wyjściu z programu.
-mono ../../../../stubs/MeltalixLite/bin/Debug/net48/Meltalix.Stubs.MeltalixLite.exe 8710 >MeltalixLite.log 2>&1 &
-trap "kill $! 2>/dev/null" EXIT
-# rejestry publiczne dla dokumentów KRS (GUS BIR, CRBR, NBP) na porcie z App.config
-mono ../../../../stubs/Rejestry/bin/Debug/net48/Meltalix.Stubs.Rejestry.exe 8730 &
-rejestry=$!
-trap 'kill $rejestry' EXIT
+stubs=../../../../stubs
+mono $stubs/Demo/bin/Debug/net48/Meltalix.Demo.exe Meltalix.exe.config
+pids=""
+usluga() { mono "$@" > "$(basename "$1" .exe).log" 2>&1 & pids="$pids $!"; }
+usluga $stubs/MeltalixLite/bin/Debug/net48/Meltalix.Stubs.MeltalixLite.exe 8710
+usluga $stubs/StatusVat/bin/Debug/net48/Meltalix.Stubs.StatusVat.exe 8720
+usluga $stubs/Vies/bin/Debug/net48/Meltalix.Stubs.Vies.exe 8721
+usluga $stubs/SmsGateway/bin/Debug/net48/Meltalix.Stubs.SmsGateway.exe 8722 "$PWD/sms-wyslane.txt"
+usluga $stubs/Rejestry/bin/Debug/net48/Meltalix.Stubs.Rejestry.exe 8730
+usluga $stubs/EZla/bin/Debug/net48/EZla.Stubs.exe 8740
+trap 'kill $pids 2>/dev/null' EXIT
+# Program pocztowy systemu: zamiennik (stubs/MailClient) dopisuje wiadomości mailto: do mailto-wyslane.txt.
+export PATH="$(cd $stubs/MailClient && pwd):$PATH" MAILTO_OUTBOX="$PWD/mailto-wyslane.txt"
 if [ -z "$DISPLAY" ]; then xvfb-run -a mono Meltalix.exe; else mono Meltalix.exe; fi

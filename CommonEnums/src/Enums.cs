@@ -59,6 +59,10 @@ namespace Common.Enums
     /// <summary>Rodzaj szablonu pisma.</summary>
     public enum RodzajSzablonu
     {
+        [Description("Firma")]
+        Firma,
+        [Description("Kontakt")]
+        Kontakt
     }
 
     /// <summary>Pola tabeli konfiguracji.</summary>
@@ -74,8 +78,16 @@ namespace Common.Enums
     {
         [Description("InsERT nexo")]
         InsertNexo,
-        [Description("InsERT GT")]
-        Insert
+        [Description("Comarch ERP Optima")]
+        Optima,
+        [Description("InsERT GT (Rachmistrz, Rewizor)")]
+        Insert,
+        [Description("enova")]
+        Soneta,
+        [Description("Sage 50")]
+        Sage,
+        [Description("InsERT Gratyfikant")]
+        Gratyfikant
     }
 
     /// <summary>Rodzaj rejestru VAT.</summary>

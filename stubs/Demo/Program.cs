@@ -32,10 +32,10 @@ namespace Meltalix.Demo
                 foreach (var name in new[] { "admin", "anna", "piotr" })
                     session.Save(new Users { Name = name });
                 // Loginy e-ZLA jak w danych zamiennika stubs/EZla/ezla.xml; Auto-Serwis zapisuje pliki w swoim katalogu dokumentów.
-                session.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos Sp. z o.o.", NIP = "5260250274", OptimaLogin = "Piekarnia", Kraj = "Polska", LoginEZLA = "piekarnia.klos", HasloELZA = "Ezla-Piekarnia1".Encrypt(), HasloZipELZA = "zip-piekarnia".Encrypt() });
-                session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis", Kraj = "Polska", LoginEZLA = "autoserwis.nowak", HasloELZA = "Ezla-AutoSerwis1".Encrypt(), HasloZipELZA = "zip-autoserwis".Encrypt(), ZapiszDoDokumentow = true });
-                session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro", Kraj = "Polska", LoginEZLA = "horyzont.biuro", HasloELZA = "Ezla-Horyzont1".Encrypt(), HasloZipELZA = "zip-horyzont".Encrypt() });
-                session.Save(new Kontrahenci { Nazwa = "Zakład Stolarski Dąb", NIP = "6462933516", OptimaLogin = "Zakład", Kraj = "Polska" });
+                session.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos Sp. z o.o.", NIP = "5260250274", OptimaLogin = "Piekarnia", Kraj = "Polska", Email = "biuro@piekarnia-klos.pl", Telefon = "600100200", LoginEZLA = "piekarnia.klos", HasloELZA = "Ezla-Piekarnia1".Encrypt(), HasloZipELZA = "zip-piekarnia".Encrypt() });
+                session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis", Kraj = "Polska", Email = "jan.nowak@autoserwis.pl", Telefon = "601200300", LoginEZLA = "autoserwis.nowak", HasloELZA = "Ezla-AutoSerwis1".Encrypt(), HasloZipELZA = "zip-autoserwis".Encrypt(), ZapiszDoDokumentow = true });
+                session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro", Kraj = "Polska", Email = "horyzont@podroze.pl", Telefon = "602300400", LoginEZLA = "horyzont.biuro", HasloELZA = "Ezla-Horyzont1".Encrypt(), HasloZipELZA = "zip-horyzont".Encrypt() });
+                session.Save(new Kontrahenci { Nazwa = "Zakład Stolarski Dąb", NIP = "6462933516", OptimaLogin = "Zakład", Kraj = "Polska", Email = "stolarz@dab.pl", Telefon = "603400500" });
                 session.Save(new Kontrahenci { Nazwa = "Młyn Zbożowy Wierzba S.A.", NIP = "5213018759", OptimaLogin = "Mlyn", Kraj = "Polska" });
                 // Katalogi dokumentów klientów w katalogu dokumentów biura (ustawienie DocumentsPath).
                 var dokumenty = config.Descendants("add").FirstOrDefault(x => (string)x.Attribute("key") == "DocumentsPath")?.Attribute("value")?.Value ?? "Dokumenty";
@@ -44,6 +44,13 @@ namespace Meltalix.Demo
                     knt.FolderDokumentow = Path.GetFullPath(Path.Combine(dokumenty, knt.OptimaLogin));
                     Directory.CreateDirectory(knt.FolderDokumentow);
                 }
+                // Szablony wiadomości do klientów ([NAZWA], [NIP] - dane klienta).
+                session.Save(new Szablony { Typ = "E-mail", Rodzaj = "Firma", Nazwa = "Przypomnienie o dokumentach", TytulMsg = "Dokumenty za miniony miesiąc",
+                    Tresc = "Dzień dobry,\nprosimy o dostarczenie dokumentów firmy [NAZWA] (NIP [NIP]) za miniony miesiąc do 5. dnia miesiąca.\n\nPozdrawiamy\nBiuro rachunkowe" });
+                session.Save(new Szablony { Typ = "E-mail", Rodzaj = "Firma", Nazwa = "Rozliczenie VAT gotowe", TytulMsg = "Rozliczenie VAT",
+                    Tresc = "Dzień dobry,\nrozliczenie VAT firmy [NAZWA] jest gotowe; kwotę do zapłaty podamy osobno.\n\nPozdrawiamy\nBiuro rachunkowe" });
+                session.Save(new Szablony { Typ = "SMS", Rodzaj = "Firma", Nazwa = "Termin VAT", Tresc = "Biuro rachunkowe: [NAZWA], termin płatności VAT mija 25. dnia miesiąca." });
+                session.Save(new Szablony { Typ = "SMS", Rodzaj = "Firma", Nazwa = "Brak dokumentów", Tresc = "Biuro rachunkowe: prosimy o dokumenty firmy [NAZWA] (NIP [NIP])." });
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertNexo.ToString(), Wartosc = nexo.GetConnJson() });

@@ -23,5 +23,7 @@ namespace Meltalix.DB.Model
         public virtual string HasloZipELZA { get; set; }
         /// <summary>Kraj klienta.</summary>
         public virtual string Kraj { get; set; }
+        public virtual string Email { get; set; }
+        public virtual string Telefon { get; set; }
     }
 }
