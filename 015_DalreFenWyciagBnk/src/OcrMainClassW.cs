@@ -98,7 +98,7 @@ namespace DalreFen.WyciagBnk
             var result = textEngine.RecognizeImage(inputItems);
             if (result == null || result.IsError)
             {
-                AddEvent(string.Format(result.Error), true);
+                AddEvent(result?.Error, true);
                 AddEvent("Plik zostanie przetworzony przez OCR - proces potrwa dłuzej.", false);
                 var curEngine = new TesseractEngine();
                 curEngine.OcrEvent += Ocr_OcrEvent;

@@ -76,7 +76,7 @@ namespace DalreFen.WyciagBnk
             var iCount = maxLines - wyciag.PozStartListaPozycji.Value;
             i += iCount;
             var positionItems = ri.Lines.Skip(wyciag.PozStartListaPozycji.Value).Take(iCount).ToList();
-            positionReader.Analize(positionItems, wyciag.SaldoPoczatkowe, wyciag.SaldoPoczatkowe);
+            positionReader.Analize(positionItems, wyciag.SaldoPoczatkowe, wyciag.SaldoKoncowe);
             wyciag.IloscPozycji = positionReader.PozycjeCountMap;
             if (wyciag.Okres.OkresOd <= DateTime.MinValue)
                 wyciag.Okres.OkresOd = positionReader.OkresOd;

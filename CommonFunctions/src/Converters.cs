@@ -67,6 +67,24 @@ namespace Common.Functions
             return result;
         }
 
+        /// <summary>Czyta kwotę zapisaną cyframi z przecinkiem dziesiętnym ("1234,56") niezależnie od kultury; przy błędzie nie zmienia wartości.</summary>
+        public static bool DecimalTryParse(string s, ref decimal value)
+        {
+            if (!decimal.TryParse((s ?? string.Empty).Replace(',', '.'), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out var result))
+                return false;
+            value = result;
+            return true;
+        }
+
+        /// <summary>Treść wyjątku z wyjątkami wewnętrznymi.</summary>
+        public static string ToErrorMsg(this Exception ex)
+        {
+            var msg = string.Empty;
+            for (var e = ex; e != null; e = e.InnerException)
+                msg += (msg.Length > 0 ? "\n" : string.Empty) + e.Message;
+            return msg;
+        }
+
         private static Aes CreateAes()
         {
             var aes = Aes.Create();

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Linq;
 using DalreFen.WyciagBnk.Classes;
 
@@ -31,7 +33,7 @@ namespace DalreFen.WyciagBnk.Generators
             buffer += ":20:" + "\n";
             buffer += ":25:PL" + import.NrKontaWlasciciela + "\n";
             buffer += ":28C: " + import.NrWyciagu + "\n";
-            buffer += $":60F:{(import.SaldoPoczatkowe < 0 ? "D" : "C")}{import.Okres.OkresDo:yyMMdd}{import.Waluta}{import.SaldoPoczatkowe}\n";
+            buffer += $":60F:{(import.SaldoPoczatkowe < 0 ? "D" : "C")}{import.Okres.OkresDo:yyMMdd}{import.Waluta}{Kwota(import.SaldoPoczatkowe)}\n";
 
             return buffer;
         }
@@ -39,16 +41,22 @@ namespace DalreFen.WyciagBnk.Generators
         private static string GetFooter(WyciagBankowy import)
         {
             string buffer = string.Empty;
-            buffer += $":62F:{(import.SaldoKoncowe < 0 ? "D" : "C")}{import.Okres.OkresDo:yyMMdd}{import.Waluta}{import.SaldoKoncowe}\n";
-            buffer += $":64:{(import.SaldoKoncowe < 0 ? "D" : "C")}{import.Okres.OkresDo:yyMMdd}{import.Waluta}{import.SaldoKoncowe}\n";
+            buffer += $":62F:{(import.SaldoKoncowe < 0 ? "D" : "C")}{import.Okres.OkresDo:yyMMdd}{import.Waluta}{Kwota(import.SaldoKoncowe)}\n";
+            buffer += $":64:{(import.SaldoKoncowe < 0 ? "D" : "C")}{import.Okres.OkresDo:yyMMdd}{import.Waluta}{Kwota(import.SaldoKoncowe)}\n";
 
             return buffer;
+        }
+
+        /// <summary>Kwota tak, jak ją zapisuje MT940: bez znaku (ten niesie znacznik D/C), z przecinkiem dziesiętnym.</summary>
+        private static string Kwota(decimal kwota)
+        {
+            return Math.Abs(kwota).ToString("0.00", CultureInfo.InvariantCulture).Replace('.', ',');
         }
 
         private static string GetPozycja(Pozycja op)
         {
             string buffer = string.Empty;
-            buffer += $":61:{op.DataKsiegowania:yyMMdd}{op.DataKsiegowania:MMdd}{op.ZnakOperacji()}N{op.Kwota}NTRFNOREF //\n";
+            buffer += $":61:{op.DataKsiegowania:yyMMdd}{op.DataKsiegowania:MMdd}{op.ZnakOperacji()}N{Kwota(op.Kwota)}NTRFNOREF //\n";
             buffer += ":86:<00" + op.TypOperacji + "<\n";
             buffer += "<20" + op.Opis + "\n";
             buffer += "<27" + op.NazwaKontrahenta + "\n";

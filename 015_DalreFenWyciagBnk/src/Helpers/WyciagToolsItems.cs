@@ -85,7 +85,7 @@ namespace DalreFen.WyciagBnk.Helpers
         private static readonly Dictionary<string, string> dictCulture = new Dictionary<string, string>
         {
             { "pl","pl-PL" },
-            { "en","en-EN" },
+            { "en","en-US" },
         };
 
         private static readonly Dictionary<string, string> replacmentNumber = new Dictionary<string, string>
@@ -517,7 +517,7 @@ namespace DalreFen.WyciagBnk.Helpers
                     if (kwota < (decimal)10000000)
                         amounts.Add(m.Index, kwota);
 
-                    linia = linia.Replace(m.Value, "");
+                    linia = linia.Replace(m.Value, new string(' ', m.Value.Length));
                     liniaOrg = liniaOrg.Replace(m.Value, "").Trim();
                 }
             }
@@ -612,11 +612,12 @@ namespace DalreFen.WyciagBnk.Helpers
 
                     dat.Add(po, d);
 
-                    linia = linia.Replace(m.Value.Replace("\n", " ").Trim(), "");
-                    liniaOrg = liniaOrg.Replace(m.Value.Trim(), "").Trim();
+                    linia = linia.Replace(m.Value.Replace("\n", " ").Trim(), new string(' ', m.Value.Replace("\n", " ").Trim().Length));
+                    liniaOrg = liniaOrg.Replace(m.Value.Trim(), new string(' ', m.Value.Trim().Length));
                 }
             }
 
+            liniaOrg = liniaOrg.Trim();
             return dat;
         }
 
