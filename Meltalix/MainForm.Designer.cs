@@ -9,6 +9,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem fkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zalogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wyciagiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wyciagMt940MenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -27,6 +29,8 @@ namespace Meltalix
             this.fkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zalogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wyciagiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wyciagMt940MenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -39,7 +43,7 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.wyciagiMenuItem });
             // 
             // programMenuItem
             // 
@@ -65,6 +69,16 @@ namespace Meltalix
             // 
             this.wylogujFkMenuItem.Text = "Wyloguj";
             this.wylogujFkMenuItem.Click += new System.EventHandler(this.WylogujFkMenuItem_Click);
+            // 
+            // wyciagiMenuItem
+            // 
+            this.wyciagiMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.wyciagMt940MenuItem });
+            this.wyciagiMenuItem.Text = "Wyciągi bankowe";
+            // 
+            // wyciagMt940MenuItem
+            // 
+            this.wyciagMt940MenuItem.Text = "Wyciąg PDF -> MT940";
+            this.wyciagMt940MenuItem.Click += new System.EventHandler(this.WyciagMt940MenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Common.FK.Core;
 using Common.UI;
+using DalreFen.WyciagBnk.Views;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB;
@@ -50,6 +51,12 @@ namespace Meltalix
             var firma = fk.GetFirmaDane(true);
             fkStatusLabel.Text = "Fk: " + firma.NazwaProgramFK;
             CommonDialogs.MessageBoxInfo($"Zalogowano do firmy {firma.NazwaProgramFK}: {firma.Nazwa1}, NIP {firma.NIP}, kontrahentów: {fk.KontrahenciList.Count}.");
+        }
+
+        private void WyciagMt940MenuItem_Click(object sender, EventArgs e)
+        {
+            using (var form = new WyciagForm())
+                form.ShowDialog(this);
         }
 
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)
