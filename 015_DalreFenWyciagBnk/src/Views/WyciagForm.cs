@@ -42,6 +42,8 @@ namespace DalreFen.WyciagBnk.Views
             ocr.OcrEvent += Ocr_OcrEvent;
             Task.Run(() => ocr.WyciagOCR(plik)).ContinueWith(t =>
             {
+                if (IsDisposed)
+                    return;
                 UstawPrzyciski(true);
                 if (t.Result)
                 {
@@ -61,7 +63,8 @@ namespace DalreFen.WyciagBnk.Views
 
         private void Ocr_OcrEvent(object sender, OcrEvent e)
         {
-            BeginInvoke(new Action(() => DodajLog((e.IsError ? "Błąd: " : string.Empty) + e.Msg)));
+            if (!IsDisposed)
+                BeginInvoke(new Action(() => DodajLog((e.IsError ? "Błąd: " : string.Empty) + e.Msg)));
         }
 
         private void DodajLog(string msg)
