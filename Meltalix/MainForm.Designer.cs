@@ -19,6 +19,8 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem fakturyOnlineKlientaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem robotyzacjaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dokumentyKrsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wyciagiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wyciagMt940MenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripMenuItem narzedziaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statusVatMenuItem;
@@ -55,6 +57,8 @@ namespace Meltalix
             this.fakturyOnlineKlientaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.robotyzacjaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dokumentyKrsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wyciagiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wyciagMt940MenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.narzedziaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusVatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -79,6 +83,7 @@ namespace Meltalix
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.fakturyOnlineMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.robotyzacjaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.narzedziaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.wyciagiMenuItem });
             // 
             // programMenuItem
             // 
@@ -194,6 +199,15 @@ namespace Meltalix
             this.kopiujPdfMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.K;
             this.kopiujPdfMenuItem.Text = "Kopiuj PDF dokumentu z Fk";
             this.kopiujPdfMenuItem.Click += new System.EventHandler(this.KopiujPdfMenuItem_Click);
+            // wyciagiMenuItem
+            // 
+            this.wyciagiMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.wyciagMt940MenuItem });
+            this.wyciagiMenuItem.Text = "Wyciągi bankowe";
+            // 
+            // wyciagMt940MenuItem
+            // 
+            this.wyciagMt940MenuItem.Text = "Wyciąg PDF -> MT940";
+            this.wyciagMt940MenuItem.Click += new System.EventHandler(this.WyciagMt940MenuItem_Click);
             // 
             // klienciGrid
             // 

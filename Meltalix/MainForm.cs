@@ -6,6 +6,7 @@ using Common.FK.Core;
 using Common.Insert;
 using Common.Insert.Dialogs;
 using Common.UI;
+using DalreFen.WyciagBnk.Views;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
@@ -109,6 +110,12 @@ namespace Meltalix
         {
             using (var dialog = new Meltalix.Robotyzacja.Views.SprawozdaniaKrsDialog(context))
                 dialog.ShowDialog(this);
+        }
+
+        private void WyciagMt940MenuItem_Click(object sender, EventArgs e)
+        {
+            using (var form = new WyciagForm())
+                form.ShowDialog(this);
         }
 
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)
