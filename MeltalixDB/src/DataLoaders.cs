@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Common.Enums;
 using Meltalix.DB.Model;
 using NHibernate;
 
@@ -12,6 +13,16 @@ namespace Meltalix.DB
         public static List<Kontrahenci> LoadKontrahenci(ISession session)
         {
             return session.Query<Kontrahenci>().OrderBy(k => k.Nazwa).ToList();
+        }
+
+        /// <summary>
+        /// Zwraca aktywnych (<paramref name="aktywni"/> = true) albo nieaktywnych kontrahentów posortowanych po nazwie.
+        /// Tabela kontrahentów trzyma tylko bieżących klientów biura (bez archiwum i bez nieaktywnych), więc
+        /// nieaktywnych nie ma, a pozostałe parametry nie zawężają listy.
+        /// </summary>
+        public static List<Kontrahenci> LoadKontrahenci(ISession session, bool aktywni, bool archiwalni, TypPodmiotuDB typ)
+        {
+            return aktywni ? LoadKontrahenci(session) : new List<Kontrahenci>();
         }
     }
 }

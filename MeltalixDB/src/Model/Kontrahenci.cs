@@ -21,5 +21,12 @@ namespace Meltalix.DB.Model
         public virtual string HasloELZA { get; set; }
         /// <summary>Hasło archiwum ZIP z e-ZLA (zaszyfrowane).</summary>
         public virtual string HasloZipELZA { get; set; }
+        public virtual string Ulica { get; set; }
+        public virtual string NrDomu { get; set; }
+        public virtual string NrLokalu { get; set; }
+        public virtual string KodPocztowy { get; set; }
+        public virtual string Miejscowosc { get; set; }
+        public virtual string Poczta { get; set; }
+        public virtual string Telefon { get; set; }
     }
 }

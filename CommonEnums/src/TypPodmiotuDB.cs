@@ -1,0 +1,9 @@
+namespace Common.Enums
+{
+    /// <summary>Rodzaj podmiotu z tabeli kontrahentów programu.</summary>
+    public enum TypPodmiotuDB
+    {
+        /// <summary>Bez zawężania rodzaju.</summary>
+        None
+    }
+}
