@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.IO;
+using System.Linq;
 using System.Net.NetworkInformation;
 
 namespace Common.Functions
@@ -16,6 +18,17 @@ namespace Common.Functions
             if (field != null && Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) is DescriptionAttribute attr)
                 return attr.Description;
             return value.ToString();
+        }
+
+        /// <summary>
+        /// Sprawdza bibliotekę systemową (np. twain_32.dll): zwraca true, gdy jej brak w katalogu programu,
+        /// katalogach systemowych i na ścieżce PATH, czyli nie da się z niej korzystać.
+        /// </summary>
+        public static bool CheckLibrary(string dllName)
+        {
+            var dirs = new[] { AppDomain.CurrentDomain.BaseDirectory, Environment.SystemDirectory, Environment.GetFolderPath(Environment.SpecialFolder.Windows) }
+                .Concat((Environment.GetEnvironmentVariable("PATH") ?? string.Empty).Split(Path.PathSeparator));
+            return !dirs.Any(d => !string.IsNullOrWhiteSpace(d) && File.Exists(Path.Combine(d, dllName)));
         }
 
         /// <summary>Czy jest dostępne połączenie sieciowe.</summary>

@@ -1,6 +1,9 @@
 // Zamiennik (stand-in) danych biura: zakłada bazę programu z jego ustawień i, gdy jest pusta,
-// wpisuje kilku użytkowników i klientów do prób. Uruchamiany przez stubs/start.sh przed programem.
+// wpisuje kilku użytkowników i klientów do prób, a do katalogu zamiennika skanera kładzie strony do skanowania.
+// Uruchamiany przez stubs/start.sh przed programem.
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -20,6 +23,7 @@ namespace Meltalix.Demo
             var config = XDocument.Load(args.Length > 0 ? args[0] : "Meltalix.exe.config");
             var section = config.Descendants(XName.Get("hibernate-configuration", "urn:nhibernate-configuration-2.2")).First();
             var cfg = new Configuration().Configure(section.CreateReader());
+            SkanyDoSkanera("Skaner");
             using (var factory = DbSessionFactory.Create(cfg))
             using (var session = factory.OpenSession())
             using (var tx = session.BeginTransaction())
@@ -34,9 +38,10 @@ namespace Meltalix.Demo
                 // Loginy e-ZLA jak w danych zamiennika stubs/EZla/ezla.xml; Auto-Serwis zapisuje pliki w swoim katalogu dokumentów.
                 var folderAutoSerwis = Path.GetFullPath(Path.Combine("Dokumenty", "Auto-Serwis"));
                 Directory.CreateDirectory(folderAutoSerwis);
-                session.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos Sp. z o.o.", NIP = "5260250274", OptimaLogin = "Piekarnia", LoginEZLA = "piekarnia.klos", HasloELZA = "Ezla-Piekarnia1".Encrypt(), HasloZipELZA = "zip-piekarnia".Encrypt() });
-                session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis", LoginEZLA = "autoserwis.nowak", HasloELZA = "Ezla-AutoSerwis1".Encrypt(), HasloZipELZA = "zip-autoserwis".Encrypt(), ZapiszDoDokumentow = true, FolderDokumentow = folderAutoSerwis });
-                session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro", LoginEZLA = "horyzont.biuro", HasloELZA = "Ezla-Horyzont1".Encrypt(), HasloZipELZA = "zip-horyzont".Encrypt() });
+                // Katalogi główne klientów (skany); Zakład Stolarski nie ma katalogu.
+                session.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos Sp. z o.o.", NIP = "5260250274", OptimaLogin = "Piekarnia", LoginEZLA = "piekarnia.klos", HasloELZA = "Ezla-Piekarnia1".Encrypt(), HasloZipELZA = "zip-piekarnia".Encrypt(), FolderPath = KatalogKlienta("Piekarnia") });
+                session.Save(new Kontrahenci { Nazwa = "Auto-Serwis Jan Nowak", NIP = "7740001454", OptimaLogin = "AutoSerwis", LoginEZLA = "autoserwis.nowak", HasloELZA = "Ezla-AutoSerwis1".Encrypt(), HasloZipELZA = "zip-autoserwis".Encrypt(), ZapiszDoDokumentow = true, FolderDokumentow = folderAutoSerwis, FolderPath = KatalogKlienta("Auto-Serwis") });
+                session.Save(new Kontrahenci { Nazwa = "Biuro Podróży Horyzont s.c.", NIP = "9542751368", OptimaLogin = "Biuro", LoginEZLA = "horyzont.biuro", HasloELZA = "Ezla-Horyzont1".Encrypt(), HasloZipELZA = "zip-horyzont".Encrypt(), FolderPath = KatalogKlienta("Horyzont") });
                 session.Save(new Kontrahenci { Nazwa = "Zakład Stolarski Dąb", NIP = "6462933516", OptimaLogin = "Zakład" });
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
@@ -45,6 +50,53 @@ namespace Meltalix.Demo
                 Console.WriteLine("Założono bazę demonstracyjną.");
             }
             return 0;
+        }
+
+        private static string KatalogKlienta(string nazwa)
+        {
+            var folder = Path.GetFullPath(Path.Combine("Klienci", nazwa));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>Strony "w podajniku" zamiennika skanera (ustawienie ScannerFolder): trzy faktury zakupu, gdy katalogu jeszcze nie ma.</summary>
+        private static void SkanyDoSkanera(string folder)
+        {
+            if (Directory.Exists(folder))
+                return;
+            Directory.CreateDirectory(folder);
+            var faktury = new[]
+            {
+                new { Nr = "FV/112/03/2025", Sprzedawca = "Młyn Zbożowy Ziarno Sp. z o.o.", Nip = "5213017228", Towar = "Mąka pszenna typ 650, 500 kg", Netto = 1250.00m, Stawka = 5 },
+                new { Nr = "FV/2025/03/87", Sprzedawca = "Hurtownia Opakowań Pakmar", Nip = "6340197643", Towar = "Torby papierowe, 2000 szt.", Netto = 480.00m, Stawka = 23 },
+                new { Nr = "F/0341/2025", Sprzedawca = "Energa Obrót S.A.", Nip = "9570957722", Towar = "Energia elektryczna 03/2025", Netto = 812.40m, Stawka = 23 }
+            };
+            for (var i = 0; i < faktury.Length; i++)
+            {
+                var f = faktury[i];
+                var vat = Math.Round(f.Netto * f.Stawka / 100m, 2);
+                using (var page = new Bitmap(620, 877))
+                using (var g = Graphics.FromImage(page))
+                using (var font = new Font(FontFamily.GenericSansSerif, 11f))
+                using (var bold = new Font(FontFamily.GenericSansSerif, 16f, FontStyle.Bold))
+                {
+                    page.SetResolution(75f, 75f);
+                    g.Clear(Color.White);
+                    g.DrawString("FAKTURA VAT nr " + f.Nr, bold, Brushes.Black, 40, 40);
+                    var lines = new[]
+                    {
+                        "Data wystawienia: 2025-03-" + (10 + i * 5),
+                        "Sprzedawca: " + f.Sprzedawca + ", NIP " + f.Nip,
+                        "Nabywca: Piekarnia Kłos Sp. z o.o., NIP 5260250274",
+                        "",
+                        "Towar/usługa: " + f.Towar,
+                        string.Format("Netto: {0:0.00} zł   VAT {1}%: {2:0.00} zł   Brutto: {3:0.00} zł", f.Netto, f.Stawka, vat, f.Netto + vat)
+                    };
+                    for (var l = 0; l < lines.Length; l++)
+                        g.DrawString(lines[l], font, Brushes.Black, 40, 100 + l * 28);
+                    page.Save(Path.Combine(folder, string.Format("strona_{0}.png", i + 1)), ImageFormat.Png);
+                }
+            }
         }
     }
 }

@@ -21,5 +21,7 @@ namespace Meltalix.DB.Model
         public virtual string HasloELZA { get; set; }
         /// <summary>Hasło archiwum ZIP z e-ZLA (zaszyfrowane).</summary>
         public virtual string HasloZipELZA { get; set; }
+        /// <summary>Katalog główny klienta: skany do przetworzenia (SkanyTmp) i dokumenty przetworzone (Zakup, Sprzedaz).</summary>
+        public virtual string FolderPath { get; set; }
     }
 }
