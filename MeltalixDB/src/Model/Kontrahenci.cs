@@ -28,5 +28,7 @@ namespace Meltalix.DB.Model
         public virtual string Miejscowosc { get; set; }
         public virtual string Poczta { get; set; }
         public virtual string Telefon { get; set; }
+        /// <summary>Katalog główny klienta: skany do przetworzenia (SkanyTmp) i dokumenty przetworzone (Zakup, Sprzedaz).</summary>
+        public virtual string FolderPath { get; set; }
     }
 }
