@@ -11,6 +11,9 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ezlaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ezlaPobierzMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kancelariaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dziennikKorespMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem przesylkiMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -31,6 +34,9 @@ namespace Meltalix
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ezlaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ezlaPobierzMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kancelariaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dziennikKorespMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.przesylkiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -43,7 +49,7 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.kancelariaMenuItem });
             // 
             // programMenuItem
             // 
@@ -79,6 +85,21 @@ namespace Meltalix
             // 
             this.ezlaPobierzMenuItem.Text = "Zwolnienia lekarskie: pobierz do CSV / do Fk";
             this.ezlaPobierzMenuItem.Click += new System.EventHandler(this.EzlaPobierzMenuItem_Click);
+            // 
+            // kancelariaMenuItem
+            // 
+            this.kancelariaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dziennikKorespMenuItem, this.przesylkiMenuItem });
+            this.kancelariaMenuItem.Text = "Kancelaria";
+            // 
+            // dziennikKorespMenuItem
+            // 
+            this.dziennikKorespMenuItem.Text = "Dziennik korespondencji";
+            this.dziennikKorespMenuItem.Click += new System.EventHandler(this.DziennikKorespMenuItem_Click);
+            // 
+            // przesylkiMenuItem
+            // 
+            this.przesylkiMenuItem.Text = "Przesyłki: koperty, e-Nadawca";
+            this.przesylkiMenuItem.Click += new System.EventHandler(this.PrzesylkiMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -1,11 +1,13 @@
 using System;
 using System.Windows.Forms;
+using Common.CRM.View.Controls;
 using Common.FK.Core;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using Meltalix.Kancelaria.View.Dialogs;
 using Meltalix.Robotyzacja.Dialogs;
 
 namespace Meltalix
@@ -21,6 +23,7 @@ namespace Meltalix
             InitializeComponent();
             this.context = context;
             userStatusLabel.Text = "Użytkownik: " + context.LoginUser.Name;
+            ContextApp.KalendarzScheluder = new KalendarzCrm(context);
             LoadKlienci();
         }
 
@@ -63,6 +66,18 @@ namespace Meltalix
         private void EzlaPobierzMenuItem_Click(object sender, EventArgs e)
         {
             using (var dialog = new EZwolnieniaDialog(context, fk))
+                dialog.ShowDialog(this);
+        }
+
+        private void DziennikKorespMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new DziennikKorespondencjiListaDialog(context))
+                dialog.ShowDialog(this);
+        }
+
+        private void PrzesylkiMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new PrzesylkiDialog(context))
                 dialog.ShowDialog(this);
         }
     }

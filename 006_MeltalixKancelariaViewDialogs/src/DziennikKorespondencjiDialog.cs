@@ -114,7 +114,8 @@ namespace Meltalix.Kancelaria.View.Dialogs
                         return;
                     }
 
-                    DziennikKorespondencji.ScanPath = this.korespExt.SaveFileName;           
+                    if (!string.IsNullOrEmpty(this.korespExt.SaveFileName))
+                        DziennikKorespondencji.ScanPath = this.korespExt.SaveFileName;
                     Context.DbSession.SaveOrUpdate(DziennikKorespondencji);
                     tx.Commit();
                 }
@@ -172,7 +173,7 @@ namespace Meltalix.Kancelaria.View.Dialogs
             if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return;
             adresatItemBindingSource.DataSource = adresaciController.Adresaci();
-            adresaciEdit.EditValue = f.Kontakt.ID;
+            adresaciEdit.EditValue = f.Kontakt.Guid;
         }
 
         private void XtraTabControl1_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs e)

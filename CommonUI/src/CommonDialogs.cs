@@ -18,6 +18,12 @@ namespace Common.UI
             MessageBox.Show(msg, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>Pyta o zgodę (Tak/Nie).</summary>
+        public static DialogResult MessageBoxYesNo(string msg)
+        {
+            return MessageBox.Show(msg, "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        }
+
         /// <summary>Pokazuje błąd wyjątku.</summary>
         public static void MessageBoxError(Exception ex)
         {

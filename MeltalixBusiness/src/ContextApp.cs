@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using Common.CRM.View.Controls;
 using Common.Enums;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB.Model;
@@ -23,6 +24,9 @@ namespace Meltalix.Business
 
         /// <summary>Program Fk biura (ustawienie ProgramFK w pliku konfiguracyjnym programu).</summary>
         public static ProgramFKTyp PROGRAM_TYP { get; set; } = (ProgramFKTyp)Enum.Parse(typeof(ProgramFKTyp), ConfigurationManager.AppSettings["ProgramFK"] ?? nameof(ProgramFKTyp.InsertNexo));
+
+        /// <summary>Kalendarz CRM zalogowanego użytkownika (zadania do korespondencji).</summary>
+        public static KalendarzCrm KalendarzScheluder { get; set; }
 
         public ISession DbSession { get; private set; }
 
