@@ -21,6 +21,9 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem dokumentyKrsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wyciagiMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wyciagMt940MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kancelariaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dziennikKorespMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem przesylkiMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripMenuItem narzedziaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statusVatMenuItem;
@@ -59,6 +62,9 @@ namespace Meltalix
             this.dokumentyKrsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wyciagiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wyciagMt940MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kancelariaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dziennikKorespMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.przesylkiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.narzedziaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusVatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -84,6 +90,7 @@ namespace Meltalix
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.robotyzacjaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.narzedziaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.wyciagiMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.kancelariaMenuItem });
             // 
             // programMenuItem
             // 
@@ -208,6 +215,21 @@ namespace Meltalix
             // 
             this.wyciagMt940MenuItem.Text = "Wyciąg PDF -> MT940";
             this.wyciagMt940MenuItem.Click += new System.EventHandler(this.WyciagMt940MenuItem_Click);
+            // 
+            // kancelariaMenuItem
+            // 
+            this.kancelariaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dziennikKorespMenuItem, this.przesylkiMenuItem });
+            this.kancelariaMenuItem.Text = "Kancelaria";
+            // 
+            // dziennikKorespMenuItem
+            // 
+            this.dziennikKorespMenuItem.Text = "Dziennik korespondencji";
+            this.dziennikKorespMenuItem.Click += new System.EventHandler(this.DziennikKorespMenuItem_Click);
+            // 
+            // przesylkiMenuItem
+            // 
+            this.przesylkiMenuItem.Text = "Przesyłki: koperty, e-Nadawca";
+            this.przesylkiMenuItem.Click += new System.EventHandler(this.PrzesylkiMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Common.Enums;
+using Common.CRM.View.Controls;
 using Common.FK.Core;
 using Common.Insert;
 using Common.Insert.Dialogs;
@@ -12,6 +13,7 @@ using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using Meltalix.Kancelaria.View.Dialogs;
 using Meltalix.Robotyzacja.Dialogs;
 using Meltalix.Utils.Checkers;
 using Meltalix.Utils.Senders;
@@ -31,6 +33,7 @@ namespace Meltalix
             InitializeComponent();
             this.context = context;
             userStatusLabel.Text = "Użytkownik: " + context.LoginUser.Name;
+            ContextApp.KalendarzScheluder = new KalendarzCrm(context);
             LoadKlienci();
         }
 
@@ -185,6 +188,18 @@ namespace Meltalix
         private void KopiujPdfMenuItem_Click(object sender, EventArgs e)
         {
             InvoiceOpener.HandleHotkey(HotKeyEvent.SKOPIUJ_DOKUMENT, openHookPdf, context);
+        }
+
+        private void DziennikKorespMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new DziennikKorespondencjiListaDialog(context))
+                dialog.ShowDialog(this);
+        }
+
+        private void PrzesylkiMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new PrzesylkiDialog(context))
+                dialog.ShowDialog(this);
         }
     }
 }

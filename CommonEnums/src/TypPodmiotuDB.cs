@@ -4,6 +4,8 @@ namespace Common.Enums
     public enum TypPodmiotuDB
     {
         /// <summary>Klient biura.</summary>
-        Klient
+        Klient,
+        /// <summary>Bez zawężania rodzaju.</summary>
+        None
     }
 }

@@ -16,12 +16,13 @@ namespace Meltalix.DB
         }
 
         /// <summary>
-        /// Zwraca podmioty danego rodzaju posortowane po nazwie. Tabela kontrahentów trzyma tylko klientów biura
-        /// (<see cref="TypPodmiotuDB.Klient"/>) i nie ma kolumn aktywności ani archiwum, więc parametry listy nie zawężają.
+        /// Zwraca aktywnych (<paramref name="aktywni"/> = true) albo nieaktywnych kontrahentów posortowanych po nazwie.
+        /// Tabela kontrahentów trzyma tylko bieżących klientów biura (bez archiwum i bez nieaktywnych), więc
+        /// nieaktywnych nie ma, a pozostałe parametry nie zawężają listy.
         /// </summary>
         public static List<Kontrahenci> LoadKontrahenci(ISession session, bool aktywni, bool archiwalni, TypPodmiotuDB typ)
         {
-            return LoadKontrahenci(session);
+            return aktywni ? LoadKontrahenci(session) : new List<Kontrahenci>();
         }
     }
 }

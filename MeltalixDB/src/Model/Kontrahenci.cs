@@ -25,5 +25,13 @@ namespace Meltalix.DB.Model
         public virtual string Kraj { get; set; }
         public virtual string Email { get; set; }
         public virtual string Telefon { get; set; }
+        public virtual string Ulica { get; set; }
+        public virtual string NrDomu { get; set; }
+        public virtual string NrLokalu { get; set; }
+        public virtual string KodPocztowy { get; set; }
+        public virtual string Miejscowosc { get; set; }
+        public virtual string Poczta { get; set; }
+        /// <summary>Katalog główny klienta: skany do przetworzenia (SkanyTmp) i dokumenty przetworzone (Zakup, Sprzedaz).</summary>
+        public virtual string FolderPath { get; set; }
     }
 }
