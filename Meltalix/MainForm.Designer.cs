@@ -11,6 +11,11 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem wylogujFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ezlaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ezlaPobierzMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanZakupMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanSprzedazMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanDoKataloguMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanPrzetworzoneMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -31,6 +36,11 @@ namespace Meltalix
             this.wylogujFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ezlaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ezlaPobierzMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanZakupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanSprzedazMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanDoKataloguMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanPrzetworzoneMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -43,7 +53,7 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.skanMenuItem });
             // 
             // programMenuItem
             // 
@@ -79,6 +89,31 @@ namespace Meltalix
             // 
             this.ezlaPobierzMenuItem.Text = "Zwolnienia lekarskie: pobierz do CSV / do Fk";
             this.ezlaPobierzMenuItem.Click += new System.EventHandler(this.EzlaPobierzMenuItem_Click);
+            // 
+            // skanMenuItem
+            // 
+            this.skanMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.skanZakupMenuItem, this.skanSprzedazMenuItem, this.skanPrzetworzoneMenuItem, this.skanDoKataloguMenuItem });
+            this.skanMenuItem.Text = "Skanowanie";
+            // 
+            // skanZakupMenuItem
+            // 
+            this.skanZakupMenuItem.Text = "Skanuj zakupy klienta";
+            this.skanZakupMenuItem.Click += new System.EventHandler(this.SkanZakupMenuItem_Click);
+            // 
+            // skanSprzedazMenuItem
+            // 
+            this.skanSprzedazMenuItem.Text = "Skanuj sprzedaż klienta";
+            this.skanSprzedazMenuItem.Click += new System.EventHandler(this.SkanSprzedazMenuItem_Click);
+            // 
+            // skanPrzetworzoneMenuItem
+            // 
+            this.skanPrzetworzoneMenuItem.Text = "Skanuj do zakupów przetworzonych klienta";
+            this.skanPrzetworzoneMenuItem.Click += new System.EventHandler(this.SkanPrzetworzoneMenuItem_Click);
+            // 
+            // skanDoKataloguMenuItem
+            // 
+            this.skanDoKataloguMenuItem.Text = "Skanuj do katalogu (jeden plik)...";
+            this.skanDoKataloguMenuItem.Click += new System.EventHandler(this.SkanDoKataloguMenuItem_Click);
             // 
             // klienciGrid
             // 

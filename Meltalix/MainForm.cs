@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Common.FK.Core;
+using Common.Scaning;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
@@ -64,6 +66,47 @@ namespace Meltalix
         {
             using (var dialog = new EZwolnieniaDialog(context, fk))
                 dialog.ShowDialog(this);
+        }
+
+        private void SkanZakupMenuItem_Click(object sender, EventArgs e)
+        {
+            new MainScanning(SelectedKlient, context).Scan(false);
+        }
+
+        private void SkanSprzedazMenuItem_Click(object sender, EventArgs e)
+        {
+            new MainScanning(SelectedKlient, context).Scan(true);
+        }
+
+        /// <summary>Skanuje do zakupów przetworzonych klienta z nazwą użytkownika w nazwach plików; na koniec ostrzega o skanach nieprzetworzonych.</summary>
+        private void SkanPrzetworzoneMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (var scanning = new MainScanning(SelectedKlient, context))
+                {
+                    var files = scanning.ScanToDir(context, "_" + context.LoginUser.Name);
+                    if (files.Count > 0)
+                        CommonDialogs.MessageBoxInfo("Zeskanowano:" + Environment.NewLine + string.Join(Environment.NewLine, files));
+                }
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
+            }
+        }
+
+        private void SkanDoKataloguMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var folder = new FolderBrowserDialog { Description = "Katalog skanu", SelectedPath = SelectedKlient?.FolderPath ?? Path.GetTempPath() })
+            {
+                if (folder.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var file = string.Empty;
+                MainScanning.ScanToDir(folder.SelectedPath, context, ref file);
+                if (!string.IsNullOrEmpty(file))
+                    CommonDialogs.MessageBoxInfo("Plik skanu: " + file);
+            }
         }
     }
 }
