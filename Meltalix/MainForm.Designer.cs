@@ -16,6 +16,7 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem skanSprzedazMenuItem;
         private System.Windows.Forms.ToolStripMenuItem skanDoKataloguMenuItem;
         private System.Windows.Forms.ToolStripMenuItem skanPrzetworzoneMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanyFkMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -41,6 +42,7 @@ namespace Meltalix
             this.skanSprzedazMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.skanDoKataloguMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.skanPrzetworzoneMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanyFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -92,7 +94,7 @@ namespace Meltalix
             // 
             // skanMenuItem
             // 
-            this.skanMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.skanZakupMenuItem, this.skanSprzedazMenuItem, this.skanPrzetworzoneMenuItem, this.skanDoKataloguMenuItem });
+            this.skanMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.skanZakupMenuItem, this.skanSprzedazMenuItem, this.skanPrzetworzoneMenuItem, this.skanDoKataloguMenuItem, this.skanyFkMenuItem });
             this.skanMenuItem.Text = "Skanowanie";
             // 
             // skanZakupMenuItem
@@ -114,6 +116,11 @@ namespace Meltalix
             // 
             this.skanDoKataloguMenuItem.Text = "Skanuj do katalogu (jeden plik)...";
             this.skanDoKataloguMenuItem.Click += new System.EventHandler(this.SkanDoKataloguMenuItem_Click);
+            // 
+            // skanyFkMenuItem
+            // 
+            this.skanyFkMenuItem.Text = "Skany do programu Fk";
+            this.skanyFkMenuItem.Click += new System.EventHandler(this.SkanyFkMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Common.FK.Core;
+using Common.Enums;
+using Common.Scan.View.Modules;
 using Common.Scaning;
 using Common.UI;
 using Meltalix.Business;
@@ -94,6 +96,24 @@ namespace Meltalix
             {
                 CommonDialogs.MessageBoxError(ex);
             }
+        }
+
+        /// <summary>Moduł skanów programu Fk biura: logowanie do firmy klienta, sprawdzenie i wprowadzenie zeskanowanych dokumentów.</summary>
+        private void SkanyFkMenuItem_Click(object sender, EventArgs e)
+        {
+            ScanPanelBase panel;
+            switch (ContextApp.PROGRAM_TYP)
+            {
+                case ProgramFKTyp.InsertNexo:
+                    panel = new ScanPanelInsertNexo();
+                    break;
+                default:
+                    CommonDialogs.MessageBoxInfo("Brak modułu skanów dla programu " + ContextApp.PROGRAM_TYP + ".");
+                    return;
+            }
+            panel.Context = context;
+            panel.CreateMenu("Skany - " + ContextApp.PROGRAM_TYP);
+            panel.Show(this);
         }
 
         private void SkanDoKataloguMenuItem_Click(object sender, EventArgs e)

@@ -10,7 +10,8 @@ namespace Meltalix.DB
 {
     /// <summary>
     /// Tworzy fabrykę sesji bazy programu: mapowanie encji z <see cref="Meltalix.DB.Model"/> według konwencji
-    /// (ID - klucz, właściwość typu encji - many-to-one w kolumnie ID_nazwa, IList - bag) i aktualizacja schematu.
+    /// (ID - klucz, właściwość typu encji - many-to-one w kolumnie ID_nazwa, IList - bag, tekst ...Xml - bez limitu długości)
+    /// i aktualizacja schematu.
     /// </summary>
     public static class DbSessionFactory
     {
@@ -24,6 +25,11 @@ namespace Meltalix.DB
             mapper.IsEntity((t, declared) => t.Namespace == modelNamespace);
             mapper.IsRootEntity((t, declared) => t.Namespace == modelNamespace && t.BaseType == typeof(object));
             mapper.BeforeMapClass += (insp, type, map) => map.Id(type.GetProperty("ID"), m => m.Generator(Generators.Native));
+            mapper.BeforeMapProperty += (insp, member, map) =>
+            {
+                if (member.LocalMember.Name.EndsWith("Xml"))
+                    map.Type(NHibernateUtil.StringClob);
+            };
             mapper.BeforeMapManyToOne += (insp, member, map) => map.Column("ID_" + member.LocalMember.Name);
             mapper.BeforeMapBag += (insp, member, map) =>
             {

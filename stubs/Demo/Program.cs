@@ -59,7 +59,7 @@ namespace Meltalix.Demo
             return folder;
         }
 
-        /// <summary>Strony "w podajniku" zamiennika skanera (ustawienie ScannerFolder): trzy faktury zakupu, gdy katalogu jeszcze nie ma.</summary>
+        /// <summary>Strony "w podajniku" zamiennika skanera (ustawienie ScannerFolder): trzy faktury sprzedaży Piekarni, gdy katalogu jeszcze nie ma.</summary>
         private static void SkanyDoSkanera(string folder)
         {
             if (Directory.Exists(folder))
@@ -67,9 +67,9 @@ namespace Meltalix.Demo
             Directory.CreateDirectory(folder);
             var faktury = new[]
             {
-                new { Nr = "FV/112/03/2025", Sprzedawca = "Młyn Zbożowy Ziarno Sp. z o.o.", Nip = "5213017228", Towar = "Mąka pszenna typ 650, 500 kg", Netto = 1250.00m, Stawka = 5 },
-                new { Nr = "FV/2025/03/87", Sprzedawca = "Hurtownia Opakowań Pakmar", Nip = "6340197643", Towar = "Torby papierowe, 2000 szt.", Netto = 480.00m, Stawka = 23 },
-                new { Nr = "F/0341/2025", Sprzedawca = "Energa Obrót S.A.", Nip = "9570957722", Towar = "Energia elektryczna 03/2025", Netto = 812.40m, Stawka = 23 }
+                new { Nr = "FS/112/03/2025", Nabywca = "Sklep Spożywczy Ziarenko s.c.", Nip = "5213017228", Towar = "Pieczywo - dostawy 1-15.03.2025", Netto = 1250.00m, Stawka = 5 },
+                new { Nr = "FS/113/03/2025", Nabywca = "Kawiarnia Pod Lipą", Nip = "6340197643", Towar = "Ciasta i drożdżówki", Netto = 480.00m, Stawka = 8 },
+                new { Nr = "FS/114/03/2025", Nabywca = "Hotel Zamkowy Sp. z o.o.", Nip = "9570957722", Towar = "Catering: tort okolicznościowy", Netto = 812.40m, Stawka = 23 }
             };
             for (var i = 0; i < faktury.Length; i++)
             {
@@ -86,8 +86,8 @@ namespace Meltalix.Demo
                     var lines = new[]
                     {
                         "Data wystawienia: 2025-03-" + (10 + i * 5),
-                        "Sprzedawca: " + f.Sprzedawca + ", NIP " + f.Nip,
-                        "Nabywca: Piekarnia Kłos Sp. z o.o., NIP 5260250274",
+                        "Sprzedawca: Piekarnia Kłos Sp. z o.o., NIP 5260250274",
+                        "Nabywca: " + f.Nabywca + ", NIP " + f.Nip,
                         "",
                         "Towar/usługa: " + f.Towar,
                         string.Format("Netto: {0:0.00} zł   VAT {1}%: {2:0.00} zł   Brutto: {3:0.00} zł", f.Netto, f.Stawka, vat, f.Netto + vat)

@@ -18,7 +18,7 @@ namespace Meltalix.Tests
     public class NexoTests
     {
         /// <summary>Nexo zalogowane do nowej firmy, jak robi to okno logowania: Init z konfiguracji, start sfery, Zaloguj.</summary>
-        private static InsertNexoClass Zaloguj(string firma = null)
+        internal static InsertNexoClass Zaloguj(string firma = null)
         {
             var session = TestDb.Open(TestDb.NewFile()).OpenSession();
             var vars = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "x" };

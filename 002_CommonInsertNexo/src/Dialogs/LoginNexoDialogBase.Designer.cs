@@ -10,8 +10,8 @@ namespace Common.InsertNexo.Dialogs
         private System.Windows.Forms.TextBox operatorEdit;
         private System.Windows.Forms.Label hasloLabel;
         private System.Windows.Forms.TextBox hasloEdit;
-        private System.Windows.Forms.Button okButton;
-        private System.Windows.Forms.Button cancelButton;
+        protected System.Windows.Forms.Button okButton;
+        protected System.Windows.Forms.Button cancelButton;
 
         private void InitializeComponent()
         {

@@ -50,14 +50,14 @@ namespace Common.Scan.View.Modules
 
 		protected override void LoadDocumentByID(ScanDataClass d, string id)
 		{
-			if (this.nexo.GetDocumentById(id, new string[0]) is IZapisWEwidencjiVAT zapisWEwidencjiVAT)
+			if (this.nexo.GetDocumentById(id, new string[0]) is ZapisWEwidencjiVAT zapisWEwidencjiVAT)
 			{
-				d.DataWplywu = zapisWEwidencjiVAT.Dane.DataWystawienia.ToString();
-				d.NumerDokumentu = zapisWEwidencjiVAT.Dane.NumerDokumentu;
-				d.ID_Wpis = zapisWEwidencjiVAT.Dane.Id;
-				d.Netto = zapisWEwidencjiVAT.Dane.Pozycje.Sum(a => a.Netto);
-				d.Vat = zapisWEwidencjiVAT.Dane.Pozycje.Sum(a => a.VAT);
-				d.Brutto = zapisWEwidencjiVAT.Dane.Pozycje.Sum(a => a.Brutto);
+				d.DataWplywu = zapisWEwidencjiVAT.DataWystawienia.ToString();
+				d.NumerDokumentu = zapisWEwidencjiVAT.NumerDokumentu;
+				d.ID_Wpis = zapisWEwidencjiVAT.Id;
+				d.Netto = zapisWEwidencjiVAT.Pozycje.Sum(a => a.Netto);
+				d.Vat = zapisWEwidencjiVAT.Pozycje.Sum(a => a.VAT);
+				d.Brutto = zapisWEwidencjiVAT.Pozycje.Sum(a => a.Brutto);
 			}
 		}
 

@@ -441,11 +441,11 @@ namespace Common.Scan.View.ViewControl.InsertNexo.Controls
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.typDokumentuJpkEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "Name7")});
-            this.typDokumentuJpkEdit.Properties.DisplayMember = "Id";
+            this.typDokumentuJpkEdit.Properties.DisplayMember = "Value";
             this.typDokumentuJpkEdit.Properties.NullText = "[------------]";
             this.typDokumentuJpkEdit.Properties.ShowFooter = false;
             this.typDokumentuJpkEdit.Properties.ShowHeader = false;
-            this.typDokumentuJpkEdit.Properties.ValueMember = "Value";
+            this.typDokumentuJpkEdit.Properties.ValueMember = "Id";
             this.typDokumentuJpkEdit.Size = new System.Drawing.Size(656, 26);
             this.typDokumentuJpkEdit.StyleController = this.layoutControl2;
             this.typDokumentuJpkEdit.TabIndex = 13;

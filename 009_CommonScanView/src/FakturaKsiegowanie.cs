@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using Common.InsertNexo;
+using Common.InsertNexo.Classes;
+using Common.InsertNexo.Creators;
+using DalreFen.DaneFaktury;
+using Meltalix.Data.Items;
+using Meltalix.Data.ProgramFkItems;
+
+namespace Common.Scan.View
+{
+    /// <summary>Wprowadzenie sprawdzonego dokumentu do programu Fk.</summary>
+    public static class FakturaKsiegowanie
+    {
+        /// <summary>
+        /// Wprowadza zapis VAT do nexo: kontrahenta szuka po NIP (a bez NIP - po nazwie), nowego zakłada; odmawia, gdy
+        /// kontrahent ma już dokument o tym numerze. Dokumentowi ustawia identyfikator zapisu.
+        /// </summary>
+        public static CommitFvatItem ZaksiegujNexo(InsertNexoClass nexo, ScanDataClass d, PodmiotFaktury podmiot, RejestrVatInsertNexoItem rvat)
+        {
+            var kontrahent = ZnajdzKontrahenta(nexo, podmiot);
+            if (kontrahent == null)
+            {
+                var creator = new PodmiotInsertNexoCreator(nexo);
+                var nowy = new KontrahentItem
+                {
+                    Nazwa = podmiot.Nazwa,
+                    NazwaSkrot = podmiot.Nazwa.Length > 40 ? podmiot.Nazwa.Substring(0, 40) : podmiot.Nazwa,
+                    NIP = podmiot.NIP,
+                    Ulica = podmiot.Ulica,
+                    NrDomu = podmiot.NrDomu,
+                    KodPocztowy = podmiot.KodPocztowy,
+                    Miejscowosc = podmiot.Miejscowosc
+                };
+                if (!creator.Create(nowy))
+                    throw new Exception("Nie założono kontrahenta " + podmiot.Nazwa + ": " + creator.Error);
+                nexo.GetKontrahenci();
+                kontrahent = nexo.GetKontrahentById<KontrahentItem>(int.Parse(creator.IdFk));
+            }
+
+            if (nexo.DocumentExist(rvat.NumerDokumentu, kontrahent.ID))
+                throw new Exception($"Dokument {rvat.NumerDokumentu} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
+
+            rvat.Podmiot = kontrahent;
+            var rvatCreator = new RejestrVatInsertNexoCretor(nexo);
+            if (!rvatCreator.Create(rvat))
+                throw new Exception("Nie wprowadzono zapisu VAT: " + rvatCreator.Error);
+
+            var zapis = (CreatorRvarReturnItem)rvatCreator.ReturnObject;
+            d.DaneFaktury.IdDokProgramFK = zapis.Id;
+            d.DaneFaktury.PrzetworzonoPlik = true;
+            return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
+        }
+
+        private static KontrahentItem ZnajdzKontrahenta(InsertNexoClass nexo, PodmiotFaktury podmiot)
+        {
+            var kontrahenci = nexo.KontrahenciList.OfType<KontrahentItem>().ToList();
+            var nip = TylkoCyfry(podmiot.NIP);
+            if (nip.Length > 0)
+                return kontrahenci.FirstOrDefault(k => TylkoCyfry(k.NIP) == nip);
+            return kontrahenci.FirstOrDefault(k => string.Equals(k.Nazwa?.Trim(), podmiot.Nazwa?.Trim(), StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string TylkoCyfry(string s)
+        {
+            return new string((s ?? string.Empty).Where(char.IsDigit).ToArray());
+        }
+    }
+}
