@@ -24,6 +24,12 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem kancelariaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dziennikKorespMenuItem;
         private System.Windows.Forms.ToolStripMenuItem przesylkiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanZakupMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanSprzedazMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanDoKataloguMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanPrzetworzoneMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanyFkMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripMenuItem narzedziaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statusVatMenuItem;
@@ -65,6 +71,12 @@ namespace Meltalix
             this.kancelariaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dziennikKorespMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.przesylkiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanZakupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanSprzedazMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanDoKataloguMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanPrzetworzoneMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanyFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.narzedziaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusVatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -91,6 +103,7 @@ namespace Meltalix
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.narzedziaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.wyciagiMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.kancelariaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.skanMenuItem });
             // 
             // programMenuItem
             // 
@@ -230,6 +243,36 @@ namespace Meltalix
             // 
             this.przesylkiMenuItem.Text = "Przesyłki: koperty, e-Nadawca";
             this.przesylkiMenuItem.Click += new System.EventHandler(this.PrzesylkiMenuItem_Click);
+            // 
+            // skanMenuItem
+            // 
+            this.skanMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.skanZakupMenuItem, this.skanSprzedazMenuItem, this.skanPrzetworzoneMenuItem, this.skanDoKataloguMenuItem, this.skanyFkMenuItem });
+            this.skanMenuItem.Text = "Skanowanie";
+            // 
+            // skanZakupMenuItem
+            // 
+            this.skanZakupMenuItem.Text = "Skanuj zakupy klienta";
+            this.skanZakupMenuItem.Click += new System.EventHandler(this.SkanZakupMenuItem_Click);
+            // 
+            // skanSprzedazMenuItem
+            // 
+            this.skanSprzedazMenuItem.Text = "Skanuj sprzedaż klienta";
+            this.skanSprzedazMenuItem.Click += new System.EventHandler(this.SkanSprzedazMenuItem_Click);
+            // 
+            // skanPrzetworzoneMenuItem
+            // 
+            this.skanPrzetworzoneMenuItem.Text = "Skanuj do zakupów przetworzonych klienta";
+            this.skanPrzetworzoneMenuItem.Click += new System.EventHandler(this.SkanPrzetworzoneMenuItem_Click);
+            // 
+            // skanDoKataloguMenuItem
+            // 
+            this.skanDoKataloguMenuItem.Text = "Skanuj do katalogu (jeden plik)...";
+            this.skanDoKataloguMenuItem.Click += new System.EventHandler(this.SkanDoKataloguMenuItem_Click);
+            // 
+            // skanyFkMenuItem
+            // 
+            this.skanyFkMenuItem.Text = "Skany do programu Fk";
+            this.skanyFkMenuItem.Click += new System.EventHandler(this.SkanyFkMenuItem_Click);
             // 
             // klienciGrid
             // 

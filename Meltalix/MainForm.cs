@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Common.Enums;
 using Common.CRM.View.Controls;
 using Common.FK.Core;
 using Common.Insert;
 using Common.Insert.Dialogs;
+using Common.Scan.View.Modules;
+using Common.Scaning;
 using Common.UI;
 using DalreFen.WyciagBnk.Views;
 using Meltalix.Business;
@@ -200,6 +203,65 @@ namespace Meltalix
         {
             using (var dialog = new PrzesylkiDialog(context))
                 dialog.ShowDialog(this);
+        }
+
+        private void SkanZakupMenuItem_Click(object sender, EventArgs e)
+        {
+            new MainScanning(SelectedKlient, context).Scan(false);
+        }
+
+        private void SkanSprzedazMenuItem_Click(object sender, EventArgs e)
+        {
+            new MainScanning(SelectedKlient, context).Scan(true);
+        }
+
+        /// <summary>Skanuje do zakupów przetworzonych klienta z nazwą użytkownika w nazwach plików; na koniec ostrzega o skanach nieprzetworzonych.</summary>
+        private void SkanPrzetworzoneMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (var scanning = new MainScanning(SelectedKlient, context))
+                {
+                    var files = scanning.ScanToDir(context, "_" + context.LoginUser.Name);
+                    if (files.Count > 0)
+                        CommonDialogs.MessageBoxInfo("Zeskanowano:" + Environment.NewLine + string.Join(Environment.NewLine, files));
+                }
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
+            }
+        }
+
+        /// <summary>Moduł skanów programu Fk biura: logowanie do firmy klienta, sprawdzenie i wprowadzenie zeskanowanych dokumentów.</summary>
+        private void SkanyFkMenuItem_Click(object sender, EventArgs e)
+        {
+            ScanPanelBase panel;
+            switch (ContextApp.PROGRAM_TYP)
+            {
+                case ProgramFKTyp.InsertNexo:
+                    panel = new ScanPanelInsertNexo();
+                    break;
+                default:
+                    CommonDialogs.MessageBoxInfo("Brak modułu skanów dla programu " + ContextApp.PROGRAM_TYP + ".");
+                    return;
+            }
+            panel.Context = context;
+            panel.CreateMenu("Skany - " + ContextApp.PROGRAM_TYP);
+            panel.Show(this);
+        }
+
+        private void SkanDoKataloguMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var folder = new FolderBrowserDialog { Description = "Katalog skanu", SelectedPath = SelectedKlient?.FolderPath ?? Path.GetTempPath() })
+            {
+                if (folder.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var file = string.Empty;
+                MainScanning.ScanToDir(folder.SelectedPath, context, ref file);
+                if (!string.IsNullOrEmpty(file))
+                    CommonDialogs.MessageBoxInfo("Plik skanu: " + file);
+            }
         }
     }
 }
