@@ -3,7 +3,9 @@ using System.Linq;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
 using Common.InsertNexo.Creators;
+using Common.Optima;
 using DalreFen.DaneFaktury;
+using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 
@@ -52,9 +54,34 @@ namespace Common.Scan.View
             return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
         }
 
-        private static KontrahentItem ZnajdzKontrahenta(InsertNexoClass nexo, PodmiotFaktury podmiot)
+        /// <summary>
+        /// Wprowadza zapis do rejestru VAT Optimy: kontrahenta szuka po NIP (a bez NIP - po nazwie), nowego zakłada; odmawia,
+        /// gdy kontrahent ma już dokument o tym numerze. Dokumentowi ustawia identyfikator zapisu; numer zapisu to jego numer w rejestrze.
+        /// </summary>
+        public static CommitFvatItem ZaksiegujOptima(OptimaClass optima, ScanDataClass d, PodmiotFaktury podmiot, RejestrVatOptimaItem rvat)
         {
-            var kontrahenci = nexo.KontrahenciList.OfType<KontrahentItem>().ToList();
+            var kontrahent = ZnajdzKontrahenta(optima, podmiot) ?? optima.DodajKontrahenta(new KontrahentItem
+            {
+                Nazwa = podmiot.Nazwa,
+                NIP = podmiot.NIP,
+                Ulica = podmiot.Ulica,
+                NrDomu = podmiot.NrDomu,
+                KodPocztowy = podmiot.KodPocztowy,
+                Miejscowosc = podmiot.Miejscowosc
+            });
+            if (optima.DocumentExist(rvat.NumerDokumentu, kontrahent.ID))
+                throw new Exception($"Dokument {rvat.NumerDokumentu} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
+
+            rvat.Podmiot = kontrahent;
+            var zapis = optima.DodajRejestrVat(rvat);
+            d.DaneFaktury.IdDokProgramFK = zapis.ID.ToString();
+            d.DaneFaktury.PrzetworzonoPlik = true;
+            return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = d.DaneFaktury.IdDokProgramFK, NrFvat = zapis.IdentKsieg };
+        }
+
+        private static KontrahentItem ZnajdzKontrahenta(IProgramFKClass program, PodmiotFaktury podmiot)
+        {
+            var kontrahenci = program.KontrahenciList.OfType<KontrahentItem>().ToList();
             var nip = TylkoCyfry(podmiot.NIP);
             if (nip.Length > 0)
                 return kontrahenci.FirstOrDefault(k => TylkoCyfry(k.NIP) == nip);

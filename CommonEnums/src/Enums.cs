@@ -70,7 +70,8 @@ namespace Common.Enums
     {
         ScCashFdMain,
         InsertNexo,
-        InsertGT
+        InsertGT,
+        Optima
     }
 
     /// <summary>Program Fk (księgowy) biura.</summary>

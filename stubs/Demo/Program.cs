@@ -75,6 +75,9 @@ namespace Meltalix.Demo
                 // Serwer SQL firm InsERT GT: tu katalog z plikami firm (zamiennik stubs/InsertGt), względny od katalogu programu.
                 var gt = new SqlConnectionVars(DbType.SQL_SERVER) { Server = "FirmyGT", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertGT.ToString(), Wartosc = gt.GetConnJson() });
+                // Serwer SQL Optimy i jej baza konfiguracyjna (firmy Optimy są w pamięci zamiennika stubs/Optima; tu serwera SQL nie ma).
+                var optima = new SqlConnectionVars(DbType.SQL_SERVER) { Server = "localhost", User = "sa", Password = "demo", DbName = "CDN_KNF_Konfiguracja" };
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.Optima.ToString(), Wartosc = optima.GetConnJson() });
                 // Baza główna do wystawiania faktur (Faktobot): firma biura w programie Fk.
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.ScCashFdMain.ToString(), Wartosc = "BiuroRachunkowe" });
                 tx.Commit();

@@ -8,9 +8,11 @@ using Common.Enums;
 using Common.Functions;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
+using Common.Optima;
 using Common.Scan.Interfaces;
 using Common.Scan.View.ViewControl;
 using Common.Scan.View.ViewControl.InsertNexo.Controls;
+using Common.Scan.View.ViewControl.Optima;
 using Common.UI;
 using DalreFen.DaneFaktury;
 using Meltalix.Business;
@@ -33,9 +35,11 @@ namespace Common.Scan.View.Dialogs
         private readonly DateTime okresRoboczy;
         private readonly bool fasterInput;
         private readonly bool wprowadzanie;
+        private readonly bool odwzorowanieKategorii;
         private readonly ContextApp context;
         private Faktura faktura;
         private IInsertNexoSzczegolyControl nexoView;
+        private OptimaSzczegolyView optimaView;
 
         public FakturaCoreDialog(ScanDataClass d, bool edit, IProgramFKClass program, object ocr, DateTime okresRoboczy, bool fasterInput,
             string defaultRejestr, object gus, bool odwzorowanieKategorii, object settings, bool correctionMode, ContextApp context)
@@ -45,6 +49,7 @@ namespace Common.Scan.View.Dialogs
             this.program = program;
             this.okresRoboczy = okresRoboczy;
             this.fasterInput = fasterInput;
+            this.odwzorowanieKategorii = odwzorowanieKategorii;
             this.context = context;
             DefaultRejestr = defaultRejestr;
             wprowadzanie = !edit && string.IsNullOrEmpty(d.DaneFaktury.IdDokProgramFK);
@@ -63,7 +68,7 @@ namespace Common.Scan.View.Dialogs
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            faktura = Faktura.FromXml(dane.DaneFaktury.DaneXml);
+            faktura = dane.Faktura;
             if (string.IsNullOrEmpty(faktura.Rejestr))
                 faktura.Rejestr = DefaultRejestr;
             typEdit.DataSource = Enum.GetValues(typeof(TypRejestruView));
@@ -100,6 +105,7 @@ namespace Common.Scan.View.Dialogs
         {
             szczegolyPanel.Controls.Clear();
             nexoView = null;
+            optimaView = null;
             if (program is InsertNexoClass nexo && Typ == TypRejestruView.Sprzedaz)
             {
                 var view = new SprzedazProstaView { InsertNexo = nexo, Dock = DockStyle.Fill };
@@ -108,6 +114,13 @@ namespace Common.Scan.View.Dialogs
                 view.SetDataSources();
                 view.SetScanSource(faktura);
                 view.ChangeDataDokumentu(DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var okres) ? okres : okresRoboczy);
+                szczegolyInfoLabel.Text = string.Empty;
+            }
+            else if (program is OptimaClass optima)
+            {
+                var okres = DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var o) ? o : okresRoboczy;
+                optimaView = new OptimaSzczegolyView(optima, Typ, faktura, DefaultRejestr, okres) { Dock = DockStyle.Fill };
+                szczegolyPanel.Controls.Add(optimaView);
                 szczegolyInfoLabel.Text = string.Empty;
             }
             else
@@ -154,7 +167,9 @@ namespace Common.Scan.View.Dialogs
                 bledy.Add("Wpisz nazwę kontrahenta.");
             if (nexoView != null && !nexoView.ValidateData())
                 bledy.Add("Popraw szczegóły zapisu VAT.");
-            if (wprowadzanie && nexoView == null)
+            if (optimaView != null)
+                bledy.AddRange(optimaView.Sprawdz());
+            if (wprowadzanie && nexoView == null && optimaView == null)
                 bledy.Add(szczegolyInfoLabel.Text);
             if (bledy.Count > 0)
                 CommonDialogs.MessageBoxError(string.Join(Environment.NewLine, bledy));
@@ -194,6 +209,13 @@ namespace Common.Scan.View.Dialogs
                 }).ToList();
                 nexoView.NewFaktura(f);
             }
+            else if (optimaView != null)
+            {
+                f.PozycjeVat = optimaView.PozycjeVat;
+                f.Rejestr = optimaView.Rejestr;
+                f.Kategoria = optimaView.Kategoria;
+                f.OkresVAT = optimaView.OkresVat.ToString("yyyy-MM-dd");
+            }
             else
             {
                 f.PozycjeVat = faktura.PozycjeVat;
@@ -204,6 +226,21 @@ namespace Common.Scan.View.Dialogs
         /// <summary>Wprowadza dokument do programu Fk.</summary>
         private CommitFvatItem Wprowadz(Faktura f)
         {
+            if (optimaView != null)
+            {
+                return FakturaKsiegowanie.ZaksiegujOptima((OptimaClass)program, dane, f.Kontrahent, new RejestrVatOptimaItem
+                {
+                    Typ = Typ == TypRejestruView.Zakup ? TypRejestru.Zakup : TypRejestru.Sprzedaz,
+                    NumerDokumentu = f.NumerFaktury,
+                    Rejestr = f.Rejestr,
+                    DataWystawienia = f.DataWystawienia.Value,
+                    DataOperacji = f.DataSprzedazy.Value,
+                    OkresVat = optimaView.OkresVat,
+                    KategoriaId = f.Kategoria?.IdFk,
+                    OdwzorowanieKategorii = odwzorowanieKategorii,
+                    Pozycje = optimaView.Pozycje
+                });
+            }
             var nexo = (InsertNexoClass)program;
             var rvat = new RejestrVatInsertNexoItem
             {

@@ -57,6 +57,9 @@ namespace Common.Scan.View.Modules
         public ScanPanelBase()
         {
             InitializeComponent();
+            // Ikony menu kontekstowego modułów (pasek 16x16): 14 - okno programu Fk, 15 - kategoria.
+            using (var icons = typeof(ScanPanelBase).Assembly.GetManifestResourceStream("Common.Scan.View.Modules.menuIcons.png"))
+                menuIcons.Images.AddStrip(new System.Drawing.Bitmap(icons));
             typDocEdit.Properties.Items.AddRange(new object[] { WszystkieTypy, TypRejestruView.Zakup, TypRejestruView.Sprzedaz });
             typDocEdit.EditValue = WszystkieTypy;
             typDocEdit.EditValueChanged += (s, e) => FiltrujTyp();

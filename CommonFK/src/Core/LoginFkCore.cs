@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Common.Enums;
 using Common.InsertNexo;
 using Common.InsertNexo.Dialogs;
+using Common.Optima.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 
@@ -22,6 +23,12 @@ namespace Common.FK.Core
                     {
                         dialog.SetDefaultFirma(firma);
                         return dialog.ShowDialog() == DialogResult.OK ? nexo : null;
+                    }
+                case ProgramFKTyp.Optima:
+                    using (var dialog = new LoginOptimaDialog { Context = contextApp })
+                    {
+                        dialog.SetDefaultFirma(firma);
+                        return dialog.ShowDialog() == DialogResult.OK ? dialog.Program : null;
                     }
             }
             return null;

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CDNRVAT;
+using Common.Enums;
+using Common.Optima;
+using Common.Scan.View;
+using DalreFen.DaneFaktury;
+using Meltalix.Business;
+using Meltalix.Data.ProgramFkItems;
+using Meltalix.DB.Model;
+using Meltalix.Utils.Logic;
+using Xunit;
+
+namespace Meltalix.Tests
+{
+    public class OptimaTests
+    {
+        /// <summary>Optima zalogowana do nowej firmy, jak robi to okno logowania: Init z konfiguracji, Zaloguj.</summary>
+        private static OptimaClass Zaloguj()
+        {
+            var optima = new OptimaClass();
+            optima.Init(new ContextApp(TestDb.Open(TestDb.NewFile()).OpenSession(), new Users { Name = "anna" }));
+            Assert.False(optima.Zaloguj(null, "Firma", "", "", false, null, out _));
+            var firma = "F" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.True(optima.Zaloguj(null, firma, "ADMIN", "", false, null, out string err), err);
+            return optima;
+        }
+
+        private static RejestrVatOptimaItem Zapis(OptimaClass optima, string nr, bool odwzorowanie) => new RejestrVatOptimaItem
+        {
+            Typ = TypRejestru.Zakup,
+            NumerDokumentu = nr,
+            Rejestr = optima.RejestryZakupu.First(),
+            DataWystawienia = new DateTime(2025, 3, 10),
+            DataOperacji = new DateTime(2025, 3, 12),
+            OkresVat = new DateTime(2025, 3, 1),
+            KategoriaId = optima.KategorieListZakup.First().ID.ToString(),
+            OdwzorowanieKategorii = odwzorowanie,
+            Pozycje = new List<PozycjaVatBase>
+            {
+                new PozycjaVatBase(optima.NazwyStawekVat) { IdStawka = "23", KwotaNetto = 100m },
+                new PozycjaVatBase(optima.NazwyStawekVat) { IdStawka = "8", KwotaNetto = 50m }
+            }
+        };
+
+        [Fact]
+        public void PostToOptima_ContractorOnce_ReadBackById_NumberedInRegister_SameNumberRefused()
+        {
+            var optima = Zaloguj();
+            ScanDataClass Dokument() => new ScanDataClass(new DaneFaktury());
+
+            var d1 = Dokument();
+            var item = FakturaKsiegowanie.ZaksiegujOptima(optima, d1, new PodmiotFaktury { Nazwa = "Hurtownia Ziarno", NIP = "521-301-72-28" }, Zapis(optima, "FZ/1", true));
+            var d2 = Dokument();
+            FakturaKsiegowanie.ZaksiegujOptima(optima, d2, new PodmiotFaktury { Nazwa = "Ziarno", NIP = "5213017228" }, Zapis(optima, "FZ/2", false));
+
+            Assert.Single(optima.KontrahenciList);
+            var vat = optima.GetRejestrVatByID(d1.DaneFaktury.IdDokProgramFK, optima.CreateAdoSession());
+            Assert.Equal(("FZ/1", "Hurtownia Ziarno", 150m, 27m, 177m), (vat.NumerPelny, vat.PodmiotNazwa, vat.RazemNetto, vat.RazemVAT, vat.RazemBrutto));
+            Assert.Equal((vat.IdentKsieg, true, new DateTime(2025, 3, 12)), (item.NrFvat, d1.DaneFaktury.PrzetworzonoPlik.Value, vat.DataOpe));
+            Assert.All(vat.Elementy, e => Assert.Equal(vat.KategoriaID, e.KategoriaID));
+            var vat2 = optima.GetRejestrVatByID(d2.DaneFaktury.IdDokProgramFK, optima.Sesja);
+            Assert.NotEqual(vat.IdentKsieg, vat2.IdentKsieg);
+            Assert.All(vat2.Elementy, e => Assert.Equal(0, e.KategoriaID));
+            var ex = Assert.ThrowsAny<Exception>(() => FakturaKsiegowanie.ZaksiegujOptima(optima, Dokument(), new PodmiotFaktury { Nazwa = "Ziarno", NIP = "5213017228" }, Zapis(optima, "FZ/1", false)));
+            Assert.Contains("już w programie Fk", ex.Message);
+        }
+
+        [Fact]
+        public void RejestrVatAsCsv_NamesAndValues_SeparatorQuoted()
+        {
+            var optima = Zaloguj();
+            var d = new ScanDataClass(new DaneFaktury());
+            FakturaKsiegowanie.ZaksiegujOptima(optima, d, new PodmiotFaktury { Nazwa = "Sklep \"Pod Lipą\"; Kraków", NIP = "5213017228" }, Zapis(optima, "FZ/7", false));
+            var vat = (VATClass)optima.GetRejestrVatByID(d.DaneFaktury.IdDokProgramFK, optima.Sesja);
+
+            var lines = this.ToCSV(vat).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            var names = lines[0].Split(';').ToList();
+            Assert.Equal("FZ/7", lines[1].Split(';')[names.IndexOf("NumerPelny")]);
+            Assert.Equal("2025-03-10", lines[1].Split(';')[names.IndexOf("DataZap")]);
+            Assert.DoesNotContain("Elementy", names);
+            Assert.Contains(";\"Sklep \"\"Pod Lipą\"\"; Kraków\";", lines[1]);
+        }
+    }
+}
