@@ -196,6 +196,18 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window;
                 BorderStyle = BorderStyle.None;
             }
+
+            /// <summary>Prawy przycisk na zaznaczonym wierszu zostawia zaznaczenie wielu wierszy (DataGridView w Mono zaznaczyłby tylko ten).</summary>
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                var hit = HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Right && hit.RowIndex >= 0 && Rows[hit.RowIndex].Selected)
+                {
+                    OnCellMouseDown(new DataGridViewCellMouseEventArgs(hit.ColumnIndex, hit.RowIndex, e.X, e.Y, e));
+                    return;
+                }
+                base.OnMouseDown(e);
+            }
         }
     }
 

@@ -236,9 +236,14 @@ namespace Common.Scan.View.Modules
 
         private void EditFaktura(bool edit)
         {
-            if (program == null || GetSelectedRow() == null)
+            var row = GetSelectedRow();
+            if (program == null || row == null)
                 return;
             Wykonaj(() => OnEditFaktura(edit, new Stopwatch()));
+            // Wiersz pokazuje też to, co klasa pochodna odczytała z programu Fk po zapisie (LoadDocumentByID).
+            var index = rows.IndexOf(row);
+            if (index >= 0)
+                rows.ResetItem(index);
         }
 
         private void OtworzPlik()
