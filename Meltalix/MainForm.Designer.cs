@@ -19,6 +19,11 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem fakturyOnlineKlientaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem robotyzacjaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dokumentyKrsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statystykiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rentownoscMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statPracKadryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem edeklStatusMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem efektywnoscMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
@@ -47,6 +52,11 @@ namespace Meltalix
             this.fakturyOnlineKlientaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.robotyzacjaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dokumentyKrsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statystykiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rentownoscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statPracKadryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.edeklStatusMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.efektywnoscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
@@ -62,6 +72,20 @@ namespace Meltalix
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.fakturyOnlineMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.robotyzacjaMenuItem });
+            this.mainMenu.Items.Add(this.statystykiMenuItem);
+            // 
+            // statystykiMenuItem
+            // 
+            this.statystykiMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.rentownoscMenuItem, this.statPracKadryMenuItem, this.edeklStatusMenuItem, this.efektywnoscMenuItem });
+            this.statystykiMenuItem.Text = "Statystyki";
+            this.rentownoscMenuItem.Text = "Rentowność klienta";
+            this.rentownoscMenuItem.Click += new System.EventHandler(this.RentownoscMenuItem_Click);
+            this.statPracKadryMenuItem.Text = "Statystyki pracownika - kadry";
+            this.statPracKadryMenuItem.Click += new System.EventHandler(this.StatPracKadryMenuItem_Click);
+            this.edeklStatusMenuItem.Text = "Raport JPK VAT";
+            this.edeklStatusMenuItem.Click += new System.EventHandler(this.EdeklStatusMenuItem_Click);
+            this.efektywnoscMenuItem.Text = "Efektywność księgowania";
+            this.efektywnoscMenuItem.Click += new System.EventHandler(this.EfektywnoscMenuItem_Click);
             // 
             // programMenuItem
             // 

@@ -112,6 +112,34 @@ namespace Meltalix
             fkStatusLabel.Text = string.Empty;
         }
 
+        /// <summary>Otwiera okno modułu statystyk (logowanie do programu Fk robi sam moduł).</summary>
+        private void OtworzModul(Common.Core.View.WykresBasePanel modul, string nazwa)
+        {
+            modul.Context = context;
+            modul.CreateMenu(nazwa);
+            modul.Show(this);
+        }
+
+        private void RentownoscMenuItem_Click(object sender, EventArgs e)
+        {
+            OtworzModul(new Common.Stats.View.Modules.RentownoscReportView(), "Rentowność klienta");
+        }
+
+        private void StatPracKadryMenuItem_Click(object sender, EventArgs e)
+        {
+            OtworzModul(new Common.Stats.View.Modules.StatPracKadryWykres(), "Statystyki pracownika - kadry");
+        }
+
+        private void EdeklStatusMenuItem_Click(object sender, EventArgs e)
+        {
+            OtworzModul(new Common.Stats.View.Modules.EdeklStatusReport(), "Raport JPK VAT");
+        }
+
+        private void EfektywnoscMenuItem_Click(object sender, EventArgs e)
+        {
+            OtworzModul(new Common.Stats.View.Modules.EfektywnoscBaseWykres(), "Efektywność księgowania");
+        }
+
         private void EzlaPobierzMenuItem_Click(object sender, EventArgs e)
         {
             using (var dialog = new EZwolnieniaDialog(context, fk))

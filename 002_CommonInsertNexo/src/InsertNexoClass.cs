@@ -115,6 +115,14 @@ namespace Common.InsertNexo
             return result;
         }
 
+        /// <summary>
+        /// Połączenie z serwerem SQL firm nexo (bez wskazania bazy)
+        /// </summary>
+        protected override string GetConfigConnectionString()
+        {
+            return GetConnectionString(sqlConnectionVars.Server, "", sqlConnectionVars.User, sqlConnectionVars.Password, sqlConnectionVars.WinAuth);
+        }
+
         public void UruchomSfere(string dbName, NexoProducts p)
         {
             DanePolaczenia danePolaczenia;
@@ -488,7 +496,7 @@ namespace Common.InsertNexo
 
         public string GetDatabaseName(string firma)
         {
-            return string.Empty;
+            return $"Nexo_{firma}";
         }
 
         public bool PreliminarzItemExist(string id)

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Meltalix.DB;
-using Meltalix.DB.DataBase;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -104,7 +103,7 @@ namespace Common.Stats.View.Modules
                             {
                                 wygenerowal = baza.Fields[0].Value.ToString();
                                 data = baza.Fields[2].Value.ToString();
-                                korekta = Convert.ToInt32(baza.Fields[4].Value.ToString()) > 0;
+                                korekta = Convert.ToInt32(baza.Fields[4].Value.ToString()) > 1;
                             }
                             edekStatusItemBindingSource.Add(new EdekStatusItem()
                             {

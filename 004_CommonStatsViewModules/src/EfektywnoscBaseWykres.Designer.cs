@@ -104,7 +104,7 @@ namespace Common.Stats.View.Modules
             // 
             // groupControl1
             // 
-            groupControl1.CaptionImageOptions.Image = (System.Drawing.Image)resources.GetObject("groupControl1.CaptionImageOptions.Image");
+            groupControl1.CaptionImageOptions.Image = global::Common.Stats.View.Properties.Resources.filtr;
             groupControl1.Controls.Add(layoutControl3);
             groupControl1.Size = new System.Drawing.Size(1064, 87);
             groupControl1.TabIndex = 0;

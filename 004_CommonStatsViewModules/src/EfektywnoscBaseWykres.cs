@@ -1,13 +1,10 @@
 using Common.Core.View;
 using Common.Enums;
-using Common.Scan;
 using Common.UI;
-using MobOCRV3.DaneFaktury;
 using Meltalix.Business;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
-using Meltalix.Utils.Commons;
 using NHibernate.Linq;
 using System;
 using System.Linq;

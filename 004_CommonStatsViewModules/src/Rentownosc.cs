@@ -10,7 +10,6 @@ using Common.Enums;
 using Common.Functions;
 using Common.Stats.Langs;
 using Common.Stats.Wrappers;
-using Common.Stats.WSErpNexo;
 using Common.Types;
 using Common.UI;
 using DevExpress.Data.Filtering;
@@ -107,10 +106,10 @@ namespace Common.Stats.View.Modules {
                 Context.ShowWaiter(Langs.Stats.TrwaGenerowanieWykresu, MainLang.wait_plz);
 
                 this.LoadDataSource();
-
-                Context.CloseWaiter();
             } catch (Exception ex) {
                 CommonDialogs.MessageBoxError(ex);
+            } finally {
+                Context.CloseWaiter();
             }
         }
 

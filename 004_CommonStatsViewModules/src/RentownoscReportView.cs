@@ -636,7 +636,7 @@ namespace Common.Stats.View.Modules {
             // 
             // colIloscDokFk
             // 
-            this.colIloscDokFk.FieldName = "IloscDokFk";
+            this.colIloscDokFk.FieldName = "DokumentyFk";
             this.colIloscDokFk.Name = "colIloscDokFk";
             this.colIloscDokFk.OptionsColumn.AllowEdit = false;
             this.colIloscDokFk.OptionsColumn.ReadOnly = true;

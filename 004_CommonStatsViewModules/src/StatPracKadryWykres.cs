@@ -1,8 +1,6 @@
 using Common.Enums;
 using Common.Functions;
-using Common.IOHelper;
 using Common.UI;
-using Common.UI.FK;
 using Meltalix.Business;
 using Meltalix.Data;
 using Meltalix.Data.Interfaces;
@@ -209,7 +207,7 @@ public class StatPracKadryWykres : WykresBaseLoginFKPanel
         // 
         // groupControl1
         // 
-        groupControl1.CaptionImageOptions.Image = (Image)resources.GetObject("groupControl1.CaptionImageOptions.Image");
+        groupControl1.CaptionImageOptions.Image = global::Common.Stats.View.Properties.Resources.filtr;
         groupControl1.Size = new Size(1072, 87);
         groupControl1.TabIndex = 1;
         // 

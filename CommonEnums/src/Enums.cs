@@ -66,7 +66,13 @@ namespace Common.Enums
     {
         ScCashFdMain,
         InsertNexo,
-        InsertGT
+        InsertGT,
+        /// <summary>Koszt zeskanowania jednego dokumentu klienta (raport rentowności).</summary>
+        KosztSkanowaniaDokumentu,
+        /// <summary>Koszt poprawienia jednego dokumentu klienta (raport rentowności).</summary>
+        KosztPoprawieniaDokumentu,
+        /// <summary>Koszt godziny pracy pracownika biura (raport rentowności).</summary>
+        KosztPracyGodzina
     }
 
     /// <summary>Program Fk (księgowy) biura.</summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Net.NetworkInformation;
 
 namespace Common.Functions
@@ -16,6 +18,12 @@ namespace Common.Functions
             if (field != null && Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) is DescriptionAttribute attr)
                 return attr.Description;
             return value.ToString();
+        }
+
+        /// <summary>Wartości enuma jako lista wyboru: Id - wartość liczbowa, Value - opis (<see cref="DescriptionAttr{T}"/>).</summary>
+        public static List<KeyValueItem> EnumToList<T>() where T : struct, Enum
+        {
+            return Enum.GetValues(typeof(T)).Cast<T>().Select(v => new KeyValueItem { Id = Convert.ToInt32(v), Value = v.DescriptionAttr() }).ToList();
         }
 
         /// <summary>Czy jest dostępne połączenie sieciowe.</summary>

@@ -44,6 +44,44 @@ namespace Meltalix.Demo
                     knt.FolderDokumentow = Path.GetFullPath(Path.Combine(dokumenty, knt.OptimaLogin));
                     Directory.CreateDirectory(knt.FolderDokumentow);
                 }
+                // Statystyki biura: opiekunowie i opłaty klientów, sesje pracy (Statystyki), czynności dodatkowe, skany dokumentów
+                // z ostatnich trzech miesięcy i koszty pracy biura (raport rentowności); dokumenty i kadry firm są w stubs/InsertNexo/firmy.xml.
+                var users = session.Query<Users>().ToList().ToDictionary(u => u.Name);
+                var biezacy = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                // login Fk, opiekun, opłata miesięczna, minuty księgowania / poprawiania / czynności w miesiącu, skany, w tym poprawione
+                var stat = new[]
+                {
+                    ("Piekarnia", "anna", 800m, 240, 30, 60, 30, 5),
+                    ("AutoSerwis", "anna", 600m, 420, 90, 120, 25, 6),
+                    ("Biuro", "piotr", 1200m, 300, 20, 45, 10, 1),
+                    ("Zakład", "piotr", 450m, 120, 10, 0, 5, 0),
+                    ("Mlyn", "admin", 1500m, 200, 15, 30, 0, 0),
+                };
+                foreach (var (login, opiekun, oplata, ksiegowanie, poprawianie, czynnosci, skany, poprawione) in stat)
+                {
+                    var knt = session.Query<Kontrahenci>().Single(k => k.OptimaLogin == login);
+                    knt.TypPodmiotu = TypPodmiotuDB.Klient;
+                    knt.Users = users[opiekun];
+                    knt.OplataMiesieczna = oplata;
+                    knt.Opiekunowie.Add(new OpiekunKontrahenta { Kontrahent = knt, User = users[opiekun], Typ = TypOpiekuna.Ogolny, DataOd = biezacy.AddYears(-2) });
+                    for (int m = -2; m <= 0; m++)
+                    {
+                        var dzien = biezacy.AddMonths(m).AddDays(2).AddHours(9);
+                        session.Save(new Statystyki { CzasLogowania = dzien, CzasWylogowania = dzien.AddMinutes(ksiegowanie), Typ = TypStatystyk.KsiegowanieDokumentow, User = opiekun, Kontrahent = knt.NIP });
+                        session.Save(new Statystyki { CzasLogowania = dzien.AddDays(1), CzasWylogowania = dzien.AddDays(1).AddMinutes(poprawianie), Typ = TypStatystyk.PoprawianieDokumentow, User = opiekun, Kontrahent = knt.NIP });
+                        if (czynnosci > 0)
+                            session.Save(new RejestrCzynnosciKnt { Start = dzien.AddDays(5), CzasTrwania = czynnosci, User = users[opiekun], Kontrahent = knt });
+                        for (int i = 0; i < skany; i++)
+                            session.Save(new DaneFaktury { Kontrahent = knt, DataDodania = dzien.AddDays(i % 20), TypeDoc = i % 3 == 0 ? TypRejestruView.Sprzedaz : TypRejestruView.Zakup, Status = i < poprawione ? DaneFakturyStatus.VerifiedEdited : DaneFakturyStatus.Verified });
+                    }
+                }
+                // Auto-Serwis przejęła Anna w poprzednim miesiącu (wcześniej Piotr).
+                var autoSerwis = session.Query<Kontrahenci>().Single(k => k.OptimaLogin == "AutoSerwis");
+                autoSerwis.Opiekunowie[0].User = users["piotr"];
+                autoSerwis.Opiekunowie.Add(new OpiekunKontrahenta { Kontrahent = autoSerwis, User = users["anna"], Typ = TypOpiekuna.Ogolny, DataOd = biezacy.AddMonths(-1) });
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.KosztSkanowaniaDokumentu.ToString(), Wartosc = "0.50" });
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.KosztPoprawieniaDokumentu.ToString(), Wartosc = "2.00" });
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.KosztPracyGodzina.ToString(), Wartosc = "60" });
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertNexo.ToString(), Wartosc = nexo.GetConnJson() });

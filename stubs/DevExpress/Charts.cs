@@ -61,6 +61,9 @@ namespace DevExpress.XtraCharts
         public string ValueDataMembersSerializable { get; set; }
         public SeriesLabelBase Label { get; set; }
         public SeriesViewBase View { get; set; }
+
+        /// <summary>Czy nad słupkami są etykiety wartości (False - bez etykiet).</summary>
+        public DefaultBoolean LabelsVisibility { get; set; } = DefaultBoolean.Default;
     }
 
     public class LegendTitle
@@ -212,6 +215,10 @@ namespace DevExpress.XtraCharts
                     using (var brush = new SolidBrush(SeriesColor(i)))
                     {
                         g.FillRectangle(brush, rect);
+                    }
+                    if (series[i].LabelsVisibility == DefaultBoolean.False)
+                    {
+                        continue;
                     }
                     var labelFont = series[i].Label?.Font ?? Font;
                     TextRenderer.DrawText(g, values[i][r].ToString("G", CultureInfo.CurrentCulture), labelFont,

@@ -25,6 +25,7 @@ namespace InsERT.Moria.Sfera
         internal readonly List<OpisOperacjiGospodarczej> Opisy = new List<OpisOperacjiGospodarczej>();
         internal readonly List<DefinicjaDokumentu> DefinicjeDokumentow = new List<DefinicjaDokumentu>();
         internal readonly List<Panstwo> Panstwa = new List<Panstwo>();
+        internal readonly List<Pracownik> Pracownicy = new List<Pracownik>();
         internal readonly TypAdresu TypAdresuGlowny = new TypAdresu { Nazwa = "Główny" };
         internal readonly RodzajKontaktu Email = new RodzajKontaktu { Nazwa = "e-mail" };
         internal readonly RodzajKontaktu Telefon = new RodzajKontaktu { Nazwa = "telefon" };
@@ -74,6 +75,8 @@ namespace InsERT.Moria.Sfera
             MojaFirma = new Podmiot { Id = ++ostatniPodmiot, Firma = new Firma { Nazwa = nazwa } };
             MojaFirma.AdresPodstawowy = NowyAdres(TypAdresuGlowny);
             MojaFirma.Adresy.Add(MojaFirma.AdresPodstawowy);
+
+            DaneDemonstracyjne.Wczytaj(this, nazwa);
         }
 
         internal AdresPodmiotu NowyAdres(TypAdresu typ)
@@ -84,6 +87,8 @@ namespace InsERT.Moria.Sfera
         internal int NowyIdPodmiotu() => ++ostatniPodmiot;
 
         internal int NowyIdZapisuVat() => ++ostatniZapisVat;
+
+        internal int NowyIdPracownika() => Pracownicy.Count + 1;
 
         /// <summary>
         /// Odczyt: kopia listy z chwili zapytania.

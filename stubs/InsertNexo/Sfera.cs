@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using InsERT.Moria.Dokumenty.Logistyka;
 using InsERT.Moria.EwidencjaVAT;
+using InsERT.Moria.Kadry;
 using InsERT.Moria.Klienci;
 using InsERT.Moria.Ksiegowosc;
 using InsERT.Moria.Slowniki;
@@ -78,6 +79,7 @@ namespace InsERT.Moria.Sfera
             [typeof(IWaluty)] = f => new WalutyWPamieci(f),
             [typeof(IOpisyOperacjiGospodarczych)] = f => new OpisyOperacjiGospodarczychWPamieci(f),
             [typeof(IDefinicjeDokumentow)] = f => new DefinicjeDokumentowWPamieci(f),
+            [typeof(IPracownicy)] = f => new PracownicyWPamieci(f),
         };
 
         private readonly FirmaWPamieci firma;

@@ -147,6 +147,7 @@ namespace Meltalix.Tests
             public List<RejestrVatItem> SearchInvoiceInFk(DateTime dataOd, DateTime dataDo, string firma, string nip, string nazwaKnt) => throw new NotSupportedException();
             public string GetDatabaseName(string firma) => throw new NotSupportedException();
             public List<ValueItem> GetDefDokSprzedazy() => throw new NotSupportedException();
+            public ADODB.Recordset GetConfigValue(string sql, bool bazaFirmy) => throw new NotSupportedException();
         }
     }
 }

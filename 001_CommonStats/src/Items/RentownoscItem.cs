@@ -10,7 +10,7 @@ namespace Common.Stats.Items
     public class RentownoscItem
     {
         public Kontrahenci Klient { get; protected set; }
-        public string PodatekZasadaStr { get; private set; }
+        public string PodatekZasadaStr { get; protected set; }
         public string PodatekDochodowyRodzaj { get; set; } = "------";
         public decimal KwotaZafakturowania { get; set; }
 

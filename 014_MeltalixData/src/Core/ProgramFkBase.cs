@@ -39,6 +39,25 @@ namespace Meltalix.Data
 
         protected abstract List<string> GetFirmyAll();
 
+        /// <summary>
+        /// Wykonuje zapytanie SQL (T-SQL programu Fk) w bazie konfiguracyjnej programu Fk na jego serwerze SQL;
+        /// zwraca rekordy ustawione na pierwszym albo null, gdy wynik jest pusty.
+        /// </summary>
+        /// <param name="bazaFirmy">false - baza konfiguracyjna; bazy firm zapytanie wskazuje nazwą trzyczęściową
+        /// ([baza].[schemat].[tabela]), więc zapytanie zawsze idzie połączeniem z bazą konfiguracyjną.</param>
+        public ADODB.Recordset GetConfigValue(string sql, bool bazaFirmy)
+        {
+            var rs = new ADODB.Recordset();
+            rs.Open(sql, GetConfigConnectionString());
+            return rs.EOF ? null : rs;
+        }
+
+        /// <summary>Ciąg połączenia SqlClient z bazą konfiguracyjną programu Fk (serwer firm programu).</summary>
+        protected virtual string GetConfigConnectionString()
+        {
+            throw new NotSupportedException("Program Fk nie ma bazy konfiguracyjnej na serwerze SQL.");
+        }
+
         /// <summary>Ciąg połączenia z SQL Serverem programu Fk; pusta baza - bez katalogu.</summary>
         protected string GetConnectionString(string server, string database, string user, string password, bool winAuth)
         {

@@ -44,5 +44,8 @@ namespace Meltalix.Data.Interfaces
 
         /// <summary>Definicje dokumentów sprzedaży firmy: Id - symbol, Value - nazwa.</summary>
         List<ValueItem> GetDefDokSprzedazy();
+
+        /// <summary>Wynik zapytania SQL w bazie konfiguracyjnej programu Fk: rekordy ustawione na pierwszym albo null, gdy wynik jest pusty.</summary>
+        ADODB.Recordset GetConfigValue(string sql, bool bazaFirmy);
     }
 }

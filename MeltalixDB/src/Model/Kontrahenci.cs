@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using Common.Enums;
 
 namespace Meltalix.DB.Model
 {
@@ -23,5 +26,21 @@ namespace Meltalix.DB.Model
         public virtual string HasloZipELZA { get; set; }
         /// <summary>Kraj klienta.</summary>
         public virtual string Kraj { get; set; }
+        /// <summary>Pracownik biura prowadzący klienta (bieżący opiekun ogólny).</summary>
+        public virtual Users Users { get; set; }
+        /// <summary>Rodzaj podmiotu (klient biura, kontrahent).</summary>
+        public virtual TypPodmiotuDB? TypPodmiotu { get; set; }
+        /// <summary>Czy podmiot jest aktywny; puste - aktywny.</summary>
+        public virtual bool? Aktywny { get; set; }
+        /// <summary>Miesięczna opłata klienta za usługi biura.</summary>
+        public virtual decimal? OplataMiesieczna { get; set; }
+        /// <summary>Historia opiekunów klienta.</summary>
+        public virtual IList<OpiekunKontrahenta> Opiekunowie { get; set; } = new List<OpiekunKontrahenta>();
+
+        /// <summary>Opiekun danego rodzaju w dniu <paramref name="data"/>: ostatni przypisany od tego dnia lub wcześniej; null, gdy brak.</summary>
+        public virtual Users Opiekun(TypOpiekuna typ, DateTime data)
+        {
+            return Opiekunowie.Where(o => o.Typ == typ && o.DataOd <= data).OrderByDescending(o => o.DataOd).Select(o => o.User).FirstOrDefault();
+        }
     }
 }

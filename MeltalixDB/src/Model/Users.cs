@@ -5,5 +5,7 @@ namespace Meltalix.DB.Model
     {
         public virtual int ID { get; set; }
         public virtual string Name { get; set; }
+        /// <summary>Czy konto jest aktywne; puste - aktywne.</summary>
+        public virtual bool? Aktywny { get; set; }
     }
 }
