@@ -48,18 +48,24 @@ namespace Meltalix.Demo
                 // z ostatnich trzech miesięcy i koszty pracy biura (raport rentowności); dokumenty i kadry firm są w stubs/InsertNexo/firmy.xml.
                 var users = session.Query<Users>().ToList().ToDictionary(u => u.Name);
                 var biezacy = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-                // login Fk, opiekun, opłata miesięczna, minuty księgowania / poprawiania / czynności w miesiącu, skany, w tym poprawione
+                // login Fk, rodzaj działalności i forma opodatkowania, opiekun, opłata miesięczna,
+                // minuty księgowania / poprawiania / czynności w miesiącu, skany, w tym poprawione
                 var stat = new[]
                 {
-                    ("Piekarnia", "anna", 800m, 240, 30, 60, 30, 5),
-                    ("AutoSerwis", "anna", 600m, 420, 90, 120, 25, 6),
-                    ("Biuro", "piotr", 1200m, 300, 20, 45, 10, 1),
-                    ("Zakład", "piotr", 450m, 120, 10, 0, 5, 0),
-                    ("Mlyn", "admin", 1500m, 200, 15, 30, 0, 0),
+                    ("Piekarnia", RodzajDzialalnosci.CIT, PodatekDochodowy.CIT, "anna", 800m, 240, 30, 60, 30, 5),
+                    ("AutoSerwis", RodzajDzialalnosci.DG, PodatekDochodowy.Liniowy, "anna", 600m, 420, 90, 120, 25, 6),
+                    ("Biuro", RodzajDzialalnosci.SC, PodatekDochodowy.Skala, "piotr", 1200m, 300, 20, 45, 10, 1),
+                    ("Zakład", RodzajDzialalnosci.DG, PodatekDochodowy.Ryczalt, "piotr", 450m, 120, 10, 0, 5, 0),
+                    ("Mlyn", RodzajDzialalnosci.CIT, PodatekDochodowy.CIT, "admin", 1500m, 200, 15, 30, 0, 0),
                 };
-                foreach (var (login, opiekun, oplata, ksiegowanie, poprawianie, czynnosci, skany, poprawione) in stat)
+                foreach (var (login, rodzaj, podatek, opiekun, oplata, ksiegowanie, poprawianie, czynnosci, skany, poprawione) in stat)
                 {
                     var knt = session.Query<Kontrahenci>().Single(k => k.OptimaLogin == login);
+                    // Spółka cywilna: forma opodatkowania jest u wspólnika.
+                    var parametry = new PodatnikParametry { Kontrahent = knt, StatusHistoryczny = 1, StatusPodatnika = rodzaj, PodatekZasada = rodzaj == RodzajDzialalnosci.SC ? (PodatekDochodowy?)null : podatek };
+                    if (rodzaj == RodzajDzialalnosci.SC)
+                        parametry.PodatnikWspolnicy.Add(new PodatnikWspolnicy { PodatnikParametry = parametry, PodatekDochodowyZasada = podatek });
+                    knt.PodatnikParametry.Add(parametry);
                     knt.TypPodmiotu = TypPodmiotuDB.Klient;
                     knt.Users = users[opiekun];
                     knt.OplataMiesieczna = oplata;

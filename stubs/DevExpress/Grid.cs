@@ -306,16 +306,28 @@ namespace DevExpress.XtraGrid
             return doc;
         }
 
+        /// <summary>Wiersz tekstów w kolumnach; tekst za szeroki na kolumnę jest skracany (Mono nie rysuje tekstu
+        /// w prostokącie ani w obcięciu na wydruku, więc tekst idzie od punktu).</summary>
         private static void DrawLine(Graphics g, Font font, string[] texts, float[] widths, float x, float y, float height)
         {
-            using (var format = new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
+            for (int i = 0; i < texts.Length; i++)
             {
-                for (int i = 0; i < texts.Length; i++)
-                {
-                    g.DrawString(texts[i], font, Brushes.Black, new RectangleF(x + 2, y + 2, widths[i] - 4, height), format);
-                    x += widths[i];
-                }
+                g.DrawString(Fit(g, texts[i] ?? string.Empty, font, widths[i] - 4), font, Brushes.Black, x + 2, y + 2);
+                x += widths[i];
             }
+        }
+
+        private static string Fit(Graphics g, string text, Font font, float width)
+        {
+            if (g.MeasureString(text, font).Width <= width)
+            {
+                return text;
+            }
+            while (text.Length > 0 && g.MeasureString(text + "…", font).Width > width)
+            {
+                text = text.Substring(0, text.Length - 1);
+            }
+            return text.Length == 0 ? string.Empty : text + "…";
         }
     }
 }

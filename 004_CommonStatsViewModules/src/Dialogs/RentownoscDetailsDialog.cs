@@ -29,6 +29,7 @@ namespace Common.Stats.View.Dialogs
                 $"Zyskowność: {item.Zyskownosc:c}",
                 $"Efektywność: {item.Efektywnosc:0.00}"
             };
+            ActiveControl = zamknijButton;
         }
 
         public ContextApp Context { get; set; }
