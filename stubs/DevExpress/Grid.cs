@@ -79,7 +79,15 @@ namespace DevExpress.XtraGrid
             Grid.CellFormatting += (s, e) => View?.OnCellFormatting(e);
             Grid.CellParsing += (s, e) => View?.OnCellParsing(e);
             Grid.CellValueChanged += (s, e) => View?.OnCellValueChanged(e);
-            Grid.CellMouseClick += (s, e) => View?.OnCellMouseClick(e);
+            // kliknięcie nagłówka idzie przez ColumnHeaderMouseClick (Mono nie zgłasza go jako CellMouseClick)
+            Grid.CellMouseClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0)
+                {
+                    View?.OnCellMouseClick(e);
+                }
+            };
+            Grid.ColumnHeaderMouseClick += (s, e) => View?.OnCellMouseClick(e);
             Grid.CellMouseDown += (s, e) => View?.OnCellMouseDown(e);
             Grid.CurrentCellDirtyStateChanged += (s, e) =>
             {
