@@ -19,12 +19,31 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem fakturyOnlineKlientaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem robotyzacjaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dokumentyKrsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wyciagiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wyciagMt940MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kancelariaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dziennikKorespMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem przesylkiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanZakupMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanSprzedazMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanDoKataloguMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanPrzetworzoneMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem skanyFkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statystykiMenuItem;
         private System.Windows.Forms.ToolStripMenuItem rentownoscMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statPracKadryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem edeklStatusMenuItem;
         private System.Windows.Forms.ToolStripMenuItem efektywnoscMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
+        private System.Windows.Forms.ToolStripMenuItem narzedziaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statusVatMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem viesMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem emailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem smsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem szukajFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem otworzPdfMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kopiujPdfMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel fkStatusLabel;
         private System.Windows.Forms.DataGridView klienciGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn nazwaColumn;
@@ -52,12 +71,31 @@ namespace Meltalix
             this.fakturyOnlineKlientaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.robotyzacjaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dokumentyKrsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wyciagiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wyciagMt940MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kancelariaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dziennikKorespMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.przesylkiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanZakupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanSprzedazMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanDoKataloguMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanPrzetworzoneMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skanyFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statystykiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rentownoscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statPracKadryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.edeklStatusMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.efektywnoscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.narzedziaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusVatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.viesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.emailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.smsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.szukajFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.otworzPdfMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kopiujPdfMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fkStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.klienciGrid = new System.Windows.Forms.DataGridView();
             this.nazwaColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -72,6 +110,10 @@ namespace Meltalix
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.fakturyOnlineMenuItem });
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.robotyzacjaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.narzedziaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.wyciagiMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.kancelariaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.ezlaMenuItem, this.skanMenuItem });
             this.mainMenu.Items.Add(this.statystykiMenuItem);
             // 
             // statystykiMenuItem
@@ -160,6 +202,101 @@ namespace Meltalix
             // 
             this.dokumentyKrsMenuItem.Text = "Dokumenty KRS ze sprawozdania finansowego...";
             this.dokumentyKrsMenuItem.Click += new System.EventHandler(this.DokumentyKrsMenuItem_Click);
+            // narzedziaMenuItem
+            // 
+            this.narzedziaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.statusVatMenuItem, this.viesMenuItem, new System.Windows.Forms.ToolStripSeparator(), this.emailMenuItem, this.smsMenuItem, new System.Windows.Forms.ToolStripSeparator(), this.szukajFkMenuItem, this.otworzPdfMenuItem, this.kopiujPdfMenuItem });
+            this.narzedziaMenuItem.Text = "Narzędzia";
+            // 
+            // statusVatMenuItem
+            // 
+            this.statusVatMenuItem.Text = "Sprawdź status VAT...";
+            this.statusVatMenuItem.Click += new System.EventHandler(this.StatusVatMenuItem_Click);
+            // 
+            // viesMenuItem
+            // 
+            this.viesMenuItem.Text = "Sprawdź numer VAT UE (VIES)...";
+            this.viesMenuItem.Click += new System.EventHandler(this.ViesMenuItem_Click);
+            // 
+            // emailMenuItem
+            // 
+            this.emailMenuItem.Text = "Wyślij e-mail z szablonu do klienta...";
+            this.emailMenuItem.Click += new System.EventHandler(this.EmailMenuItem_Click);
+            // 
+            // smsMenuItem
+            // 
+            this.smsMenuItem.Text = "Wyślij SMS z szablonu do klienta...";
+            this.smsMenuItem.Click += new System.EventHandler(this.SmsMenuItem_Click);
+            // 
+            // szukajFkMenuItem
+            // 
+            this.szukajFkMenuItem.Text = "Szukaj faktur w Fk...";
+            this.szukajFkMenuItem.Click += new System.EventHandler(this.SzukajFkMenuItem_Click);
+            // 
+            // otworzPdfMenuItem
+            // 
+            this.otworzPdfMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.O;
+            this.otworzPdfMenuItem.Text = "Otwórz PDF dokumentu z Fk";
+            this.otworzPdfMenuItem.Click += new System.EventHandler(this.OtworzPdfMenuItem_Click);
+            // 
+            // kopiujPdfMenuItem
+            // 
+            this.kopiujPdfMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.K;
+            this.kopiujPdfMenuItem.Text = "Kopiuj PDF dokumentu z Fk";
+            this.kopiujPdfMenuItem.Click += new System.EventHandler(this.KopiujPdfMenuItem_Click);
+            // wyciagiMenuItem
+            // 
+            this.wyciagiMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.wyciagMt940MenuItem });
+            this.wyciagiMenuItem.Text = "Wyciągi bankowe";
+            // 
+            // wyciagMt940MenuItem
+            // 
+            this.wyciagMt940MenuItem.Text = "Wyciąg PDF -> MT940";
+            this.wyciagMt940MenuItem.Click += new System.EventHandler(this.WyciagMt940MenuItem_Click);
+            // 
+            // kancelariaMenuItem
+            // 
+            this.kancelariaMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dziennikKorespMenuItem, this.przesylkiMenuItem });
+            this.kancelariaMenuItem.Text = "Kancelaria";
+            // 
+            // dziennikKorespMenuItem
+            // 
+            this.dziennikKorespMenuItem.Text = "Dziennik korespondencji";
+            this.dziennikKorespMenuItem.Click += new System.EventHandler(this.DziennikKorespMenuItem_Click);
+            // 
+            // przesylkiMenuItem
+            // 
+            this.przesylkiMenuItem.Text = "Przesyłki: koperty, e-Nadawca";
+            this.przesylkiMenuItem.Click += new System.EventHandler(this.PrzesylkiMenuItem_Click);
+            // 
+            // skanMenuItem
+            // 
+            this.skanMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.skanZakupMenuItem, this.skanSprzedazMenuItem, this.skanPrzetworzoneMenuItem, this.skanDoKataloguMenuItem, this.skanyFkMenuItem });
+            this.skanMenuItem.Text = "Skanowanie";
+            // 
+            // skanZakupMenuItem
+            // 
+            this.skanZakupMenuItem.Text = "Skanuj zakupy klienta";
+            this.skanZakupMenuItem.Click += new System.EventHandler(this.SkanZakupMenuItem_Click);
+            // 
+            // skanSprzedazMenuItem
+            // 
+            this.skanSprzedazMenuItem.Text = "Skanuj sprzedaż klienta";
+            this.skanSprzedazMenuItem.Click += new System.EventHandler(this.SkanSprzedazMenuItem_Click);
+            // 
+            // skanPrzetworzoneMenuItem
+            // 
+            this.skanPrzetworzoneMenuItem.Text = "Skanuj do zakupów przetworzonych klienta";
+            this.skanPrzetworzoneMenuItem.Click += new System.EventHandler(this.SkanPrzetworzoneMenuItem_Click);
+            // 
+            // skanDoKataloguMenuItem
+            // 
+            this.skanDoKataloguMenuItem.Text = "Skanuj do katalogu (jeden plik)...";
+            this.skanDoKataloguMenuItem.Click += new System.EventHandler(this.SkanDoKataloguMenuItem_Click);
+            // 
+            // skanyFkMenuItem
+            // 
+            this.skanyFkMenuItem.Text = "Skany do programu Fk";
+            this.skanyFkMenuItem.Click += new System.EventHandler(this.SkanyFkMenuItem_Click);
             // 
             // klienciGrid
             // 

@@ -1,15 +1,26 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using Common.Enums;
+using Common.CRM.View.Controls;
 using Common.FK.Core;
 using Common.Insert;
 using Common.Insert.Dialogs;
+using Common.Scan.View.Modules;
+using Common.Scaning;
 using Common.UI;
+using DalreFen.WyciagBnk.Views;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using Meltalix.Kancelaria.View.Dialogs;
 using Meltalix.Robotyzacja.Dialogs;
+using Meltalix.Utils.Checkers;
+using Meltalix.Utils.Senders;
+using Meltalix.Utils.Wrapper;
 
 namespace Meltalix
 {
@@ -18,12 +29,14 @@ namespace Meltalix
     {
         private readonly ContextApp context;
         private IProgramFKClass fk;
+        private readonly OpenHookPdf openHookPdf = new OpenHookPdf();
 
         public MainForm(ContextApp context)
         {
             InitializeComponent();
             this.context = context;
             userStatusLabel.Text = "Użytkownik: " + context.LoginUser.Name;
+            ContextApp.KalendarzScheluder = new KalendarzCrm(context);
             LoadKlienci();
         }
 
@@ -105,6 +118,12 @@ namespace Meltalix
                 dialog.ShowDialog(this);
         }
 
+        private void WyciagMt940MenuItem_Click(object sender, EventArgs e)
+        {
+            using (var form = new WyciagForm())
+                form.ShowDialog(this);
+        }
+
         private void WylogujFkMenuItem_Click(object sender, EventArgs e)
         {
             fk?.Wyloguj();
@@ -144,6 +163,133 @@ namespace Meltalix
         {
             using (var dialog = new EZwolnieniaDialog(context, fk))
                 dialog.ShowDialog(this);
+        }
+    
+        /// <summary>Wartości kluczy szablonów wiadomości dla klienta.</summary>
+        private static Dictionary<string, string> WartosciSzablonu(Kontrahenci klient)
+        {
+            return new Dictionary<string, string> { ["[NAZWA]"] = klient.Nazwa ?? string.Empty, ["[NIP]"] = klient.NIP ?? string.Empty };
+        }
+
+        private void StatusVatMenuItem_Click(object sender, EventArgs e)
+        {
+            var nip = InputDialog.Ask(this, "Status VAT", "NIP podmiotu", SelectedKlient?.NIP);
+            if (!string.IsNullOrEmpty(nip))
+                StatusVatChecker.CheckStatusVat(nip, context);
+        }
+
+        private void ViesMenuItem_Click(object sender, EventArgs e)
+        {
+            var numer = InputDialog.Ask(this, "VIES", "Numer VAT UE z kodem kraju (np. DE811569869)", SelectedKlient == null ? null : "PL" + SelectedKlient.NIP)?.Replace(" ", string.Empty);
+            if (string.IsNullOrEmpty(numer) || numer.Length < 3)
+                return;
+            var vies = ViesChecker.ViesCheck(numer.Substring(0, 2).ToUpperInvariant(), numer.Substring(2));
+            if (vies != null)
+                CommonDialogs.MessageBoxInfo($"{vies.ValidMsg}.\n\nNazwa: {vies.Name}\nUlica: {vies.Ulica}\nNr domu: {vies.NrDomu}\nNr lokalu: {vies.NrLokalu}\nKod pocztowy: {vies.KodPocztowy}\nMiejscowość: {vies.Miejscowosc}");
+        }
+
+        private void EmailMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedKlient != null)
+                EmailExtendedSender.SendMail(context.DbSession, RodzajSzablonu.Firma, SelectedKlient.Email, WartosciSzablonu(SelectedKlient));
+        }
+
+        private void SmsMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedKlient != null)
+                SmsSender.SendSms(context, RodzajSzablonu.Firma, SelectedKlient.Telefon, WartosciSzablonu(SelectedKlient));
+        }
+
+        private void SzukajFkMenuItem_Click(object sender, EventArgs e)
+        {
+            if (fk == null)
+            {
+                CommonDialogs.MessageBoxInfo("Najpierw zaloguj się do programu Fk (Program Fk → Zaloguj do firmy klienta).");
+                return;
+            }
+            using (var form = new SearchInFkForm(context.DbSession, fk))
+                form.ShowDialog(this);
+        }
+
+        private void OtworzPdfMenuItem_Click(object sender, EventArgs e)
+        {
+            InvoiceOpener.HandleHotkey(HotKeyEvent.OTWORZ_DOKUMENT, openHookPdf, context);
+        }
+
+        private void KopiujPdfMenuItem_Click(object sender, EventArgs e)
+        {
+            InvoiceOpener.HandleHotkey(HotKeyEvent.SKOPIUJ_DOKUMENT, openHookPdf, context);
+        }
+
+        private void DziennikKorespMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new DziennikKorespondencjiListaDialog(context))
+                dialog.ShowDialog(this);
+        }
+
+        private void PrzesylkiMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new PrzesylkiDialog(context))
+                dialog.ShowDialog(this);
+        }
+
+        private void SkanZakupMenuItem_Click(object sender, EventArgs e)
+        {
+            new MainScanning(SelectedKlient, context).Scan(false);
+        }
+
+        private void SkanSprzedazMenuItem_Click(object sender, EventArgs e)
+        {
+            new MainScanning(SelectedKlient, context).Scan(true);
+        }
+
+        /// <summary>Skanuje do zakupów przetworzonych klienta z nazwą użytkownika w nazwach plików; na koniec ostrzega o skanach nieprzetworzonych.</summary>
+        private void SkanPrzetworzoneMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (var scanning = new MainScanning(SelectedKlient, context))
+                {
+                    var files = scanning.ScanToDir(context, "_" + context.LoginUser.Name);
+                    if (files.Count > 0)
+                        CommonDialogs.MessageBoxInfo("Zeskanowano:" + Environment.NewLine + string.Join(Environment.NewLine, files));
+                }
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
+            }
+        }
+
+        /// <summary>Moduł skanów programu Fk biura: logowanie do firmy klienta, sprawdzenie i wprowadzenie zeskanowanych dokumentów.</summary>
+        private void SkanyFkMenuItem_Click(object sender, EventArgs e)
+        {
+            ScanPanelBase panel;
+            switch (ContextApp.PROGRAM_TYP)
+            {
+                case ProgramFKTyp.InsertNexo:
+                    panel = new ScanPanelInsertNexo();
+                    break;
+                default:
+                    CommonDialogs.MessageBoxInfo("Brak modułu skanów dla programu " + ContextApp.PROGRAM_TYP + ".");
+                    return;
+            }
+            panel.Context = context;
+            panel.CreateMenu("Skany - " + ContextApp.PROGRAM_TYP);
+            panel.Show(this);
+        }
+
+        private void SkanDoKataloguMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var folder = new FolderBrowserDialog { Description = "Katalog skanu", SelectedPath = SelectedKlient?.FolderPath ?? Path.GetTempPath() })
+            {
+                if (folder.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var file = string.Empty;
+                MainScanning.ScanToDir(folder.SelectedPath, context, ref file);
+                if (!string.IsNullOrEmpty(file))
+                    CommonDialogs.MessageBoxInfo("Plik skanu: " + file);
+            }
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Common.Enums
 {
-    /// <summary>Rodzaj podmiotu zapisanego w bazie biura (tabela Kontrahenci); filtr list podmiotów.</summary>
+    /// <summary>Rodzaj podmiotu z tabeli kontrahentów programu.</summary>
     public enum TypPodmiotuDB
     {
-        /// <summary>Bez wskazania rodzaju: wszystkie podmioty.</summary>
-        None,
         /// <summary>Klient biura.</summary>
         Klient,
-        /// <summary>Kontrahent biura: każdy podmiot tabeli Kontrahenci (także klient).</summary>
+        /// <summary>Bez zawężania rodzaju.</summary>
+        None,
+        /// <summary>Kontrahent biura (każdy podmiot tabeli kontrahentów).</summary>
         Kontrahent,
         /// <summary>Wszystkie podmioty.</summary>
         WSZYSTKIE

@@ -2,10 +2,10 @@ using System;
 
 namespace Common.Functions
 {
-    /// <summary>Daty na granicach miesięcy i dni.</summary>
+    /// <summary>Daty pomocnicze.</summary>
     public static class CustomDateTime
     {
-        /// <summary>Pierwszy dzień miesiąca daty (00:00).</summary>
+        /// <summary>Pierwszy dzień miesiąca daty.</summary>
         public static DateTime FirstMonthDay(DateTime date)
         {
             return new DateTime(date.Year, date.Month, 1);

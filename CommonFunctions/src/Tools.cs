@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 
@@ -24,6 +25,17 @@ namespace Common.Functions
         public static List<KeyValueItem> EnumToList<T>() where T : struct, Enum
         {
             return Enum.GetValues(typeof(T)).Cast<T>().Select(v => new KeyValueItem { Id = Convert.ToInt32(v), Value = v.DescriptionAttr() }).ToList();
+        }
+
+        /// <summary>
+        /// Sprawdza bibliotekę systemową (np. twain_32.dll): zwraca true, gdy jej brak w katalogu programu,
+        /// katalogach systemowych i na ścieżce PATH, czyli nie da się z niej korzystać.
+        /// </summary>
+        public static bool CheckLibrary(string dllName)
+        {
+            var dirs = new[] { AppDomain.CurrentDomain.BaseDirectory, Environment.SystemDirectory, Environment.GetFolderPath(Environment.SpecialFolder.Windows) }
+                .Concat((Environment.GetEnvironmentVariable("PATH") ?? string.Empty).Split(Path.PathSeparator));
+            return !dirs.Any(d => !string.IsNullOrWhiteSpace(d) && File.Exists(Path.Combine(d, dllName)));
         }
 
         /// <summary>Czy jest dostępne połączenie sieciowe.</summary>

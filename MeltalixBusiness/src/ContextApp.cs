@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using Common.CRM.View.Controls;
 using Common.Enums;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB.Model;
@@ -28,6 +29,8 @@ namespace Meltalix.Business
         public static string API_KEY { get; set; } = ConfigurationManager.AppSettings["MeltalixApiKey"] ?? string.Empty;
         /// <summary>Klucz użytkownika usługi GUS BIR (ustawienie GusApiKey w pliku konfiguracyjnym programu).</summary>
         public static string GusApiKey { get; set; } = ConfigurationManager.AppSettings["GusApiKey"];
+        /// <summary>Kalendarz CRM zalogowanego użytkownika (zadania do korespondencji).</summary>
+        public static KalendarzCrm KalendarzScheluder { get; set; }
 
         public ISession DbSession { get; private set; }
 

@@ -10,16 +10,19 @@ namespace Meltalix.DB
     public static class DataLoaders
     {
         /// <summary>Zwraca kontrahentów biura posortowanych po nazwie.</summary>
-        /// <param name="tylkoAktywni">Tylko podmioty aktywne.</param>
-        /// <param name="tylkoNieaktywni">Tylko podmioty nieaktywne.</param>
-        /// <param name="typ">Klient - tylko klienci biura; pozostałe wartości - wszystkie podmioty.</param>
-        public static List<Kontrahenci> LoadKontrahenci(ISession session, bool tylkoAktywni = false, bool tylkoNieaktywni = false, TypPodmiotuDB typ = TypPodmiotuDB.WSZYSTKIE)
+        public static List<Kontrahenci> LoadKontrahenci(ISession session)
         {
-            return session.Query<Kontrahenci>().OrderBy(k => k.Nazwa).ToList()
-                .Where(k => !tylkoAktywni || k.Aktywny != false)
-                .Where(k => !tylkoNieaktywni || k.Aktywny == false)
-                .Where(k => typ != TypPodmiotuDB.Klient || k.TypPodmiotu == TypPodmiotuDB.Klient)
-                .ToList();
+            return session.Query<Kontrahenci>().OrderBy(k => k.Nazwa).ToList();
+        }
+
+        /// <summary>
+        /// Zwraca aktywnych (<paramref name="aktywni"/> = true) albo nieaktywnych kontrahentów posortowanych po nazwie.
+        /// Tabela kontrahentów trzyma tylko bieżących klientów biura (bez archiwum i bez nieaktywnych), więc
+        /// nieaktywnych nie ma, a pozostałe parametry nie zawężają listy.
+        /// </summary>
+        public static List<Kontrahenci> LoadKontrahenci(ISession session, bool aktywni, bool archiwalni = false, TypPodmiotuDB typ = TypPodmiotuDB.None)
+        {
+            return aktywni ? LoadKontrahenci(session) : new List<Kontrahenci>();
         }
 
         /// <summary>Aktywni użytkownicy systemu, po nazwie.</summary>

@@ -12,14 +12,13 @@ using Common.Stats.Items;
 using Common.Stats.Wrappers;
 using Meltalix.Business;
 using Meltalix.Data.Items;
-using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate;
 using Xunit;
 
 namespace Meltalix.Tests
 {
-    /// <summary>Raporty modułu statystyk: rentowność klientów (v2 i v1), kadry firm nexo, opiekunowie i listy klientów.</summary>
+    /// <summary>Raporty modułu statystyk: rentowność klientów (v2 i v1), kadry firm nexo, opiekunowie klientów.</summary>
     public class RentownoscTests
     {
         private static readonly DateTime Maj = new DateTime(2024, 5, 1);
@@ -134,27 +133,6 @@ namespace Meltalix.Tests
             Assert.Null(knt.Opiekun(TypOpiekuna.Ogolny, new DateTime(2023, 12, 31)));
             Assert.Same(piotr, knt.Opiekun(TypOpiekuna.Ogolny, new DateTime(2024, 5, 31)));
             Assert.Same(anna, knt.Opiekun(TypOpiekuna.Ogolny, new DateTime(2024, 6, 1)));
-        }
-
-        [Fact]
-        public void LoadKontrahenci_ActiveAndClientFilters()
-        {
-            using (var s = TestDb.Open(TestDb.NewFile()).OpenSession())
-            {
-                using (var tx = s.BeginTransaction())
-                {
-                    s.Save(new Kontrahenci { Nazwa = "A", TypPodmiotu = TypPodmiotuDB.Klient });
-                    s.Save(new Kontrahenci { Nazwa = "B", TypPodmiotu = TypPodmiotuDB.Klient, Aktywny = false });
-                    s.Save(new Kontrahenci { Nazwa = "C", Aktywny = true });
-                    tx.Commit();
-                }
-                string Nazwy(List<Kontrahenci> l) => string.Concat(l.Select(k => k.Nazwa));
-
-                Assert.Equal("AC", Nazwy(DataLoaders.LoadKontrahenci(s, true)));
-                Assert.Equal("B", Nazwy(DataLoaders.LoadKontrahenci(s, false, true)));
-                Assert.Equal("A", Nazwy(DataLoaders.LoadKontrahenci(s, true, false, TypPodmiotuDB.Klient)));
-                Assert.Equal("AC", Nazwy(DataLoaders.LoadKontrahenci(s, true, false, TypPodmiotuDB.Kontrahent)));
-            }
         }
     }
 }

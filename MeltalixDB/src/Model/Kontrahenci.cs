@@ -26,12 +26,18 @@ namespace Meltalix.DB.Model
         public virtual string HasloZipELZA { get; set; }
         /// <summary>Kraj klienta.</summary>
         public virtual string Kraj { get; set; }
+        public virtual string Email { get; set; }
+        public virtual string Telefon { get; set; }
+        public virtual string Ulica { get; set; }
+        public virtual string NrDomu { get; set; }
+        public virtual string NrLokalu { get; set; }
+        public virtual string KodPocztowy { get; set; }
+        public virtual string Miejscowosc { get; set; }
+        public virtual string Poczta { get; set; }
+        /// <summary>Katalog główny klienta: skany do przetworzenia (SkanyTmp) i dokumenty przetworzone (Zakup, Sprzedaz).</summary>
+        public virtual string FolderPath { get; set; }
         /// <summary>Pracownik biura prowadzący klienta (bieżący opiekun ogólny).</summary>
         public virtual Users Users { get; set; }
-        /// <summary>Rodzaj podmiotu (klient biura, kontrahent).</summary>
-        public virtual TypPodmiotuDB? TypPodmiotu { get; set; }
-        /// <summary>Czy podmiot jest aktywny; puste - aktywny.</summary>
-        public virtual bool? Aktywny { get; set; }
         /// <summary>Miesięczna opłata klienta za usługi biura.</summary>
         public virtual decimal? OplataMiesieczna { get; set; }
         /// <summary>Historia opiekunów klienta.</summary>
