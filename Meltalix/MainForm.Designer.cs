@@ -30,6 +30,11 @@ namespace Meltalix
         private System.Windows.Forms.ToolStripMenuItem skanDoKataloguMenuItem;
         private System.Windows.Forms.ToolStripMenuItem skanPrzetworzoneMenuItem;
         private System.Windows.Forms.ToolStripMenuItem skanyFkMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statystykiMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rentownoscMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statPracKadryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem edeklStatusMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem efektywnoscMenuItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn loginFkColumn;
         private System.Windows.Forms.ToolStripMenuItem narzedziaMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statusVatMenuItem;
@@ -77,6 +82,11 @@ namespace Meltalix
             this.skanDoKataloguMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.skanPrzetworzoneMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.skanyFkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statystykiMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rentownoscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statPracKadryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.edeklStatusMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.efektywnoscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginFkColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.narzedziaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusVatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -97,8 +107,21 @@ namespace Meltalix
             // 
             // mainMenu
             // 
-            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.skanMenuItem, this.kancelariaMenuItem, this.fakturyOnlineMenuItem, this.wyciagiMenuItem, this.ezlaMenuItem, this.robotyzacjaMenuItem, this.narzedziaMenuItem });
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.programMenuItem, this.fkMenuItem, this.skanMenuItem, this.kancelariaMenuItem, this.fakturyOnlineMenuItem, this.wyciagiMenuItem, this.ezlaMenuItem, this.robotyzacjaMenuItem, this.narzedziaMenuItem, this.statystykiMenuItem });
             this.mainMenu.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
+            // 
+            // statystykiMenuItem
+            // 
+            this.statystykiMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.rentownoscMenuItem, this.statPracKadryMenuItem, this.edeklStatusMenuItem, this.efektywnoscMenuItem });
+            this.statystykiMenuItem.Text = "Statystyki";
+            this.rentownoscMenuItem.Text = "Rentowność klienta";
+            this.rentownoscMenuItem.Click += new System.EventHandler(this.RentownoscMenuItem_Click);
+            this.statPracKadryMenuItem.Text = "Statystyki pracownika - kadry";
+            this.statPracKadryMenuItem.Click += new System.EventHandler(this.StatPracKadryMenuItem_Click);
+            this.edeklStatusMenuItem.Text = "Raport JPK VAT";
+            this.edeklStatusMenuItem.Click += new System.EventHandler(this.EdeklStatusMenuItem_Click);
+            this.efektywnoscMenuItem.Text = "Efektywność księgowania";
+            this.efektywnoscMenuItem.Click += new System.EventHandler(this.EfektywnoscMenuItem_Click);
             // 
             // programMenuItem
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -18,6 +19,12 @@ namespace Common.Functions
             if (field != null && Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) is DescriptionAttribute attr)
                 return attr.Description;
             return value.ToString();
+        }
+
+        /// <summary>Wartości enuma jako lista wyboru: Id - wartość liczbowa, Value - opis (<see cref="DescriptionAttr{T}"/>).</summary>
+        public static List<KeyValueItem> EnumToList<T>() where T : struct, Enum
+        {
+            return Enum.GetValues(typeof(T)).Cast<T>().Select(v => new KeyValueItem { Id = Convert.ToInt32(v), Value = v.DescriptionAttr() }).ToList();
         }
 
         /// <summary>

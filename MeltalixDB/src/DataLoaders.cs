@@ -20,9 +20,15 @@ namespace Meltalix.DB
         /// Tabela kontrahentów trzyma tylko bieżących klientów biura (bez archiwum i bez nieaktywnych), więc
         /// nieaktywnych nie ma, a pozostałe parametry nie zawężają listy.
         /// </summary>
-        public static List<Kontrahenci> LoadKontrahenci(ISession session, bool aktywni, bool archiwalni, TypPodmiotuDB typ)
+        public static List<Kontrahenci> LoadKontrahenci(ISession session, bool aktywni, bool archiwalni = false, TypPodmiotuDB typ = TypPodmiotuDB.None)
         {
             return aktywni ? LoadKontrahenci(session) : new List<Kontrahenci>();
+        }
+
+        /// <summary>Aktywni użytkownicy systemu, po nazwie.</summary>
+        public static List<Users> UsersActive(ISession session)
+        {
+            return UserExtension.LoadUsers(session).Where(u => u.Aktywny != false).ToList();
         }
     }
 }
