@@ -242,6 +242,9 @@ namespace Meltalix
                 case ProgramFKTyp.InsertNexo:
                     panel = new ScanPanelInsertNexo();
                     break;
+                case ProgramFKTyp.MojeBiuro:
+                    panel = new ScanPanelMB();
+                    break;
                 default:
                     CommonDialogs.MessageBoxInfo("Brak modułu skanów dla programu " + ContextApp.PROGRAM_TYP + ".");
                     return;

@@ -18,6 +18,7 @@ usluga $stubs/SmsGateway/bin/Debug/net48/Meltalix.Stubs.SmsGateway.exe 8722 "$PW
 usluga $stubs/Rejestry/bin/Debug/net48/Meltalix.Stubs.Rejestry.exe 8730
 usluga $stubs/EZla/bin/Debug/net48/EZla.Stubs.exe 8740
 usluga $stubs/ENadawca/bin/Debug/net48/Meltalix.Stubs.ENadawca.exe 8750
+usluga $stubs/MojeBiuro/bin/Debug/net48/Meltalix.Stubs.MojeBiuro.exe 8760
 trap 'kill $pids 2>/dev/null' EXIT
 # Program pocztowy systemu: zamiennik (stubs/MailClient) dopisuje wiadomości mailto: do mailto-wyslane.txt.
 export PATH="$(cd $stubs/MailClient && pwd):$PATH" MAILTO_OUTBOX="$PWD/mailto-wyslane.txt"

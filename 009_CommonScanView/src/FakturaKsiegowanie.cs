@@ -1,8 +1,11 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
 using Common.InsertNexo.Creators;
+using Common.MojeBiuro;
+using Common.MojeBiuro.Class;
 using DalreFen.DaneFaktury;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
@@ -50,6 +53,29 @@ namespace Common.Scan.View
             d.DaneFaktury.IdDokProgramFK = zapis.Id;
             d.DaneFaktury.PrzetworzonoPlik = true;
             return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
+        }
+
+        /// <summary>
+        /// Wprowadza fakturę zakupu do MojeBiuro jako wydatek (miesiąc VAT i kwoty w stawkach z danych faktury): sprzedawcę szuka
+        /// po NIP (bez NIP - po nazwie), nowego zakłada; odmawia, gdy ma on już dokument o tym numerze. Dokumentowi ustawia id wydatku.
+        /// </summary>
+        public static CommitFvatItem ZaksiegujMojeBiuro(MojeBiuroClass mb, ScanDataClass d, Faktura f)
+        {
+            var p = f.Kontrahent;
+            var kontrahent = mb.ZnajdzLubDodajKontrahenta(new KontrahentItem { Nazwa = p.Nazwa, NIP = p.NIP, Ulica = p.Ulica, NrDomu = p.NrDomu, KodPocztowy = p.KodPocztowy, Miejscowosc = p.Miejscowosc });
+            if (mb.DocumentExist(f.NumerFaktury, kontrahent.ID))
+                throw new Exception($"Dokument {f.NumerFaktury} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
+            var wydatek = mb.DodajWydatek(new Expense
+            {
+                ContractorId = kontrahent.ID,
+                Fullnumber = f.NumerFaktury,
+                Date = f.DataWystawienia.Value,
+                VatregisterDate = DateTime.ParseExact(f.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture),
+                Items = f.PozycjeVat.Select(a => new ExpenseItem { VatRate = a.Stawka, Netto = a.Netto, Vat = a.Vat }).ToList()
+            });
+            d.DaneFaktury.IdDokProgramFK = wydatek.Id.ToString();
+            d.DaneFaktury.PrzetworzonoPlik = true;
+            return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = d.DaneFaktury.IdDokProgramFK, NrFvat = wydatek.Fullnumber };
         }
 
         private static KontrahentItem ZnajdzKontrahenta(InsertNexoClass nexo, PodmiotFaktury podmiot)

@@ -87,7 +87,9 @@ namespace Common.Enums
         [Description("Sage 50")]
         Sage,
         [Description("InsERT Gratyfikant")]
-        Gratyfikant
+        Gratyfikant,
+        [Description("MojeBiuro")]
+        MojeBiuro
     }
 
     /// <summary>Rodzaj rejestru VAT.</summary>

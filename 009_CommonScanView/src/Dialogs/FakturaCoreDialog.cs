@@ -8,6 +8,7 @@ using Common.Enums;
 using Common.Functions;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
+using Common.MojeBiuro;
 using Common.Scan.Interfaces;
 using Common.Scan.View.ViewControl;
 using Common.Scan.View.ViewControl.InsertNexo.Controls;
@@ -36,6 +37,7 @@ namespace Common.Scan.View.Dialogs
         private readonly ContextApp context;
         private Faktura faktura;
         private IInsertNexoSzczegolyControl nexoView;
+        private WydatekMojeBiuroView mbView;
 
         public FakturaCoreDialog(ScanDataClass d, bool edit, IProgramFKClass program, object ocr, DateTime okresRoboczy, bool fasterInput,
             string defaultRejestr, object gus, bool odwzorowanieKategorii, object settings, bool correctionMode, ContextApp context)
@@ -100,6 +102,7 @@ namespace Common.Scan.View.Dialogs
         {
             szczegolyPanel.Controls.Clear();
             nexoView = null;
+            mbView = null;
             if (program is InsertNexoClass nexo && Typ == TypRejestruView.Sprzedaz)
             {
                 var view = new SprzedazProstaView { InsertNexo = nexo, Dock = DockStyle.Fill };
@@ -108,6 +111,12 @@ namespace Common.Scan.View.Dialogs
                 view.SetDataSources();
                 view.SetScanSource(faktura);
                 view.ChangeDataDokumentu(DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var okres) ? okres : okresRoboczy);
+                szczegolyInfoLabel.Text = string.Empty;
+            }
+            else if (program is MojeBiuroClass && Typ == TypRejestruView.Zakup)
+            {
+                mbView = new WydatekMojeBiuroView(faktura, okresRoboczy) { Dock = DockStyle.Fill };
+                szczegolyPanel.Controls.Add(mbView);
                 szczegolyInfoLabel.Text = string.Empty;
             }
             else
@@ -154,7 +163,9 @@ namespace Common.Scan.View.Dialogs
                 bledy.Add("Wpisz nazwę kontrahenta.");
             if (nexoView != null && !nexoView.ValidateData())
                 bledy.Add("Popraw szczegóły zapisu VAT.");
-            if (wprowadzanie && nexoView == null)
+            if (mbView?.Sprawdz() != null)
+                bledy.Add(mbView.Sprawdz());
+            if (wprowadzanie && nexoView == null && mbView == null)
                 bledy.Add(szczegolyInfoLabel.Text);
             if (bledy.Count > 0)
                 CommonDialogs.MessageBoxError(string.Join(Environment.NewLine, bledy));
@@ -194,6 +205,10 @@ namespace Common.Scan.View.Dialogs
                 }).ToList();
                 nexoView.NewFaktura(f);
             }
+            else if (mbView != null)
+            {
+                mbView.NewFaktura(f);
+            }
             else
             {
                 f.PozycjeVat = faktura.PozycjeVat;
@@ -204,6 +219,8 @@ namespace Common.Scan.View.Dialogs
         /// <summary>Wprowadza dokument do programu Fk.</summary>
         private CommitFvatItem Wprowadz(Faktura f)
         {
+            if (mbView != null)
+                return FakturaKsiegowanie.ZaksiegujMojeBiuro((MojeBiuroClass)program, dane, f);
             var nexo = (InsertNexoClass)program;
             var rvat = new RejestrVatInsertNexoItem
             {

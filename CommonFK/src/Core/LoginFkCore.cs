@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Common.Enums;
 using Common.InsertNexo;
 using Common.InsertNexo.Dialogs;
+using Common.MojeBiuro.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 
@@ -23,6 +24,9 @@ namespace Common.FK.Core
                         dialog.SetDefaultFirma(firma);
                         return dialog.ShowDialog() == DialogResult.OK ? nexo : null;
                     }
+                case ProgramFKTyp.MojeBiuro:
+                    using (var dialog = new LoginMojeBiuroDialog(firma) { Context = contextApp })
+                        return dialog.ShowDialog() == DialogResult.OK ? dialog.ProgramFK : null;
             }
             return null;
         }
