@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
@@ -27,12 +28,15 @@ namespace Common.Scan.View.ViewControl
             miesiacVatEdit.Value = DateTime.TryParseExact(f.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var okres) ? okres : okresRoboczy;
         }
 
+        /// <summary>Pozycje z kwotami (wiersze bez kwot, np. nowy wiersz siatki, się pomija).</summary>
+        private IEnumerable<PozycjaVatFaktury> Wypelnione => pozycje.Where(p => p.Netto != 0 || p.Vat != 0);
+
         /// <summary>Błąd danych do poprawienia; null, gdy można wprowadzić.</summary>
         public string Sprawdz()
         {
-            if (!pozycje.Any(p => p.Netto != 0))
+            if (!Wypelnione.Any())
                 return "Wpisz kwoty w stawkach VAT.";
-            if (pozycje.Any(p => !MojeBiuroClass.StawkiVat.Contains(p.Stawka)))
+            if (Wypelnione.Any(p => !MojeBiuroClass.StawkiVat.Contains(p.Stawka)))
                 return "Wybierz stawkę VAT każdej pozycji.";
             return null;
         }
@@ -40,7 +44,7 @@ namespace Common.Scan.View.ViewControl
         /// <summary>Zapisuje kwoty i miesiąc VAT w nowych danych faktury.</summary>
         public void NewFaktura(Faktura f)
         {
-            f.PozycjeVat = pozycje.ToList();
+            f.PozycjeVat = Wypelnione.ToList();
             f.OkresVAT = CustomDateTime.FirstMonthDay(miesiacVatEdit.Value).ToString("yyyy-MM-dd");
         }
 
