@@ -71,6 +71,12 @@ namespace Common.Enums
         ScCashFdMain,
         InsertNexo,
         InsertGT,
+        /// <summary>Koszt zeskanowania jednego dokumentu klienta (raport rentowności).</summary>
+        KosztSkanowaniaDokumentu,
+        /// <summary>Koszt poprawienia jednego dokumentu klienta (raport rentowności).</summary>
+        KosztPoprawieniaDokumentu,
+        /// <summary>Koszt godziny pracy pracownika biura (raport rentowności).</summary>
+        KosztPracyGodzina,
         Optima
     }
 
@@ -88,7 +94,9 @@ namespace Common.Enums
         [Description("Sage 50")]
         Sage,
         [Description("InsERT Gratyfikant")]
-        Gratyfikant
+        Gratyfikant,
+        [Description("MojeBiuro")]
+        MojeBiuro
     }
 
     /// <summary>Rodzaj rejestru VAT.</summary>

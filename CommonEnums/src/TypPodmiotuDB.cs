@@ -6,6 +6,10 @@ namespace Common.Enums
         /// <summary>Klient biura.</summary>
         Klient,
         /// <summary>Bez zawężania rodzaju.</summary>
-        None
+        None,
+        /// <summary>Kontrahent biura (każdy podmiot tabeli kontrahentów).</summary>
+        Kontrahent,
+        /// <summary>Wszystkie podmioty.</summary>
+        WSZYSTKIE
     }
 }

@@ -10,5 +10,17 @@ namespace Common.Functions
         {
             return new DateTime(date.Year, date.Month, 1);
         }
+
+        /// <summary>Ostatni dzień miesiąca daty (00:00).</summary>
+        public static DateTime LastMonthDay(this DateTime date)
+        {
+            return FirstMonthDay(date).AddMonths(1).AddDays(-1);
+        }
+
+        /// <summary>Koniec dnia daty (23:59:59.999).</summary>
+        public static DateTime EndDay(DateTime date)
+        {
+            return date.Date.AddDays(1).AddMilliseconds(-1);
+        }
     }
 }

@@ -52,8 +52,8 @@ namespace Common.Optima
                 sqlConnectionVars.LoadJsonObject(cfg);
         }
 
-        /// <summary>Ciąg połączenia z bazą konfiguracyjną Optimy.</summary>
-        private string ConfigConnectionString()
+        /// <summary>Ciąg połączenia z bazą konfiguracyjną Optimy (zapytania GetConfigValue).</summary>
+        protected override string GetConfigConnectionString()
         {
             return GetConnectionString(sqlConnectionVars.Server, sqlConnectionVars.DbName, sqlConnectionVars.User, sqlConnectionVars.Password, sqlConnectionVars.WinAuth);
         }
@@ -73,7 +73,7 @@ namespace Common.Optima
         private List<string> ConfigQuery(string sql, string firma)
         {
             var result = new List<string>();
-            using (var conn = new SqlConnection(ConfigConnectionString()))
+            using (var conn = new SqlConnection(GetConfigConnectionString()))
             using (var cmd = new SqlCommand(sql, conn))
             {
                 if (firma != null)

@@ -69,6 +69,47 @@ namespace Meltalix.Demo
                 session.Save(new Przesylka { KontaktTyp = KontaktTyp.PoczatkowyFilterAdresaci, KontaktId = urzad.ID, IsENadawca = true, Guid = "7A2B3C4D5E6F708192A3B4C5D6E7F801", StatusPrzesylki = PrzesylkaStatus.ERejestrowana });
                 session.Save(new Przesylka { KontaktTyp = KontaktTyp.Kontrahent, KontaktId = autoSerwis.ID, IsENadawca = true, Guid = "9C8B7A6F5E4D3C2B1A0F9E8D7C6B5A41", IdEnvelope = 101, StatusPrzesylki = PrzesylkaStatus.ERejestrowana });
                 session.Save(new Przesylka { KontaktTyp = KontaktTyp.PoczatkowyFilterAdresaci, KontaktId = kowalski.ID, IsENadawca = true, Guid = "2D4F6B8A0C1E3A5C7E9B0D2F4A6C8E02", IdEnvelope = 102, StatusPrzesylki = PrzesylkaStatus.ERejestrowana });
+                // Statystyki biura: opiekunowie i opłaty klientów, sesje pracy (Statystyki) i czynności dodatkowe z ostatnich trzech
+                // miesięcy, koszty pracy biura (raport rentowności); dokumenty i kadry firm są w stubs/InsertNexo/firmy.xml,
+                // skany dokumentów (DaneFaktury) powstają w module skanowania.
+                var users = session.Query<Users>().ToList().ToDictionary(u => u.Name);
+                var biezacy = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                // login Fk, rodzaj działalności i forma opodatkowania, opiekun, opłata miesięczna,
+                // minuty księgowania / poprawiania / czynności w miesiącu
+                var stat = new[]
+                {
+                    ("Piekarnia", RodzajDzialalnosci.CIT, PodatekDochodowy.CIT, "anna", 800m, 240, 30, 60),
+                    ("AutoSerwis", RodzajDzialalnosci.DG, PodatekDochodowy.Liniowy, "anna", 600m, 420, 90, 120),
+                    ("Biuro", RodzajDzialalnosci.SC, PodatekDochodowy.Skala, "piotr", 1200m, 300, 20, 45),
+                    ("Zakład", RodzajDzialalnosci.DG, PodatekDochodowy.Ryczalt, "piotr", 450m, 120, 10, 0),
+                    ("Mlyn", RodzajDzialalnosci.CIT, PodatekDochodowy.CIT, "admin", 1500m, 200, 15, 30),
+                };
+                foreach (var (login, rodzaj, podatek, opiekun, oplata, ksiegowanie, poprawianie, czynnosci) in stat)
+                {
+                    var knt = session.Query<Kontrahenci>().Single(k => k.OptimaLogin == login);
+                    // Spółka cywilna: forma opodatkowania jest u wspólnika.
+                    var parametry = new PodatnikParametry { Kontrahent = knt, StatusHistoryczny = 1, StatusPodatnika = rodzaj, PodatekZasada = rodzaj == RodzajDzialalnosci.SC ? (PodatekDochodowy?)null : podatek };
+                    if (rodzaj == RodzajDzialalnosci.SC)
+                        parametry.PodatnikWspolnicy.Add(new PodatnikWspolnicy { PodatnikParametry = parametry, PodatekDochodowyZasada = podatek });
+                    knt.PodatnikParametry.Add(parametry);
+                    knt.Users = users[opiekun];
+                    knt.OplataMiesieczna = oplata;
+                    knt.Opiekunowie.Add(new OpiekunKontrahenta { Kontrahent = knt, User = users[opiekun], Typ = TypOpiekuna.Ogolny, DataOd = biezacy.AddYears(-2) });
+                    for (int m = -2; m <= 0; m++)
+                    {
+                        var dzien = biezacy.AddMonths(m).AddDays(2).AddHours(9);
+                        session.Save(new Statystyki { CzasLogowania = dzien, CzasWylogowania = dzien.AddMinutes(ksiegowanie), Typ = TypStatystyk.KsiegowanieDokumentow, User = opiekun, Kontrahent = knt.NIP });
+                        session.Save(new Statystyki { CzasLogowania = dzien.AddDays(1), CzasWylogowania = dzien.AddDays(1).AddMinutes(poprawianie), Typ = TypStatystyk.PoprawianieDokumentow, User = opiekun, Kontrahent = knt.NIP });
+                        if (czynnosci > 0)
+                            session.Save(new RejestrCzynnosciKnt { Start = dzien.AddDays(5), CzasTrwania = czynnosci, User = users[opiekun], Kontrahent = knt });
+                    }
+                }
+                // Auto-Serwis przejęła Anna w poprzednim miesiącu (wcześniej Piotr).
+                autoSerwis.Opiekunowie[0].User = users["piotr"];
+                autoSerwis.Opiekunowie.Add(new OpiekunKontrahenta { Kontrahent = autoSerwis, User = users["anna"], Typ = TypOpiekuna.Ogolny, DataOd = biezacy.AddMonths(-1) });
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.KosztSkanowaniaDokumentu.ToString(), Wartosc = "0.50" });
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.KosztPoprawieniaDokumentu.ToString(), Wartosc = "2.00" });
+                session.Save(new Konfiguracja { Pole = KonfiguracjaField.KosztPracyGodzina.ToString(), Wartosc = "60" });
                 // Serwer SQL firm nexo (zamiennik SDK trzyma firmy w pamięci; lista firm z serwera się nie odczyta, nazwę firmy się wpisuje).
                 var nexo = new SqlConnectionVars(DbType.Eva) { Server = "localhost", User = "sa", Password = "demo" };
                 session.Save(new Konfiguracja { Pole = KonfiguracjaField.InsertNexo.ToString(), Wartosc = nexo.GetConnJson() });

@@ -155,6 +155,7 @@ namespace Meltalix.Tests
             public bool DocumentExist(string nrDok, object kntId) => throw new NotSupportedException();
             public string GetDatabaseName(string firma) => firma;
             public List<ValueItem> GetDefDokSprzedazy() => throw new NotSupportedException();
+            public ADODB.Recordset GetConfigValue(string sql, bool bazaFirmy) => throw new NotSupportedException();
 
             public List<RejestrVatItem> SearchInvoiceInFk(DateTime dataOd, DateTime dataDo, string firma, string nip, string nazwaKnt)
             {

@@ -9,6 +9,7 @@ using Common.Functions;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
 using Common.Optima;
+using Common.MojeBiuro;
 using Common.Scan.Interfaces;
 using Common.Scan.View.ViewControl;
 using Common.Scan.View.ViewControl.InsertNexo.Controls;
@@ -40,6 +41,7 @@ namespace Common.Scan.View.Dialogs
         private Faktura faktura;
         private IInsertNexoSzczegolyControl nexoView;
         private OptimaSzczegolyView optimaView;
+        private WydatekMojeBiuroView mbView;
 
         public FakturaCoreDialog(ScanDataClass d, bool edit, IProgramFKClass program, object ocr, DateTime okresRoboczy, bool fasterInput,
             string defaultRejestr, object gus, bool odwzorowanieKategorii, object settings, bool correctionMode, ContextApp context)
@@ -106,6 +108,7 @@ namespace Common.Scan.View.Dialogs
             szczegolyPanel.Controls.Clear();
             nexoView = null;
             optimaView = null;
+            mbView = null;
             if (program is InsertNexoClass nexo && Typ == TypRejestruView.Sprzedaz)
             {
                 var view = new SprzedazProstaView { InsertNexo = nexo, Dock = DockStyle.Fill };
@@ -121,6 +124,12 @@ namespace Common.Scan.View.Dialogs
                 var okres = DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var o) ? o : okresRoboczy;
                 optimaView = new OptimaSzczegolyView(optima, Typ, faktura, DefaultRejestr, okres) { Dock = DockStyle.Fill };
                 szczegolyPanel.Controls.Add(optimaView);
+                szczegolyInfoLabel.Text = string.Empty;
+            }
+            else if (program is MojeBiuroClass && Typ == TypRejestruView.Zakup)
+            {
+                mbView = new WydatekMojeBiuroView(faktura, okresRoboczy) { Dock = DockStyle.Fill };
+                szczegolyPanel.Controls.Add(mbView);
                 szczegolyInfoLabel.Text = string.Empty;
             }
             else
@@ -169,7 +178,9 @@ namespace Common.Scan.View.Dialogs
                 bledy.Add("Popraw szczegóły zapisu VAT.");
             if (optimaView != null)
                 bledy.AddRange(optimaView.Sprawdz());
-            if (wprowadzanie && nexoView == null && optimaView == null)
+            if (mbView?.Sprawdz() != null)
+                bledy.Add(mbView.Sprawdz());
+            if (wprowadzanie && nexoView == null && optimaView == null && mbView == null)
                 bledy.Add(szczegolyInfoLabel.Text);
             if (bledy.Count > 0)
                 CommonDialogs.MessageBoxError(string.Join(Environment.NewLine, bledy));
@@ -216,6 +227,10 @@ namespace Common.Scan.View.Dialogs
                 f.Kategoria = optimaView.Kategoria;
                 f.OkresVAT = optimaView.OkresVat.ToString("yyyy-MM-dd");
             }
+            else if (mbView != null)
+            {
+                mbView.NewFaktura(f);
+            }
             else
             {
                 f.PozycjeVat = faktura.PozycjeVat;
@@ -241,6 +256,8 @@ namespace Common.Scan.View.Dialogs
                     Pozycje = optimaView.Pozycje
                 });
             }
+            if (mbView != null)
+                return FakturaKsiegowanie.ZaksiegujMojeBiuro((MojeBiuroClass)program, dane, f);
             var nexo = (InsertNexoClass)program;
             var rvat = new RejestrVatInsertNexoItem
             {

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using Common.Enums;
 
 namespace Meltalix.DB.Model
 {
@@ -33,5 +36,17 @@ namespace Meltalix.DB.Model
         public virtual string Poczta { get; set; }
         /// <summary>Katalog główny klienta: skany do przetworzenia (SkanyTmp) i dokumenty przetworzone (Zakup, Sprzedaz).</summary>
         public virtual string FolderPath { get; set; }
+        /// <summary>Pracownik biura prowadzący klienta (bieżący opiekun ogólny).</summary>
+        public virtual Users Users { get; set; }
+        /// <summary>Miesięczna opłata klienta za usługi biura.</summary>
+        public virtual decimal? OplataMiesieczna { get; set; }
+        /// <summary>Historia opiekunów klienta.</summary>
+        public virtual IList<OpiekunKontrahenta> Opiekunowie { get; set; } = new List<OpiekunKontrahenta>();
+
+        /// <summary>Opiekun danego rodzaju w dniu <paramref name="data"/>: ostatni przypisany od tego dnia lub wcześniej; null, gdy brak.</summary>
+        public virtual Users Opiekun(TypOpiekuna typ, DateTime data)
+        {
+            return Opiekunowie.Where(o => o.Typ == typ && o.DataOd <= data).OrderByDescending(o => o.DataOd).Select(o => o.User).FirstOrDefault();
+        }
     }
 }
