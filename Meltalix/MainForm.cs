@@ -242,6 +242,12 @@ namespace Meltalix
                 case ProgramFKTyp.InsertNexo:
                     panel = new ScanPanelInsertNexo();
                     break;
+                case ProgramFKTyp.Soneta:
+                    panel = new ScanPanelEnova();
+                    break;
+                case ProgramFKTyp.Sage:
+                    panel = new ScanPanelSageSymfonia();
+                    break;
                 default:
                     CommonDialogs.MessageBoxInfo("Brak modułu skanów dla programu " + ContextApp.PROGRAM_TYP + ".");
                     return;

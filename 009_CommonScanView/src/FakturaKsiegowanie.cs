@@ -4,6 +4,7 @@ using Common.InsertNexo;
 using Common.InsertNexo.Classes;
 using Common.InsertNexo.Creators;
 using DalreFen.DaneFaktury;
+using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 
@@ -22,16 +23,7 @@ namespace Common.Scan.View
             if (kontrahent == null)
             {
                 var creator = new PodmiotInsertNexoCreator(nexo);
-                var nowy = new KontrahentItem
-                {
-                    Nazwa = podmiot.Nazwa,
-                    NazwaSkrot = podmiot.Nazwa.Length > 40 ? podmiot.Nazwa.Substring(0, 40) : podmiot.Nazwa,
-                    NIP = podmiot.NIP,
-                    Ulica = podmiot.Ulica,
-                    NrDomu = podmiot.NrDomu,
-                    KodPocztowy = podmiot.KodPocztowy,
-                    Miejscowosc = podmiot.Miejscowosc
-                };
+                var nowy = NowyKontrahent(podmiot);
                 if (!creator.Create(nowy))
                     throw new Exception("Nie założono kontrahenta " + podmiot.Nazwa + ": " + creator.Error);
                 nexo.GetKontrahenci();
@@ -52,9 +44,40 @@ namespace Common.Scan.View
             return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
         }
 
-        private static KontrahentItem ZnajdzKontrahenta(InsertNexoClass nexo, PodmiotFaktury podmiot)
+        /// <summary>
+        /// Wprowadza zapis VAT do programu Fk (enova, Symfonia) na tych samych zasadach co do nexo: kontrahent po NIP
+        /// (bez NIP - po nazwie) albo nowy, odmowa dla numeru, który kontrahent już ma.
+        /// </summary>
+        public static CommitFvatItem ZaksiegujFk(IRejestrVatFKClass fk, ScanDataClass d, PodmiotFaktury podmiot, RejestrVatFkItem rvat)
         {
-            var kontrahenci = nexo.KontrahenciList.OfType<KontrahentItem>().ToList();
+            var kontrahent = ZnajdzKontrahenta(fk, podmiot) ?? fk.GetKontrahentById<KontrahentItem>(fk.DodajKontrahenta(NowyKontrahent(podmiot)));
+            if (fk.DocumentExist(rvat.NumerDokumentu, kontrahent.ID))
+                throw new Exception($"Dokument {rvat.NumerDokumentu} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
+
+            rvat.Podmiot = kontrahent;
+            var zapis = fk.DodajZapisVat(rvat);
+            d.DaneFaktury.IdDokProgramFK = zapis.Id;
+            d.DaneFaktury.PrzetworzonoPlik = true;
+            return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
+        }
+
+        private static KontrahentItem NowyKontrahent(PodmiotFaktury podmiot)
+        {
+            return new KontrahentItem
+            {
+                Nazwa = podmiot.Nazwa,
+                NazwaSkrot = podmiot.Nazwa.Length > 40 ? podmiot.Nazwa.Substring(0, 40) : podmiot.Nazwa,
+                NIP = podmiot.NIP,
+                Ulica = podmiot.Ulica,
+                NrDomu = podmiot.NrDomu,
+                KodPocztowy = podmiot.KodPocztowy,
+                Miejscowosc = podmiot.Miejscowosc
+            };
+        }
+
+        private static KontrahentItem ZnajdzKontrahenta(IProgramFKClass program, PodmiotFaktury podmiot)
+        {
+            var kontrahenci = program.KontrahenciList.OfType<KontrahentItem>().ToList();
             var nip = TylkoCyfry(podmiot.NIP);
             if (nip.Length > 0)
                 return kontrahenci.FirstOrDefault(k => TylkoCyfry(k.NIP) == nip);

@@ -36,6 +36,7 @@ namespace Common.Scan.View.Dialogs
         private readonly ContextApp context;
         private Faktura faktura;
         private IInsertNexoSzczegolyControl nexoView;
+        private RejestrVatFkView fkView;
 
         public FakturaCoreDialog(ScanDataClass d, bool edit, IProgramFKClass program, object ocr, DateTime okresRoboczy, bool fasterInput,
             string defaultRejestr, object gus, bool odwzorowanieKategorii, object settings, bool correctionMode, ContextApp context)
@@ -100,6 +101,7 @@ namespace Common.Scan.View.Dialogs
         {
             szczegolyPanel.Controls.Clear();
             nexoView = null;
+            fkView = null;
             if (program is InsertNexoClass nexo && Typ == TypRejestruView.Sprzedaz)
             {
                 var view = new SprzedazProstaView { InsertNexo = nexo, Dock = DockStyle.Fill };
@@ -108,6 +110,12 @@ namespace Common.Scan.View.Dialogs
                 view.SetDataSources();
                 view.SetScanSource(faktura);
                 view.ChangeDataDokumentu(DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var okres) ? okres : okresRoboczy);
+                szczegolyInfoLabel.Text = string.Empty;
+            }
+            else if (program is IRejestrVatFKClass fk)
+            {
+                fkView = new RejestrVatFkView(fk, Typ == TypRejestruView.Sprzedaz ? TypRejestru.Sprzedaz : TypRejestru.Zakup, faktura, okresRoboczy) { Dock = DockStyle.Fill };
+                szczegolyPanel.Controls.Add(fkView);
                 szczegolyInfoLabel.Text = string.Empty;
             }
             else
@@ -152,9 +160,9 @@ namespace Common.Scan.View.Dialogs
                 bledy.Add("Wpisz numer dokumentu.");
             if (string.IsNullOrWhiteSpace(nazwaEdit.Text))
                 bledy.Add("Wpisz nazwę kontrahenta.");
-            if (nexoView != null && !nexoView.ValidateData())
+            if (nexoView != null && !nexoView.ValidateData() || fkView != null && !fkView.ValidateData())
                 bledy.Add("Popraw szczegóły zapisu VAT.");
-            if (wprowadzanie && nexoView == null)
+            if (wprowadzanie && nexoView == null && fkView == null)
                 bledy.Add(szczegolyInfoLabel.Text);
             if (bledy.Count > 0)
                 CommonDialogs.MessageBoxError(string.Join(Environment.NewLine, bledy));
@@ -194,6 +202,10 @@ namespace Common.Scan.View.Dialogs
                 }).ToList();
                 nexoView.NewFaktura(f);
             }
+            else if (fkView != null)
+            {
+                fkView.NewFaktura(f);
+            }
             else
             {
                 f.PozycjeVat = faktura.PozycjeVat;
@@ -204,6 +216,8 @@ namespace Common.Scan.View.Dialogs
         /// <summary>Wprowadza dokument do programu Fk.</summary>
         private CommitFvatItem Wprowadz(Faktura f)
         {
+            if (fkView != null)
+                return FakturaKsiegowanie.ZaksiegujFk((IRejestrVatFKClass)program, dane, f.Kontrahent, fkView.NowyZapis(Typ == TypRejestruView.Sprzedaz ? TypRejestru.Sprzedaz : TypRejestru.Zakup, f));
             var nexo = (InsertNexoClass)program;
             var rvat = new RejestrVatInsertNexoItem
             {

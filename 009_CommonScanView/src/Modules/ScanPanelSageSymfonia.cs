@@ -9,7 +9,6 @@ using Common.Symfonia.Dialogs;
 using System.Diagnostics;
 using Common.Symfonia;
 using Common.Symfonia.Classes;
-using Meltalix.Utils.Logic;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.Repository;
@@ -53,6 +52,7 @@ namespace Common.Scan.View.Modules {
                     CommonDialogs.MessageBoxError(ex);
                 }
                 rok_obrach_item.Enabled = true;
+                ((RepositoryItemComboBox)(rok_obrach_item.Edit)).Items.Clear();
                 ((RepositoryItemComboBox)(rok_obrach_item.Edit)).Items.AddRange(symfonia.Lata.Select(w => w.Nazwa).ToList());
                 rok_obrach_item.EditValue = symfonia.RokObrachunkowy;
 
@@ -60,7 +60,7 @@ namespace Common.Scan.View.Modules {
                 InitLoginParameters(loginSFIKModDlg.DialogItemResult.DataOd,
                     loginSFIKModDlg.DialogItemResult.DataDo,
                     loginSFIKModDlg.DialogItemResult.OkresRoboczy,
-                    loginSFIKModDlg.DialogItemResult.Niezatwierdzone, symfonia, correction_mode);
+                    loginSFIKModDlg.DialogItemResult.Niezatwierdzone, symfonia, loginSFIKModDlg.DialogItemResult.TrybPoprawiania);
                 LoginFkSuccess();
             }
         }

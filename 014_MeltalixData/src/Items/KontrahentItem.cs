@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Common.FK.Items.Interfaces;
 using Meltalix.Data.Interfaces;
 
@@ -19,5 +21,14 @@ namespace Meltalix.Data.Items
         public string Miejscowosc { get; set; }
         public string Email { get; set; }
         public string Telefon { get; set; }
+
+        /// <summary>Czy kontrahent pasuje do szukanego: po NIP (same cyfry), a gdy szukany NIP jest pusty - po części nazwy.</summary>
+        public static bool Pasuje(string nipKnt, string nazwaKnt, string nip, string nazwa)
+        {
+            string Cyfry(string s) => new string((s ?? string.Empty).Where(char.IsDigit).ToArray());
+            if (Cyfry(nip).Length > 0)
+                return Cyfry(nipKnt) == Cyfry(nip);
+            return !string.IsNullOrWhiteSpace(nazwa) && (nazwaKnt ?? string.Empty).IndexOf(nazwa.Trim(), StringComparison.OrdinalIgnoreCase) >= 0;
+        }
     }
 }

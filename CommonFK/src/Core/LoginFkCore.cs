@@ -1,7 +1,10 @@
 using System.Windows.Forms;
+using Common.Enova.Dialogs;
 using Common.Enums;
+using Common.FK.Dialogs;
 using Common.InsertNexo;
 using Common.InsertNexo.Dialogs;
+using Common.Symfonia.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 
@@ -23,6 +26,10 @@ namespace Common.FK.Core
                         dialog.SetDefaultFirma(firma);
                         return dialog.ShowDialog() == DialogResult.OK ? nexo : null;
                     }
+                case ProgramFKTyp.Soneta:
+                    return LoginFkDialog.ZalogujFirme(new LoginEnovaDialog { Context = contextApp }, firma);
+                case ProgramFKTyp.Sage:
+                    return LoginFkDialog.ZalogujFirme(new LoginSageSymfoniaFilterDialog { Context = contextApp }, firma);
             }
             return null;
         }
