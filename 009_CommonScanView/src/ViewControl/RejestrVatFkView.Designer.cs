@@ -7,6 +7,8 @@ namespace Common.Scan.View.ViewControl
         private System.Windows.Forms.ComboBox rejestrEdit;
         private System.Windows.Forms.Label okresLabel;
         private System.Windows.Forms.DateTimePicker okresEdit;
+        private System.Windows.Forms.Button dodajButton;
+        private System.Windows.Forms.Button usunButton;
         private System.Windows.Forms.DataGridView pozycjeGrid;
         private System.Windows.Forms.DataGridViewComboBoxColumn stawkaColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nettoColumn;
@@ -20,6 +22,8 @@ namespace Common.Scan.View.ViewControl
             this.rejestrEdit = new System.Windows.Forms.ComboBox();
             this.okresLabel = new System.Windows.Forms.Label();
             this.okresEdit = new System.Windows.Forms.DateTimePicker();
+            this.dodajButton = new System.Windows.Forms.Button();
+            this.usunButton = new System.Windows.Forms.Button();
             this.pozycjeGrid = new System.Windows.Forms.DataGridView();
             this.stawkaColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.nettoColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -31,7 +35,7 @@ namespace Common.Scan.View.ViewControl
             // 
             // ustawieniaPanel
             // 
-            this.ustawieniaPanel.Controls.AddRange(new System.Windows.Forms.Control[] { this.rejestrLabel, this.rejestrEdit, this.okresLabel, this.okresEdit });
+            this.ustawieniaPanel.Controls.AddRange(new System.Windows.Forms.Control[] { this.rejestrLabel, this.rejestrEdit, this.okresLabel, this.okresEdit, this.dodajButton, this.usunButton });
             this.ustawieniaPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.ustawieniaPanel.Height = 36;
             this.rejestrLabel.AutoSize = true;
@@ -47,11 +51,22 @@ namespace Common.Scan.View.ViewControl
             this.okresEdit.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.okresEdit.Location = new System.Drawing.Point(360, 7);
             this.okresEdit.Size = new System.Drawing.Size(100, 20);
+            this.dodajButton.Location = new System.Drawing.Point(490, 6);
+            this.dodajButton.Size = new System.Drawing.Size(110, 24);
+            this.dodajButton.Text = "Dodaj pozycję";
+            this.dodajButton.Click += new System.EventHandler(this.DodajButton_Click);
+            this.usunButton.Location = new System.Drawing.Point(606, 6);
+            this.usunButton.Size = new System.Drawing.Size(110, 24);
+            this.usunButton.Text = "Usuń pozycję";
+            this.usunButton.Click += new System.EventHandler(this.UsunButton_Click);
             // 
             // pozycjeGrid
             // 
             this.pozycjeGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.stawkaColumn, this.nettoColumn, this.vatColumn, this.bruttoColumn });
+            this.pozycjeGrid.AllowUserToAddRows = false;
+            this.pozycjeGrid.AllowUserToDeleteRows = false;
             this.pozycjeGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pozycjeGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.pozycjeGrid.Name = "pozycjeGrid";
             this.stawkaColumn.DataPropertyName = "IdStawka";
             this.stawkaColumn.HeaderText = "Stawka VAT";

@@ -32,9 +32,10 @@ namespace Common.Scan.View.ViewControl
             stawkaColumn.DataSource = stawki;
             stawkaColumn.ValueMember = nameof(StawkaVat.ID);
             stawkaColumn.DisplayMember = nameof(StawkaVat.Nazwa);
-            pozycje.AddingNew += (s, e) => e.NewObject = new PozycjaVatBase(stawki);
             foreach (var p in f.PozycjeVat)
                 pozycje.Add(new PozycjaVatBase(stawki) { IdStawka = stawki.FirstOrDefault(s => s.Nazwa == p.Stawka)?.ID, KwotaNetto = p.Netto, KwotaVat = p.Vat });
+            if (pozycje.Count == 0)
+                pozycje.Add(new PozycjaVatBase(stawki));
             pozycjeGrid.AutoGenerateColumns = false;
             pozycjeGrid.DataSource = pozycje;
             pozycjeGrid.CellValueChanged += (s, e) => pozycjeGrid.InvalidateRow(e.RowIndex);
@@ -61,6 +62,17 @@ namespace Common.Scan.View.ViewControl
             f.Rejestr = Rejestr;
             f.OkresVAT = OkresVat.ToString("yyyy-MM-dd");
             f.PozycjeVat = Pozycje.Select(p => new PozycjaVatFaktury { Stawka = stawki.FirstOrDefault(s => Equals(s.ID, p.IdStawka))?.Nazwa, Netto = p.KwotaNetto, Vat = p.KwotaVat, Brutto = p.KwotaBrutto }).ToList();
+        }
+
+        private void DodajButton_Click(object sender, EventArgs e)
+        {
+            pozycje.Add(new PozycjaVatBase(stawki));
+        }
+
+        private void UsunButton_Click(object sender, EventArgs e)
+        {
+            if (pozycjeGrid.CurrentRow?.DataBoundItem is PozycjaVatBase p)
+                pozycje.Remove(p);
         }
 
         /// <summary>Zapis VAT do wprowadzenia z danych faktury i szczegółów.</summary>
