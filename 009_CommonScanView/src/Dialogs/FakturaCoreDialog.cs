@@ -38,6 +38,7 @@ namespace Common.Scan.View.Dialogs
         private Faktura faktura;
         private IInsertNexoSzczegolyControl nexoView;
         private WydatekMojeBiuroView mbView;
+        private RejestrVatFkView fkView;
 
         public FakturaCoreDialog(ScanDataClass d, bool edit, IProgramFKClass program, object ocr, DateTime okresRoboczy, bool fasterInput,
             string defaultRejestr, object gus, bool odwzorowanieKategorii, object settings, bool correctionMode, ContextApp context)
@@ -103,6 +104,7 @@ namespace Common.Scan.View.Dialogs
             szczegolyPanel.Controls.Clear();
             nexoView = null;
             mbView = null;
+            fkView = null;
             if (program is InsertNexoClass nexo && Typ == TypRejestruView.Sprzedaz)
             {
                 var view = new SprzedazProstaView { InsertNexo = nexo, Dock = DockStyle.Fill };
@@ -117,6 +119,12 @@ namespace Common.Scan.View.Dialogs
             {
                 mbView = new WydatekMojeBiuroView(faktura, okresRoboczy) { Dock = DockStyle.Fill };
                 szczegolyPanel.Controls.Add(mbView);
+                szczegolyInfoLabel.Text = string.Empty;
+            }
+            else if (program is IRejestrVatFKClass fk)
+            {
+                fkView = new RejestrVatFkView(fk, Typ == TypRejestruView.Sprzedaz ? TypRejestru.Sprzedaz : TypRejestru.Zakup, faktura, okresRoboczy) { Dock = DockStyle.Fill };
+                szczegolyPanel.Controls.Add(fkView);
                 szczegolyInfoLabel.Text = string.Empty;
             }
             else
@@ -161,11 +169,11 @@ namespace Common.Scan.View.Dialogs
                 bledy.Add("Wpisz numer dokumentu.");
             if (string.IsNullOrWhiteSpace(nazwaEdit.Text))
                 bledy.Add("Wpisz nazwę kontrahenta.");
-            if (nexoView != null && !nexoView.ValidateData())
+            if (nexoView != null && !nexoView.ValidateData() || fkView != null && !fkView.ValidateData())
                 bledy.Add("Popraw szczegóły zapisu VAT.");
             if (mbView?.Sprawdz() != null)
                 bledy.Add(mbView.Sprawdz());
-            if (wprowadzanie && nexoView == null && mbView == null)
+            if (wprowadzanie && nexoView == null && mbView == null && fkView == null)
                 bledy.Add(szczegolyInfoLabel.Text);
             if (bledy.Count > 0)
                 CommonDialogs.MessageBoxError(string.Join(Environment.NewLine, bledy));
@@ -209,6 +217,10 @@ namespace Common.Scan.View.Dialogs
             {
                 mbView.NewFaktura(f);
             }
+            else if (fkView != null)
+            {
+                fkView.NewFaktura(f);
+            }
             else
             {
                 f.PozycjeVat = faktura.PozycjeVat;
@@ -221,6 +233,8 @@ namespace Common.Scan.View.Dialogs
         {
             if (mbView != null)
                 return FakturaKsiegowanie.ZaksiegujMojeBiuro((MojeBiuroClass)program, dane, f);
+            if (fkView != null)
+                return FakturaKsiegowanie.ZaksiegujFk((IRejestrVatFKClass)program, dane, f.Kontrahent, fkView.NowyZapis(Typ == TypRejestruView.Sprzedaz ? TypRejestru.Sprzedaz : TypRejestru.Zakup, f));
             var nexo = (InsertNexoClass)program;
             var rvat = new RejestrVatInsertNexoItem
             {

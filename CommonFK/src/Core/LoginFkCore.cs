@@ -1,8 +1,11 @@
 using System.Windows.Forms;
+using Common.Enova.Dialogs;
 using Common.Enums;
+using Common.FK.Dialogs;
 using Common.InsertNexo;
 using Common.InsertNexo.Dialogs;
 using Common.MojeBiuro.Dialogs;
+using Common.Symfonia.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 
@@ -27,6 +30,10 @@ namespace Common.FK.Core
                 case ProgramFKTyp.MojeBiuro:
                     using (var dialog = new LoginMojeBiuroDialog(firma) { Context = contextApp })
                         return dialog.ShowDialog() == DialogResult.OK ? dialog.ProgramFK : null;
+                case ProgramFKTyp.Soneta:
+                    return LoginFkDialog.ZalogujFirme(new LoginEnovaDialog { Context = contextApp }, firma);
+                case ProgramFKTyp.Sage:
+                    return LoginFkDialog.ZalogujFirme(new LoginSageSymfoniaFilterDialog { Context = contextApp }, firma);
             }
             return null;
         }
