@@ -4,10 +4,9 @@ using System.Linq;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
 using Common.InsertNexo.Creators;
+using DalreFen.DaneFaktury;
 using Common.MojeBiuro;
 using Common.MojeBiuro.Class;
-using Common.Optima;
-using DalreFen.DaneFaktury;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
@@ -27,16 +26,7 @@ namespace Common.Scan.View
             if (kontrahent == null)
             {
                 var creator = new PodmiotInsertNexoCreator(nexo);
-                var nowy = new KontrahentItem
-                {
-                    Nazwa = podmiot.Nazwa,
-                    NazwaSkrot = podmiot.Nazwa.Length > 40 ? podmiot.Nazwa.Substring(0, 40) : podmiot.Nazwa,
-                    NIP = podmiot.NIP,
-                    Ulica = podmiot.Ulica,
-                    NrDomu = podmiot.NrDomu,
-                    KodPocztowy = podmiot.KodPocztowy,
-                    Miejscowosc = podmiot.Miejscowosc
-                };
+                var nowy = NowyKontrahent(podmiot);
                 if (!creator.Create(nowy))
                     throw new Exception("Nie założono kontrahenta " + podmiot.Nazwa + ": " + creator.Error);
                 nexo.GetKontrahenci();
@@ -55,31 +45,6 @@ namespace Common.Scan.View
             d.DaneFaktury.IdDokProgramFK = zapis.Id;
             d.DaneFaktury.PrzetworzonoPlik = true;
             return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
-        }
-
-        /// <summary>
-        /// Wprowadza zapis do rejestru VAT Optimy: kontrahenta szuka po NIP (a bez NIP - po nazwie), nowego zakłada; odmawia,
-        /// gdy kontrahent ma już dokument o tym numerze. Dokumentowi ustawia identyfikator zapisu; numer zapisu to jego numer w rejestrze.
-        /// </summary>
-        public static CommitFvatItem ZaksiegujOptima(OptimaClass optima, ScanDataClass d, PodmiotFaktury podmiot, RejestrVatOptimaItem rvat)
-        {
-            var kontrahent = ZnajdzKontrahenta(optima, podmiot) ?? optima.DodajKontrahenta(new KontrahentItem
-            {
-                Nazwa = podmiot.Nazwa,
-                NIP = podmiot.NIP,
-                Ulica = podmiot.Ulica,
-                NrDomu = podmiot.NrDomu,
-                KodPocztowy = podmiot.KodPocztowy,
-                Miejscowosc = podmiot.Miejscowosc
-            });
-            if (optima.DocumentExist(rvat.NumerDokumentu, kontrahent.ID))
-                throw new Exception($"Dokument {rvat.NumerDokumentu} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
-
-            rvat.Podmiot = kontrahent;
-            var zapis = optima.DodajRejestrVat(rvat);
-            d.DaneFaktury.IdDokProgramFK = zapis.ID.ToString();
-            d.DaneFaktury.PrzetworzonoPlik = true;
-            return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = d.DaneFaktury.IdDokProgramFK, NrFvat = zapis.IdentKsieg };
         }
 
         /// <summary>
@@ -103,6 +68,37 @@ namespace Common.Scan.View
             d.DaneFaktury.IdDokProgramFK = wydatek.Id.ToString();
             d.DaneFaktury.PrzetworzonoPlik = true;
             return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = d.DaneFaktury.IdDokProgramFK, NrFvat = wydatek.Fullnumber };
+        }
+
+        /// <summary>
+        /// Wprowadza zapis VAT do programu Fk (enova, Symfonia) na tych samych zasadach co do nexo: kontrahent po NIP
+        /// (bez NIP - po nazwie) albo nowy, odmowa dla numeru, który kontrahent już ma.
+        /// </summary>
+        public static CommitFvatItem ZaksiegujFk(IRejestrVatFKClass fk, ScanDataClass d, PodmiotFaktury podmiot, RejestrVatFkItem rvat)
+        {
+            var kontrahent = ZnajdzKontrahenta(fk, podmiot) ?? fk.GetKontrahentById<KontrahentItem>(fk.DodajKontrahenta(NowyKontrahent(podmiot)));
+            if (fk.DocumentExist(rvat.NumerDokumentu, kontrahent.ID))
+                throw new Exception($"Dokument {rvat.NumerDokumentu} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
+
+            rvat.Podmiot = kontrahent;
+            var zapis = fk.DodajZapisVat(rvat);
+            d.DaneFaktury.IdDokProgramFK = zapis.Id;
+            d.DaneFaktury.PrzetworzonoPlik = true;
+            return new CommitFvatItem { Dane = d, Zaksiegowano = true, IdFk = zapis.Id, NrFvat = zapis.NrDokumentu };
+        }
+
+        private static KontrahentItem NowyKontrahent(PodmiotFaktury podmiot)
+        {
+            return new KontrahentItem
+            {
+                Nazwa = podmiot.Nazwa,
+                NazwaSkrot = podmiot.Nazwa.Length > 40 ? podmiot.Nazwa.Substring(0, 40) : podmiot.Nazwa,
+                NIP = podmiot.NIP,
+                Ulica = podmiot.Ulica,
+                NrDomu = podmiot.NrDomu,
+                KodPocztowy = podmiot.KodPocztowy,
+                Miejscowosc = podmiot.Miejscowosc
+            };
         }
 
         private static KontrahentItem ZnajdzKontrahenta(IProgramFKClass program, PodmiotFaktury podmiot)

@@ -20,7 +20,7 @@ namespace Common.Optima
     /// i stawki VAT, kontrahenci), zapisy rejestru VAT (CDNRVAT) i zapytania do bazy konfiguracyjnej Optimy na jej serwerze SQL
     /// (tabela Konfiguracja, pole Optima).
     /// </summary>
-    public class OptimaClass : ProgramFkBase, IProgramFKClass
+    public class OptimaClass : ProgramFkBase, IRejestrVatFKClass
     {
         private SqlConnectionVars sqlConnectionVars = new SqlConnectionVars(DbType.SQL_SERVER);
         private ILogin login;
@@ -37,12 +37,8 @@ namespace Common.Optima
 
         public List<KategoriaKodOpisClass> KategorieListSprzedaz { get; private set; } = new List<KategoriaKodOpisClass>();
 
-        public List<string> RejestryZakupu { get; private set; } = new List<string>();
-
-        public List<string> RejestrySprzedazy { get; private set; } = new List<string>();
-
         /// <summary>Stawki VAT firmy: ID i Nazwa - symbol stawki.</summary>
-        public List<StawkaVat> NazwyStawekVat { get; private set; } = new List<StawkaVat>();
+        public List<StawkaVat> StawkiVat { get; private set; } = new List<StawkaVat>();
 
         public override void Init(IContextApp contextApp)
         {
@@ -130,9 +126,7 @@ namespace Common.Optima
             var kategorie = Sesja.Kategorie.Select(k => new { k.Typ, Item = new KategoriaKodOpisClass { ID = k.ID, Kod = k.Kod, Opis = k.Opis } }).ToList();
             KategorieListZakup = kategorie.Where(k => k.Typ == 1).Select(k => k.Item).ToList();
             KategorieListSprzedaz = kategorie.Where(k => k.Typ == 2).Select(k => k.Item).ToList();
-            RejestryZakupu = Sesja.Rejestry.Where(r => r.Typ == 1).Select(r => r.Nazwa).ToList();
-            RejestrySprzedazy = Sesja.Rejestry.Where(r => r.Typ == 2).Select(r => r.Nazwa).ToList();
-            NazwyStawekVat = Sesja.StawkiVat.Select(s => new StawkaVat { ID = s.Symbol, Nazwa = s.Symbol, Wartosc = s.Procent }).ToList();
+            StawkiVat = Sesja.StawkiVat.Select(s => new StawkaVat { ID = s.Symbol, Nazwa = s.Symbol, Wartosc = s.Procent }).ToList();
             GetKontrahenci();
         }
 
@@ -194,8 +188,15 @@ namespace Common.Optima
             return Sesja.DefinicjeDokumentow.OrderBy(d => d.Symbol).Select(d => new ValueItem(d.Symbol, d.Nazwa)).ToList();
         }
 
-        /// <summary>Zakłada kontrahenta (akronim: NIP, a bez NIP - początek nazwy) i zwraca go z nadanym ID.</summary>
-        public KontrahentItem DodajKontrahenta(KontrahentItem k)
+        /// <summary>Rejestry VAT firmy danego rodzaju.</summary>
+        public List<string> GetRejestryVat(TypRejestru typ)
+        {
+            var typOptimy = typ == TypRejestru.Zakup ? 1 : 2;
+            return Sesja.Rejestry.Where(r => r.Typ == typOptimy).Select(r => r.Nazwa).ToList();
+        }
+
+        /// <summary>Zakłada kontrahenta (akronim: NIP, a bez NIP - początek nazwy) i zwraca jego ID.</summary>
+        public int DodajKontrahenta(KontrahentItem k)
         {
             var nip = new string((k.NIP ?? string.Empty).Where(char.IsDigit).ToArray());
             var nazwa = (k.Nazwa ?? string.Empty).Trim();
@@ -213,13 +214,16 @@ namespace Common.Optima
             sesja.Add(knt);
             sesja.Save();
             GetKontrahenci();
-            return GetKontrahentById<KontrahentItem>(knt.ID);
+            return knt.ID;
         }
 
-        /// <summary>Wprowadza zapis do rejestru VAT firmy i zwraca go (z ID i numerem w rejestrze).</summary>
-        public VAT DodajRejestrVat(RejestrVatOptimaItem r)
+        /// <summary>
+        /// Wprowadza zapis do rejestru VAT firmy (z kategorią; przy odwzorowaniu kategorii - także na pozycjach VAT);
+        /// zwraca jego ID i numer w rejestrze.
+        /// </summary>
+        public CreatorRvarReturnItem DodajZapisVat(RejestrVatFkItem r)
         {
-            var kategoria = r.KategoriaId == null ? 0 : Convert.ToInt32(r.KategoriaId);
+            var kategoria = string.IsNullOrEmpty(r.Kategoria) ? 0 : int.Parse(r.Kategoria);
             var vat = new VATClass
             {
                 Typ = r.Typ == TypRejestru.Zakup ? 1 : 2,
@@ -244,7 +248,7 @@ namespace Common.Optima
             var sesja = CreateAdoSession();
             sesja.Add(vat);
             sesja.Save();
-            return vat;
+            return new CreatorRvarReturnItem { Id = vat.ID.ToString(), NrDokumentu = vat.IdentKsieg };
         }
     }
 }

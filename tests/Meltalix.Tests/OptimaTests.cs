@@ -27,20 +27,20 @@ namespace Meltalix.Tests
             return optima;
         }
 
-        private static RejestrVatOptimaItem Zapis(OptimaClass optima, string nr, bool odwzorowanie) => new RejestrVatOptimaItem
+        private static RejestrVatFkItem Zapis(OptimaClass optima, string nr, bool odwzorowanie) => new RejestrVatFkItem
         {
             Typ = TypRejestru.Zakup,
             NumerDokumentu = nr,
-            Rejestr = optima.RejestryZakupu.First(),
+            Rejestr = optima.GetRejestryVat(TypRejestru.Zakup).First(),
             DataWystawienia = new DateTime(2025, 3, 10),
             DataOperacji = new DateTime(2025, 3, 12),
             OkresVat = new DateTime(2025, 3, 1),
-            KategoriaId = optima.KategorieListZakup.First().ID.ToString(),
+            Kategoria = optima.KategorieListZakup.First().ID.ToString(),
             OdwzorowanieKategorii = odwzorowanie,
             Pozycje = new List<PozycjaVatBase>
             {
-                new PozycjaVatBase(optima.NazwyStawekVat) { IdStawka = "23", KwotaNetto = 100m },
-                new PozycjaVatBase(optima.NazwyStawekVat) { IdStawka = "8", KwotaNetto = 50m }
+                new PozycjaVatBase(optima.StawkiVat) { IdStawka = "23", KwotaNetto = 100m },
+                new PozycjaVatBase(optima.StawkiVat) { IdStawka = "8", KwotaNetto = 50m }
             }
         };
 
@@ -51,9 +51,9 @@ namespace Meltalix.Tests
             ScanDataClass Dokument() => new ScanDataClass(new DaneFaktury());
 
             var d1 = Dokument();
-            var item = FakturaKsiegowanie.ZaksiegujOptima(optima, d1, new PodmiotFaktury { Nazwa = "Hurtownia Ziarno", NIP = "521-301-72-28" }, Zapis(optima, "FZ/1", true));
+            var item = FakturaKsiegowanie.ZaksiegujFk(optima, d1, new PodmiotFaktury { Nazwa = "Hurtownia Ziarno", NIP = "521-301-72-28" }, Zapis(optima, "FZ/1", true));
             var d2 = Dokument();
-            FakturaKsiegowanie.ZaksiegujOptima(optima, d2, new PodmiotFaktury { Nazwa = "Ziarno", NIP = "5213017228" }, Zapis(optima, "FZ/2", false));
+            FakturaKsiegowanie.ZaksiegujFk(optima, d2, new PodmiotFaktury { Nazwa = "Ziarno", NIP = "5213017228" }, Zapis(optima, "FZ/2", false));
 
             Assert.Single(optima.KontrahenciList);
             var vat = optima.GetRejestrVatByID(d1.DaneFaktury.IdDokProgramFK, optima.CreateAdoSession());
@@ -63,7 +63,7 @@ namespace Meltalix.Tests
             var vat2 = optima.GetRejestrVatByID(d2.DaneFaktury.IdDokProgramFK, optima.Sesja);
             Assert.NotEqual(vat.IdentKsieg, vat2.IdentKsieg);
             Assert.All(vat2.Elementy, e => Assert.Equal(0, e.KategoriaID));
-            var ex = Assert.ThrowsAny<Exception>(() => FakturaKsiegowanie.ZaksiegujOptima(optima, Dokument(), new PodmiotFaktury { Nazwa = "Ziarno", NIP = "5213017228" }, Zapis(optima, "FZ/1", false)));
+            var ex = Assert.ThrowsAny<Exception>(() => FakturaKsiegowanie.ZaksiegujFk(optima, Dokument(), new PodmiotFaktury { Nazwa = "Ziarno", NIP = "5213017228" }, Zapis(optima, "FZ/1", false)));
             Assert.Contains("już w programie Fk", ex.Message);
         }
 
@@ -72,7 +72,7 @@ namespace Meltalix.Tests
         {
             var optima = Zaloguj();
             var d = new ScanDataClass(new DaneFaktury());
-            FakturaKsiegowanie.ZaksiegujOptima(optima, d, new PodmiotFaktury { Nazwa = "Sklep \"Pod Lipą\"; Kraków", NIP = "5213017228" }, Zapis(optima, "FZ/7", false));
+            FakturaKsiegowanie.ZaksiegujFk(optima, d, new PodmiotFaktury { Nazwa = "Sklep \"Pod Lipą\"; Kraków", NIP = "5213017228" }, Zapis(optima, "FZ/7", false));
             var vat = (VATClass)optima.GetRejestrVatByID(d.DaneFaktury.IdDokProgramFK, optima.Sesja);
 
             var lines = this.ToCSV(vat).Split(new[] { Environment.NewLine }, StringSplitOptions.None);

@@ -8,12 +8,10 @@ using Common.Enums;
 using Common.Functions;
 using Common.InsertNexo;
 using Common.InsertNexo.Classes;
-using Common.Optima;
 using Common.MojeBiuro;
 using Common.Scan.Interfaces;
 using Common.Scan.View.ViewControl;
 using Common.Scan.View.ViewControl.InsertNexo.Controls;
-using Common.Scan.View.ViewControl.Optima;
 using Common.UI;
 using DalreFen.DaneFaktury;
 using Meltalix.Business;
@@ -40,8 +38,8 @@ namespace Common.Scan.View.Dialogs
         private readonly ContextApp context;
         private Faktura faktura;
         private IInsertNexoSzczegolyControl nexoView;
-        private OptimaSzczegolyView optimaView;
         private WydatekMojeBiuroView mbView;
+        private RejestrVatFkView fkView;
 
         public FakturaCoreDialog(ScanDataClass d, bool edit, IProgramFKClass program, object ocr, DateTime okresRoboczy, bool fasterInput,
             string defaultRejestr, object gus, bool odwzorowanieKategorii, object settings, bool correctionMode, ContextApp context)
@@ -107,8 +105,8 @@ namespace Common.Scan.View.Dialogs
         {
             szczegolyPanel.Controls.Clear();
             nexoView = null;
-            optimaView = null;
             mbView = null;
+            fkView = null;
             if (program is InsertNexoClass nexo && Typ == TypRejestruView.Sprzedaz)
             {
                 var view = new SprzedazProstaView { InsertNexo = nexo, Dock = DockStyle.Fill };
@@ -119,17 +117,16 @@ namespace Common.Scan.View.Dialogs
                 view.ChangeDataDokumentu(DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var okres) ? okres : okresRoboczy);
                 szczegolyInfoLabel.Text = string.Empty;
             }
-            else if (program is OptimaClass optima)
-            {
-                var okres = DateTime.TryParseExact(faktura.OkresVAT, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var o) ? o : okresRoboczy;
-                optimaView = new OptimaSzczegolyView(optima, Typ, faktura, DefaultRejestr, okres) { Dock = DockStyle.Fill };
-                szczegolyPanel.Controls.Add(optimaView);
-                szczegolyInfoLabel.Text = string.Empty;
-            }
             else if (program is MojeBiuroClass && Typ == TypRejestruView.Zakup)
             {
                 mbView = new WydatekMojeBiuroView(faktura, okresRoboczy) { Dock = DockStyle.Fill };
                 szczegolyPanel.Controls.Add(mbView);
+                szczegolyInfoLabel.Text = string.Empty;
+            }
+            else if (program is IRejestrVatFKClass fk)
+            {
+                fkView = new RejestrVatFkView(fk, Typ == TypRejestruView.Sprzedaz ? TypRejestru.Sprzedaz : TypRejestru.Zakup, faktura, okresRoboczy) { Dock = DockStyle.Fill };
+                szczegolyPanel.Controls.Add(fkView);
                 szczegolyInfoLabel.Text = string.Empty;
             }
             else
@@ -174,13 +171,11 @@ namespace Common.Scan.View.Dialogs
                 bledy.Add("Wpisz numer dokumentu.");
             if (string.IsNullOrWhiteSpace(nazwaEdit.Text))
                 bledy.Add("Wpisz nazwę kontrahenta.");
-            if (nexoView != null && !nexoView.ValidateData())
+            if (nexoView != null && !nexoView.ValidateData() || fkView != null && !fkView.ValidateData())
                 bledy.Add("Popraw szczegóły zapisu VAT.");
-            if (optimaView != null)
-                bledy.AddRange(optimaView.Sprawdz());
             if (mbView?.Sprawdz() != null)
                 bledy.Add(mbView.Sprawdz());
-            if (wprowadzanie && nexoView == null && optimaView == null && mbView == null)
+            if (wprowadzanie && nexoView == null && mbView == null && fkView == null)
                 bledy.Add(szczegolyInfoLabel.Text);
             if (bledy.Count > 0)
                 CommonDialogs.MessageBoxError(string.Join(Environment.NewLine, bledy));
@@ -220,16 +215,13 @@ namespace Common.Scan.View.Dialogs
                 }).ToList();
                 nexoView.NewFaktura(f);
             }
-            else if (optimaView != null)
-            {
-                f.PozycjeVat = optimaView.PozycjeVat;
-                f.Rejestr = optimaView.Rejestr;
-                f.Kategoria = optimaView.Kategoria;
-                f.OkresVAT = optimaView.OkresVat.ToString("yyyy-MM-dd");
-            }
             else if (mbView != null)
             {
                 mbView.NewFaktura(f);
+            }
+            else if (fkView != null)
+            {
+                fkView.NewFaktura(f);
             }
             else
             {
@@ -241,23 +233,15 @@ namespace Common.Scan.View.Dialogs
         /// <summary>Wprowadza dokument do programu Fk.</summary>
         private CommitFvatItem Wprowadz(Faktura f)
         {
-            if (optimaView != null)
-            {
-                return FakturaKsiegowanie.ZaksiegujOptima((OptimaClass)program, dane, f.Kontrahent, new RejestrVatOptimaItem
-                {
-                    Typ = Typ == TypRejestruView.Zakup ? TypRejestru.Zakup : TypRejestru.Sprzedaz,
-                    NumerDokumentu = f.NumerFaktury,
-                    Rejestr = f.Rejestr,
-                    DataWystawienia = f.DataWystawienia.Value,
-                    DataOperacji = f.DataSprzedazy.Value,
-                    OkresVat = optimaView.OkresVat,
-                    KategoriaId = f.Kategoria?.IdFk,
-                    OdwzorowanieKategorii = odwzorowanieKategorii,
-                    Pozycje = optimaView.Pozycje
-                });
-            }
             if (mbView != null)
                 return FakturaKsiegowanie.ZaksiegujMojeBiuro((MojeBiuroClass)program, dane, f);
+            if (fkView != null)
+            {
+                var zapis = fkView.NowyZapis(Typ == TypRejestruView.Sprzedaz ? TypRejestru.Sprzedaz : TypRejestru.Zakup, f);
+                zapis.Kategoria = f.Kategoria?.IdFk;
+                zapis.OdwzorowanieKategorii = odwzorowanieKategorii;
+                return FakturaKsiegowanie.ZaksiegujFk((IRejestrVatFKClass)program, dane, f.Kontrahent, zapis);
+            }
             var nexo = (InsertNexoClass)program;
             var rvat = new RejestrVatInsertNexoItem
             {

@@ -1,9 +1,12 @@
 using System.Windows.Forms;
+using Common.Enova.Dialogs;
 using Common.Enums;
+using Common.FK.Dialogs;
 using Common.InsertNexo;
 using Common.InsertNexo.Dialogs;
 using Common.MojeBiuro.Dialogs;
 using Common.Optima.Dialogs;
+using Common.Symfonia.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 
@@ -34,6 +37,10 @@ namespace Common.FK.Core
                         dialog.SetDefaultFirma(firma);
                         return dialog.ShowDialog() == DialogResult.OK ? dialog.Program : null;
                     }
+                case ProgramFKTyp.Soneta:
+                    return LoginFkDialog.ZalogujFirme(new LoginEnovaDialog { Context = contextApp }, firma);
+                case ProgramFKTyp.Sage:
+                    return LoginFkDialog.ZalogujFirme(new LoginSageSymfoniaFilterDialog { Context = contextApp }, firma);
             }
             return null;
         }
