@@ -1,6 +1,5 @@
 using System;
 using Common.FK.Items;
-using Common.Functions;
 
 namespace Common.InsertNexo.Dialogs
 {
@@ -16,21 +15,10 @@ namespace Common.InsertNexo.Dialogs
         {
             InitializeComponent();
             newProgram = program == null;
-            var today = DateTime.Today;
-            dataOdEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
-            dataDoEdit.Value = today;
-            okresRoboczyEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
         }
 
         /// <summary>Parametry wybrane w oknie.</summary>
-        public LoginDialogResult DialogItemResult => new LoginDialogResult
-        {
-            DataOd = dataOdEdit.Value.Date,
-            DataDo = dataDoEdit.Value.Date,
-            OkresRoboczy = CustomDateTime.FirstMonthDay(okresRoboczyEdit.Value),
-            Niezatwierdzone = niezatwierdzoneCheck.Checked,
-            TrybPoprawiania = trybPoprawianiaCheck.Checked
-        };
+        public LoginDialogResult DialogItemResult => filtrGroup.Wypelnij(new LoginDialogResult());
 
         protected override void OnLoad(EventArgs e)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Common.FK.Items;
-using Common.Functions;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Data;
@@ -22,10 +21,6 @@ namespace Common.FK.Dialogs
         {
             InitializeComponent();
             this.program = program;
-            var today = DateTime.Today;
-            dataOdEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
-            dataDoEdit.Value = today;
-            okresRoboczyEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
         }
 
         public ContextApp Context { get; set; }
@@ -33,14 +28,7 @@ namespace Common.FK.Dialogs
         public IProgramFKClass Program => (IProgramFKClass)program;
 
         /// <summary>Parametry wybrane w oknie.</summary>
-        public LoginDialogResult DialogItemResult => new LoginDialogResult
-        {
-            DataOd = dataOdEdit.Value.Date,
-            DataDo = dataDoEdit.Value.Date,
-            OkresRoboczy = CustomDateTime.FirstMonthDay(okresRoboczyEdit.Value),
-            Niezatwierdzone = niezatwierdzoneCheck.Checked,
-            TrybPoprawiania = trybPoprawianiaCheck.Checked
-        };
+        public LoginDialogResult DialogItemResult => filtrGroup.Wypelnij(new LoginDialogResult());
 
         /// <summary>Samo logowanie do firmy (bez parametrów skanów); zalogowany program albo null.</summary>
         public static IProgramFKClass ZalogujFirme(LoginFkDialog dialog, string firma)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Common.FK.Items;
-using Common.Functions;
 using Common.UI;
 using Meltalix.Business;
 
@@ -16,10 +15,6 @@ namespace Common.MojeBiuro.Dialogs
         public LoginMojeBiuroDialog()
         {
             InitializeComponent();
-            var today = DateTime.Today;
-            dataOdEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
-            dataDoEdit.Value = today;
-            okresRoboczyEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
         }
 
         /// <summary>Samo logowanie do podanej firmy, bez parametrów skanów.</summary>
@@ -37,14 +32,7 @@ namespace Common.MojeBiuro.Dialogs
         public MojeBiuroClass ProgramFK { get; } = new MojeBiuroClass();
 
         /// <summary>Parametry wybrane w oknie.</summary>
-        public LoginDialogResult DialogItemResult => new LoginDialogResult
-        {
-            DataOd = dataOdEdit.Value.Date,
-            DataDo = dataDoEdit.Value.Date,
-            OkresRoboczy = CustomDateTime.FirstMonthDay(okresRoboczyEdit.Value),
-            Niezatwierdzone = niezatwierdzoneCheck.Checked,
-            TrybPoprawiania = trybPoprawianiaCheck.Checked
-        };
+        public LoginDialogResult DialogItemResult => filtrGroup.Wypelnij(new LoginDialogResult());
 
         protected override void OnLoad(EventArgs e)
         {

@@ -2,33 +2,17 @@ namespace Common.Optima.Dialogs
 {
     partial class OptimaLoginModDlg
     {
-        private System.Windows.Forms.GroupBox filtrGroup;
-        private System.Windows.Forms.Label dataOdLabel;
-        private System.Windows.Forms.DateTimePicker dataOdEdit;
-        private System.Windows.Forms.Label dataDoLabel;
-        private System.Windows.Forms.DateTimePicker dataDoEdit;
-        private System.Windows.Forms.Label okresRoboczyLabel;
-        private System.Windows.Forms.DateTimePicker okresRoboczyEdit;
+        private Common.FK.Dialogs.LoginFiltrGroup filtrGroup;
         private System.Windows.Forms.Label typDokumentuLabel;
         private System.Windows.Forms.ComboBox typDokumentuCombo;
-        private System.Windows.Forms.CheckBox niezatwierdzoneCheck;
-        private System.Windows.Forms.CheckBox trybPoprawianiaCheck;
         private System.Windows.Forms.CheckBox odwzorowanieKategoriiCheck;
         private System.Windows.Forms.CheckBox fasterInputCheck;
 
         private void InitializeComponent()
         {
-            this.filtrGroup = new System.Windows.Forms.GroupBox();
-            this.dataOdLabel = new System.Windows.Forms.Label();
-            this.dataOdEdit = new System.Windows.Forms.DateTimePicker();
-            this.dataDoLabel = new System.Windows.Forms.Label();
-            this.dataDoEdit = new System.Windows.Forms.DateTimePicker();
-            this.okresRoboczyLabel = new System.Windows.Forms.Label();
-            this.okresRoboczyEdit = new System.Windows.Forms.DateTimePicker();
+            this.filtrGroup = new Common.FK.Dialogs.LoginFiltrGroup();
             this.typDokumentuLabel = new System.Windows.Forms.Label();
             this.typDokumentuCombo = new System.Windows.Forms.ComboBox();
-            this.niezatwierdzoneCheck = new System.Windows.Forms.CheckBox();
-            this.trybPoprawianiaCheck = new System.Windows.Forms.CheckBox();
             this.odwzorowanieKategoriiCheck = new System.Windows.Forms.CheckBox();
             this.fasterInputCheck = new System.Windows.Forms.CheckBox();
             this.filtrGroup.SuspendLayout();
@@ -36,73 +20,42 @@ namespace Common.Optima.Dialogs
             // 
             // filtrGroup
             // 
-            this.filtrGroup.Controls.AddRange(new System.Windows.Forms.Control[] { this.dataOdLabel, this.dataOdEdit, this.dataDoLabel, this.dataDoEdit,
-                this.okresRoboczyLabel, this.okresRoboczyEdit, this.typDokumentuLabel, this.typDokumentuCombo, this.niezatwierdzoneCheck,
-                this.trybPoprawianiaCheck, this.odwzorowanieKategoriiCheck, this.fasterInputCheck });
+            this.filtrGroup.Controls.AddRange(new System.Windows.Forms.Control[] { this.typDokumentuLabel, this.typDokumentuCombo, this.odwzorowanieKategoriiCheck, this.fasterInputCheck });
             this.filtrGroup.Location = new System.Drawing.Point(12, 97);
-            this.filtrGroup.Size = new System.Drawing.Size(288, 241);
-            this.filtrGroup.Text = "Dokumenty";
+            this.filtrGroup.Size = new System.Drawing.Size(288, 220);
             // 
-            // dataOdLabel, dataOdEdit
             // 
-            this.dataOdLabel.AutoSize = true;
-            this.dataOdLabel.Location = new System.Drawing.Point(8, 23);
-            this.dataOdLabel.Text = "Dodane od:";
-            this.dataOdEdit.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dataOdEdit.Location = new System.Drawing.Point(110, 19);
-            this.dataOdEdit.Size = new System.Drawing.Size(168, 20);
             // 
-            // dataDoLabel, dataDoEdit
             // 
-            this.dataDoLabel.AutoSize = true;
-            this.dataDoLabel.Location = new System.Drawing.Point(8, 50);
-            this.dataDoLabel.Text = "do:";
-            this.dataDoEdit.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dataDoEdit.Location = new System.Drawing.Point(110, 46);
-            this.dataDoEdit.Size = new System.Drawing.Size(168, 20);
             // 
-            // okresRoboczyLabel, okresRoboczyEdit
             // 
-            this.okresRoboczyLabel.AutoSize = true;
-            this.okresRoboczyLabel.Location = new System.Drawing.Point(8, 77);
-            this.okresRoboczyLabel.Text = "Okres roboczy:";
-            this.okresRoboczyEdit.CustomFormat = "MM.yyyy";
-            this.okresRoboczyEdit.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.okresRoboczyEdit.Location = new System.Drawing.Point(110, 73);
-            this.okresRoboczyEdit.Size = new System.Drawing.Size(168, 20);
             // 
             // typDokumentuLabel, typDokumentuCombo
             // 
             this.typDokumentuLabel.AutoSize = true;
-            this.typDokumentuLabel.Location = new System.Drawing.Point(8, 104);
+            this.typDokumentuLabel.Location = new System.Drawing.Point(8, 148);
             this.typDokumentuLabel.Text = "Rodzaj:";
             this.typDokumentuCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.typDokumentuCombo.Location = new System.Drawing.Point(110, 100);
+            this.typDokumentuCombo.Location = new System.Drawing.Point(110, 144);
             this.typDokumentuCombo.Size = new System.Drawing.Size(168, 21);
             // 
             // checks
             // 
-            this.niezatwierdzoneCheck.AutoSize = true;
-            this.niezatwierdzoneCheck.Location = new System.Drawing.Point(11, 129);
-            this.niezatwierdzoneCheck.Text = "Tylko niewprowadzone do programu Fk";
-            this.trybPoprawianiaCheck.AutoSize = true;
-            this.trybPoprawianiaCheck.Location = new System.Drawing.Point(11, 155);
-            this.trybPoprawianiaCheck.Text = "Tryb poprawiania";
             this.odwzorowanieKategoriiCheck.AutoSize = true;
-            this.odwzorowanieKategoriiCheck.Location = new System.Drawing.Point(11, 181);
+            this.odwzorowanieKategoriiCheck.Location = new System.Drawing.Point(11, 171);
             this.odwzorowanieKategoriiCheck.Text = "Kategoria dokumentu na pozycjach VAT";
             this.fasterInputCheck.AutoSize = true;
-            this.fasterInputCheck.Location = new System.Drawing.Point(11, 207);
+            this.fasterInputCheck.Location = new System.Drawing.Point(11, 193);
             this.fasterInputCheck.Text = "Szybkie wprowadzanie";
             // 
             // okButton, cancelButton
             // 
-            this.okButton.Location = new System.Drawing.Point(144, 348);
-            this.cancelButton.Location = new System.Drawing.Point(225, 348);
+            this.okButton.Location = new System.Drawing.Point(144, 327);
+            this.cancelButton.Location = new System.Drawing.Point(225, 327);
             // 
             // OptimaLoginModDlg
             // 
-            this.ClientSize = new System.Drawing.Size(315, 383);
+            this.ClientSize = new System.Drawing.Size(315, 362);
             this.Controls.Add(this.filtrGroup);
             this.Text = "Logowanie do Comarch ERP Optima - skany";
             this.filtrGroup.ResumeLayout(false);

@@ -1,6 +1,4 @@
-using System;
 using Common.Enums;
-using Common.Functions;
 
 namespace Common.Optima.Dialogs
 {
@@ -13,24 +11,15 @@ namespace Common.Optima.Dialogs
         public OptimaLoginModDlg()
         {
             InitializeComponent();
-            var today = DateTime.Today;
-            dataOdEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
-            dataDoEdit.Value = today;
-            okresRoboczyEdit.Value = CustomDateTime.FirstMonthDay(today).AddMonths(-1);
             typDokumentuCombo.Items.AddRange(new object[] { "Wszystkie", TypRejestruView.Zakup, TypRejestruView.Sprzedaz });
             typDokumentuCombo.SelectedIndex = 0;
         }
 
-        public override OptimaLoginResult DialogItemResult => new OptimaLoginResult
+        public override OptimaLoginResult DialogItemResult => filtrGroup.Wypelnij(new OptimaLoginResult
         {
-            DataOd = dataOdEdit.Value.Date,
-            DataDo = dataDoEdit.Value.Date,
-            OkresRoboczy = CustomDateTime.FirstMonthDay(okresRoboczyEdit.Value),
-            Niezatwierdzone = niezatwierdzoneCheck.Checked,
-            TrybPoprawiania = trybPoprawianiaCheck.Checked,
             OdwzorowanieKategorii = odwzorowanieKategoriiCheck.Checked,
             TypDokumentu = typDokumentuCombo.SelectedItem,
             FasterInput = fasterInputCheck.Checked
-        };
+        });
     }
 }
