@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 
 namespace Meltalix.Business.ExternalApi
 {
@@ -9,7 +8,7 @@ namespace Meltalix.Business.ExternalApi
         /// <summary>Data w postaci yyyy-MM-dd (też w nazwach plików).</summary>
         public static string Date2String(DateTime d)
         {
-            return d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return Common.Functions.Converters.DateToString(d);
         }
     }
 
