@@ -53,8 +53,7 @@ namespace Common.Scan.View
         /// </summary>
         public static CommitFvatItem ZaksiegujMojeBiuro(MojeBiuroClass mb, ScanDataClass d, Faktura f)
         {
-            var p = f.Kontrahent;
-            var kontrahent = mb.ZnajdzLubDodajKontrahenta(new KontrahentItem { Nazwa = p.Nazwa, NIP = p.NIP, Ulica = p.Ulica, NrDomu = p.NrDomu, KodPocztowy = p.KodPocztowy, Miejscowosc = p.Miejscowosc });
+            var kontrahent = ZnajdzKontrahenta(mb, f.Kontrahent) ?? mb.DodajKontrahenta(NowyKontrahent(f.Kontrahent));
             if (mb.DocumentExist(f.NumerFaktury, kontrahent.ID))
                 throw new Exception($"Dokument {f.NumerFaktury} kontrahenta {kontrahent.Nazwa} jest już w programie Fk.");
             var wydatek = mb.DodajWydatek(new Expense

@@ -142,19 +142,12 @@ namespace Common.MojeBiuro
             throw new NotSupportedException("MojeBiuro: program ma tu tylko wydatki, bez dokumentów sprzedaży.");
         }
 
-        /// <summary>Kontrahent firmy o NIP kontrahenta (bez NIP - o jego nazwie); gdy go nie ma - zakłada go.</summary>
-        public KontrahentItem ZnajdzLubDodajKontrahenta(KontrahentItem k)
+        /// <summary>Zakłada kontrahenta w firmie (NIP - same cyfry) i dopisuje go do listy kontrahentów.</summary>
+        public KontrahentItem DodajKontrahenta(KontrahentItem k)
         {
-            var nip = TylkoCyfry(k.NIP);
-            var kontrahenci = KontrahenciList.OfType<KontrahentItem>();
-            var found = nip.Length > 0
-                ? kontrahenci.FirstOrDefault(a => TylkoCyfry(a.NIP) == nip)
-                : kontrahenci.FirstOrDefault(a => string.Equals(a.Nazwa?.Trim(), k.Nazwa?.Trim(), StringComparison.OrdinalIgnoreCase));
-            if (found != null)
-                return found;
             var nowy = Kontrahent(Wyslij("POST", Firma("contractors"), new JObject
             {
-                ["name"] = k.Nazwa, ["nip"] = nip, ["street"] = k.Ulica, ["houseNo"] = k.NrDomu, ["postCode"] = k.KodPocztowy, ["city"] = k.Miejscowosc
+                ["name"] = k.Nazwa, ["nip"] = TylkoCyfry(k.NIP), ["street"] = k.Ulica, ["houseNo"] = k.NrDomu, ["postCode"] = k.KodPocztowy, ["city"] = k.Miejscowosc
             }));
             KontrahenciList.Add(nowy);
             return nowy;
