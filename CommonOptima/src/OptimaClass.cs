@@ -178,9 +178,21 @@ namespace Common.Optima
             return Sesja.RejestrVAT.Any(v => v.NumerPelny == nrDok && v.PodmiotID == (int)kntId);
         }
 
+        /// <summary>Zapisy rejestru sprzedaży z datą wystawienia w zakresie dla nabywcy o NIP (bez NIP - o nazwie zawierającej nazwaKnt) w firmie.</summary>
         public List<RejestrVatItem> SearchInvoiceInFk(DateTime dataOd, DateTime dataDo, string firma, string nip, string nazwaKnt)
         {
-            return new List<RejestrVatItem>();
+            if (string.IsNullOrWhiteSpace(firma))
+                return new List<RejestrVatItem>();
+            var l = new ApplicationClass().Login(USER, PASS, firma);
+            try
+            {
+                return l.CreateSession().RejestrVAT.Where(v => v.Typ == 2 && v.DataZap.Date >= dataOd.Date && v.DataZap.Date <= dataDo.Date
+                    && KontrahentItem.Pasuje(v.PodmiotNIP, v.PodmiotNazwa, nip, nazwaKnt)).Select(v => new RejestrVatItem()).ToList();
+            }
+            finally
+            {
+                l.Logout();
+            }
         }
 
         public List<ValueItem> GetDefDokSprzedazy()

@@ -68,6 +68,32 @@ namespace Meltalix.Tests
         }
 
         [Fact]
+        public void SearchInvoiceInFk_SalesInDateRangeOfBuyerByNipOrName()
+        {
+            var optima = Zaloguj();
+            var firma = optima.LOGIN_FIRM;
+            Zapisz(optima, TypRejestru.Sprzedaz, "FS/1", new DateTime(2025, 3, 10), "Hurtownia Ziarno", "521-301-72-28");
+            Zapisz(optima, TypRejestru.Sprzedaz, "FS/2", new DateTime(2025, 5, 10), "Hurtownia Ziarno", "5213017228");
+            Zapisz(optima, TypRejestru.Zakup, "FZ/1", new DateTime(2025, 3, 11), "Hurtownia Ziarno", "5213017228");
+            Zapisz(optima, TypRejestru.Sprzedaz, "FS/3", new DateTime(2025, 3, 12), "Piekarnia", null);
+
+            Assert.Single(optima.SearchInvoiceInFk(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31), firma, "5213017228", null));
+            Assert.Equal(2, optima.SearchInvoiceInFk(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31), firma, "521 301 72 28", null).Count);
+            Assert.Single(optima.SearchInvoiceInFk(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31), firma, null, "piekar"));
+            Assert.Empty(optima.SearchInvoiceInFk(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31), "", "5213017228", null));
+        }
+
+        private static void Zapisz(OptimaClass optima, TypRejestru typ, string nr, DateTime data, string nazwa, string nip)
+        {
+            var r = Zapis(optima, nr, false);
+            r.Typ = typ;
+            r.Rejestr = optima.GetRejestryVat(typ).First();
+            r.DataWystawienia = data;
+            r.Kategoria = null;
+            FakturaKsiegowanie.ZaksiegujFk(optima, new ScanDataClass(new DaneFaktury()), new PodmiotFaktury { Nazwa = nazwa, NIP = nip }, r);
+        }
+
+        [Fact]
         public void RejestrVatAsCsv_NamesAndValues_SeparatorQuoted()
         {
             var optima = Zaloguj();
