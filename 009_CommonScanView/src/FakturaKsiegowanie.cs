@@ -102,11 +102,16 @@ namespace Common.Scan.View
 
         private static KontrahentItem ZnajdzKontrahenta(IProgramFKClass program, PodmiotFaktury podmiot)
         {
-            var kontrahenci = program.KontrahenciList.OfType<KontrahentItem>().ToList();
-            var nip = TylkoCyfry(podmiot.NIP);
-            if (nip.Length > 0)
-                return kontrahenci.FirstOrDefault(k => TylkoCyfry(k.NIP) == nip);
-            return kontrahenci.FirstOrDefault(k => string.Equals(k.Nazwa?.Trim(), podmiot.Nazwa?.Trim(), StringComparison.OrdinalIgnoreCase));
+            if (TylkoCyfry(podmiot.NIP).Length > 0)
+                return ZnajdzPoNip(program, podmiot.NIP);
+            return program.KontrahenciList.OfType<KontrahentItem>().FirstOrDefault(k => string.Equals(k.Nazwa?.Trim(), podmiot.Nazwa?.Trim(), StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>Kontrahent programu Fk o NIP (porównanie samych cyfr); null, gdy go nie ma albo NIP jest pusty.</summary>
+        internal static KontrahentItem ZnajdzPoNip(IProgramFKClass program, string nip)
+        {
+            var cyfry = TylkoCyfry(nip);
+            return cyfry.Length == 0 ? null : program?.KontrahenciList.OfType<KontrahentItem>().FirstOrDefault(k => TylkoCyfry(k.NIP) == cyfry);
         }
 
         private static string TylkoCyfry(string s)

@@ -263,8 +263,7 @@ namespace Common.Scan.View.Dialogs
 
         private void SzukajButton_Click(object sender, EventArgs e)
         {
-            var nip = new string(nipEdit.Text.Where(char.IsDigit).ToArray());
-            var k = program?.KontrahenciList.OfType<KontrahentItem>().FirstOrDefault(a => nip.Length > 0 && new string((a.NIP ?? string.Empty).Where(char.IsDigit).ToArray()) == nip);
+            var k = FakturaKsiegowanie.ZnajdzPoNip(program, nipEdit.Text);
             if (k == null)
             {
                 CommonDialogs.MessageBoxInfo("W programie Fk nie ma kontrahenta o tym NIP; przy wprowadzeniu zostanie założony.");
