@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Common.UI;
 using Meltalix.Data.Interfaces;
 using Meltalix.Utils.Workers;
 using NHibernate;
@@ -31,6 +32,10 @@ namespace Meltalix
                 foreach (var item in wynik)
                     wynikGrid.Rows.Add(item.KlientName, item.KlientLoginFk, item.Dokumenty.Count);
                 wynikLabel.Text = wynik.Count == 0 ? "Nie znaleziono faktur w firmach klientów." : "Klientów z fakturami: " + wynik.Count;
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
             }
             finally
             {

@@ -129,7 +129,8 @@ namespace Common.MojeBiuro
 
         public List<RejestrVatItem> SearchInvoiceInFk(DateTime dataOd, DateTime dataDo, string firma, string nip, string nazwaKnt)
         {
-            throw new NotSupportedException("MojeBiuro: program ma tu tylko wydatki, bez faktur sprzedaży.");
+            // MojeBiuro ma tu tylko wydatki (dokumenty zakupu): faktur sprzedaży nabywcy nie ma w nim czego szukać.
+            return new List<RejestrVatItem>();
         }
 
         public string GetDatabaseName(string firma)
