@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Meltalix.Stubs.ENadawca
@@ -23,7 +22,7 @@ namespace Meltalix.Stubs.ENadawca
         private readonly List<string> bufor;
         private readonly Dictionary<int, List<XElement>> zbiory;
         private readonly object blokada = new object();
-        private HttpListener listener;
+        private StubHttpServer server;
 
         /// <param name="plikDanych">enadawca.xml: konto, bufor (guid przesyłek) i wysłane zbiory (envelope) z przesyłkami</param>
         public ENadawcaServer(string plikDanych)
@@ -44,26 +43,12 @@ namespace Meltalix.Stubs.ENadawca
         /// <summary>Nasłuch na http://127.0.0.1:port/ w wątku w tle.</summary>
         public void Start(int port)
         {
-            listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(Petla) { IsBackground = true }.Start();
+            server = new StubHttpServer("http://127.0.0.1:" + port + "/", Obsluz);
         }
 
         public void Dispose()
         {
-            listener?.Close();
-        }
-
-        private void Petla()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Obsluz(ctx));
-            }
+            server?.Dispose();
         }
 
         private bool Zalogowany(HttpListenerRequest request)
@@ -77,41 +62,23 @@ namespace Meltalix.Stubs.ENadawca
 
         private void Obsluz(HttpListenerContext ctx)
         {
+            if (!Zalogowany(ctx.Request))
+            {
+                ctx.Response.StatusCode = 401;
+                ctx.Response.AddHeader("WWW-Authenticate", "Basic realm=\"e-Nadawca\"");
+                ctx.Response.Close();
+                return;
+            }
             try
             {
-                if (!Zalogowany(ctx.Request))
-                {
-                    ctx.Response.StatusCode = 401;
-                    ctx.Response.AddHeader("WWW-Authenticate", "Basic realm=\"e-Nadawca\"");
-                    ctx.Response.Close();
-                    return;
-                }
-                XElement odpowiedz;
-                int kod = 200;
-                try
-                {
-                    XDocument zadanie;
-                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
-                        zadanie = XDocument.Load(reader);
-                    odpowiedz = Wykonaj(zadanie.Root.Element(soap + "Body").Elements().First());
-                }
-                catch (Exception ex)
-                {
-                    kod = 500;
-                    odpowiedz = new XElement(soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
-                }
-                var envelope = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap),
-                    new XElement(soap + "Body", odpowiedz)));
-                var bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
-                ctx.Response.StatusCode = kod;
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.ContentLength64 = bytes.Length;
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
+                XDocument zadanie;
+                using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                    zadanie = XDocument.Load(reader);
+                StubHttpServer.ReplySoap(ctx, 200, Wykonaj(zadanie.Root.Element(soap + "Body").Elements().First()));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                ctx.Response.Abort();
+                StubHttpServer.ReplySoapFault(ctx, "soap:Server", ex.Message);
             }
         }
 

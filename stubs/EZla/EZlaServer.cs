@@ -10,25 +10,23 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Web;
 using System.Xml.Linq;
 using ICSharpCode.SharpZipLib.Zip;
+using Meltalix.Stubs;
 
 namespace EZla.Stubs
 {
     public class EZlaServer : IDisposable
     {
         private readonly XDocument data;
-        private readonly HttpListener listener = new HttpListener();
+        private StubHttpServer server;
         private readonly ConcurrentDictionary<string, XElement> sessions = new ConcurrentDictionary<string, XElement>();
-        private Thread thread;
 
         public EZlaServer(string dataFile, int port)
         {
             data = XDocument.Load(dataFile);
             Url = $"http://127.0.0.1:{port}/ezla/";
-            listener.Prefixes.Add(Url);
         }
 
         /// <summary>Adres usługi (ustawienie EZlaUrl programu).</summary>
@@ -36,41 +34,27 @@ namespace EZla.Stubs
 
         public void Start()
         {
-            listener.Start();
-            thread = new Thread(Listen) { IsBackground = true };
-            thread.Start();
+            server = new StubHttpServer(Url, Handle);
         }
 
         public void Dispose()
         {
-            listener.Close();
-        }
-
-        private void Listen()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try
-                {
-                    ctx = listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                try
-                {
-                    Handle(ctx);
-                }
-                catch (Exception ex)
-                {
-                    Reply(ctx, 500, ex.Message);
-                }
-            }
+            server?.Dispose();
         }
 
         private void Handle(HttpListenerContext ctx)
+        {
+            try
+            {
+                Answer(ctx);
+            }
+            catch (Exception ex)
+            {
+                Reply(ctx, 500, ex.Message);
+            }
+        }
+
+        private void Answer(HttpListenerContext ctx)
         {
             string action = ctx.Request.Url.AbsolutePath.TrimEnd('/');
             action = action.Substring(action.LastIndexOf('/') + 1);
@@ -111,11 +95,7 @@ namespace EZla.Stubs
                 var docs = data.Root.Elements("Zaswiadczenie")
                     .Where(z => (string)z.Attribute("nip") == nip && (DateTime)z.Attribute("wystawiono") >= od)
                     .Select(z => z.Element("DokumentyEzla"));
-                ctx.Response.ContentType = "application/zip";
-                var zip = Zip(docs, (string)konto.Attribute("hasloZip"));
-                ctx.Response.StatusCode = 200;
-                ctx.Response.OutputStream.Write(zip, 0, zip.Length);
-                ctx.Response.Close();
+                StubHttpServer.Reply(ctx, 200, "application/zip", Zip(docs, (string)konto.Attribute("hasloZip")));
             }
             else
             {
@@ -144,11 +124,7 @@ namespace EZla.Stubs
 
         private static void Reply(HttpListenerContext ctx, int status, string text)
         {
-            var bytes = Encoding.UTF8.GetBytes(text);
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/plain; charset=utf-8";
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            StubHttpServer.Reply(ctx, status, "text/plain", text);
         }
     }
 }

@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Meltalix.Stubs.MeltalixLite
@@ -22,7 +21,7 @@ namespace Meltalix.Stubs.MeltalixLite
         private readonly HashSet<string> sesje = new HashSet<string>();
         private readonly Dictionary<string, string> statusy = new Dictionary<string, string>();
         private readonly object blokada = new object();
-        private HttpListener listener;
+        private StubHttpServer server;
 
         /// <param name="plikDanych">faktury.xml: klucz API biura i faktury firm (po NIP wystawcy)</param>
         public MeltalixLiteServer(string plikDanych)
@@ -40,52 +39,28 @@ namespace Meltalix.Stubs.MeltalixLite
         /// <summary>Nasłuch na http://127.0.0.1:port/ w wątku w tle.</summary>
         public void Start(int port)
         {
-            listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(Petla) { IsBackground = true }.Start();
+            server = new StubHttpServer("http://127.0.0.1:" + port + "/", Obsluz);
         }
 
         public void Dispose()
         {
-            listener?.Close();
-        }
-
-        private void Petla()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Obsluz(ctx));
-            }
+            server?.Dispose();
         }
 
         private void Obsluz(HttpListenerContext ctx)
         {
-            XElement odpowiedz;
-            int kod = 200;
             try
             {
                 XDocument zadanie;
                 using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
                     zadanie = XDocument.Load(reader);
                 var operacja = zadanie.Root.Element(soap + "Body").Elements().First();
-                odpowiedz = Wykonaj(operacja);
+                StubHttpServer.ReplySoap(ctx, 200, Wykonaj(operacja));
             }
             catch (Exception ex)
             {
-                kod = 500;
-                odpowiedz = new XElement(soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
+                StubHttpServer.ReplySoapFault(ctx, "soap:Server", ex.Message);
             }
-            var koperta = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap), new XElement(soap + "Body", odpowiedz)));
-            var bajty = new UTF8Encoding(false).GetBytes(koperta.ToString(SaveOptions.DisableFormatting));
-            ctx.Response.StatusCode = kod;
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.ContentLength64 = bajty.Length;
-            ctx.Response.OutputStream.Write(bajty, 0, bajty.Length);
-            ctx.Response.Close();
         }
 
         private XElement Wykonaj(XElement op)

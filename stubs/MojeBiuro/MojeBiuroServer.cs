@@ -19,7 +19,7 @@ namespace Meltalix.Stubs.MojeBiuro
         {
             ContractResolver = new CamelCasePropertyNamesContractResolver()
         };
-        private readonly HttpListener listener = new HttpListener();
+        private readonly StubHttpServer server;
         private readonly Data data;
         private readonly Dictionary<string, Account> tokens = new Dictionary<string, Account>();
 
@@ -27,9 +27,7 @@ namespace Meltalix.Stubs.MojeBiuro
         public MojeBiuroServer(int port, string dataFile)
         {
             data = JsonConvert.DeserializeObject<Data>(File.ReadAllText(dataFile), json);
-            listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
-            listener.Start();
-            listener.BeginGetContext(OnRequest, null);
+            server = new StubHttpServer(string.Format("http://127.0.0.1:{0}/", port), OnRequest);
         }
 
         private static int Main(string[] args)
@@ -43,18 +41,8 @@ namespace Meltalix.Stubs.MojeBiuro
             return 0;
         }
 
-        private void OnRequest(IAsyncResult ar)
+        private void OnRequest(HttpListenerContext ctx)
         {
-            HttpListenerContext ctx;
-            try
-            {
-                ctx = listener.EndGetContext(ar);
-                listener.BeginGetContext(OnRequest, null);
-            }
-            catch (Exception)
-            {
-                return; // serwer zatrzymany
-            }
             int status = 200;
             string body;
             try
@@ -75,11 +63,7 @@ namespace Meltalix.Stubs.MojeBiuro
                 status = 400;
                 body = JsonConvert.SerializeObject(new { message = ex.Message });
             }
-            var bytes = Encoding.UTF8.GetBytes(body);
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "application/json; charset=utf-8";
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            StubHttpServer.Reply(ctx, status, "application/json", body);
         }
 
         private object Answer(HttpListenerRequest req, string body, ref int status)
@@ -143,7 +127,7 @@ namespace Meltalix.Stubs.MojeBiuro
 
         public void Dispose()
         {
-            listener.Close();
+            server.Dispose();
         }
 
         private class ApiError : Exception

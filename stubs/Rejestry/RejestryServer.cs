@@ -7,7 +7,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
@@ -15,16 +14,14 @@ namespace Meltalix.Stubs.Rejestry
 {
     public class RejestryServer : IDisposable
     {
-        private readonly HttpListener listener = new HttpListener();
+        private readonly StubHttpServer server;
         private readonly XElement rejestr;
 
         /// <summary>Uruchamia serwer na porcie 127.0.0.1:port z rejestrem z podanego pliku.</summary>
         public RejestryServer(int port, string dataFile)
         {
             rejestr = XElement.Load(dataFile);
-            listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
-            listener.Start();
-            listener.BeginGetContext(OnRequest, null);
+            server = new StubHttpServer(string.Format("http://127.0.0.1:{0}/", port), OnRequest);
         }
 
         private static int Main(string[] args)
@@ -39,18 +36,8 @@ namespace Meltalix.Stubs.Rejestry
             return 0;
         }
 
-        private void OnRequest(IAsyncResult ar)
+        private void OnRequest(HttpListenerContext ctx)
         {
-            HttpListenerContext ctx;
-            try
-            {
-                ctx = listener.EndGetContext(ar);
-                listener.BeginGetContext(OnRequest, null);
-            }
-            catch (Exception)
-            {
-                return; // serwer zatrzymany
-            }
             int status = 200;
             string body, type = "application/xml";
             try
@@ -62,11 +49,7 @@ namespace Meltalix.Stubs.Rejestry
                 status = 500;
                 body = ex.Message;
             }
-            var bytes = Encoding.UTF8.GetBytes(body ?? string.Empty);
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = type + "; charset=utf-8";
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            StubHttpServer.Reply(ctx, status, type, body);
         }
 
         private string Answer(HttpListenerRequest req, ref int status, ref string type)
@@ -132,7 +115,7 @@ namespace Meltalix.Stubs.Rejestry
 
         public void Dispose()
         {
-            listener.Close();
+            server.Dispose();
         }
     }
 }

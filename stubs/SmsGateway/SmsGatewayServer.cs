@@ -13,7 +13,7 @@ namespace Meltalix.Stubs.SmsGateway
 {
     public sealed class SmsGatewayServer : IDisposable
     {
-        private readonly HttpListener listener = new HttpListener();
+        private readonly StubHttpServer server;
         private readonly Dictionary<string, string> konta;
         private readonly string plikWyslanych;
         private int numer;
@@ -27,61 +27,49 @@ namespace Meltalix.Stubs.SmsGateway
                 .ToDictionary(p => p[0].Trim(), p => p[1].Trim());
             this.plikWyslanych = plikWyslanych;
             Url = "http://127.0.0.1:" + port + "/sms";
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(Loop) { IsBackground = true }.Start();
+            server = new StubHttpServer("http://127.0.0.1:" + port + "/", Handle);
         }
 
         public string Url { get; }
 
-        private void Loop()
+        private void Handle(HttpListenerContext ctx)
         {
-            while (listener.IsListening)
+            try
             {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                try
+                string tekst;
+                using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                    tekst = reader.ReadToEnd();
+                var form = HttpUtility.ParseQueryString(tekst, Encoding.UTF8);
+                if (ctx.Request.HttpMethod != "POST")
+                    Write(ctx, 405, "ERROR: tylko POST");
+                else if (!konta.TryGetValue(form["username"] ?? string.Empty, out var haslo) || haslo != form["password"])
+                    Write(ctx, 401, "ERROR: nieprawidłowy użytkownik lub hasło");
+                else if (string.IsNullOrWhiteSpace(form["to"]) || string.IsNullOrWhiteSpace(form["message"]))
+                    Write(ctx, 400, "ERROR: brak numeru lub treści");
+                else
                 {
-                    string tekst;
-                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
-                        tekst = reader.ReadToEnd();
-                    var form = HttpUtility.ParseQueryString(tekst, Encoding.UTF8);
-                    if (ctx.Request.HttpMethod != "POST")
-                        Write(ctx, 405, "ERROR: tylko POST");
-                    else if (!konta.TryGetValue(form["username"] ?? string.Empty, out var haslo) || haslo != form["password"])
-                        Write(ctx, 401, "ERROR: nieprawidłowy użytkownik lub hasło");
-                    else if (string.IsNullOrWhiteSpace(form["to"]) || string.IsNullOrWhiteSpace(form["message"]))
-                        Write(ctx, 400, "ERROR: brak numeru lub treści");
-                    else
-                    {
-                        var id = Interlocked.Increment(ref numer);
-                        var wpis = string.Join(";", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), form["from"], form["to"], form["message"].Replace("\r", "").Replace("\n", "\\n"));
-                        lock (konta)
-                            File.AppendAllText(plikWyslanych, wpis + Environment.NewLine, new UTF8Encoding(false));
-                        Console.WriteLine("SMS " + wpis);
-                        Write(ctx, 200, "OK " + id);
-                    }
+                    var id = Interlocked.Increment(ref numer);
+                    var wpis = string.Join(";", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), form["from"], form["to"], form["message"].Replace("\r", "").Replace("\n", "\\n"));
+                    lock (konta)
+                        File.AppendAllText(plikWyslanych, wpis + Environment.NewLine, new UTF8Encoding(false));
+                    Console.WriteLine("SMS " + wpis);
+                    Write(ctx, 200, "OK " + id);
                 }
-                catch (Exception ex)
-                {
-                    Write(ctx, 500, "ERROR: " + ex.Message);
-                }
+            }
+            catch (Exception ex)
+            {
+                Write(ctx, 500, "ERROR: " + ex.Message);
             }
         }
 
         private static void Write(HttpListenerContext ctx, int status, string text)
         {
-            var bytes = new UTF8Encoding(false).GetBytes(text);
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/plain; charset=utf-8";
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            StubHttpServer.Reply(ctx, status, "text/plain", text);
         }
 
         public void Dispose()
         {
-            listener.Close();
+            server.Dispose();
         }
     }
 }

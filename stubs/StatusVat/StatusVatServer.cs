@@ -6,16 +6,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Meltalix.Stubs.StatusVat
 {
     public sealed class StatusVatServer : IDisposable
     {
-        private static readonly XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace ns = "http://tempuri.org/";
-        private readonly HttpListener listener = new HttpListener();
+        private readonly StubHttpServer server;
         private readonly Dictionary<string, string[]> rejestr;
 
         /// <summary>Rejestr: wiersze "NIP;kod;komunikat" (# - komentarz).</summary>
@@ -26,50 +24,32 @@ namespace Meltalix.Stubs.StatusVat
                 .Select(l => l.Split(new[] { ';' }, 3))
                 .ToDictionary(p => p[0].Trim(), p => new[] { p[1].Trim(), p[2].Trim() });
             Url = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(Url);
-            listener.Start();
-            new Thread(Loop) { IsBackground = true }.Start();
+            server = new StubHttpServer(Url, Handle);
         }
 
         public string Url { get; }
 
-        private void Loop()
+        private void Handle(HttpListenerContext ctx)
         {
-            while (listener.IsListening)
+            try
             {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                try
-                {
-                    var body = XDocument.Load(ctx.Request.InputStream);
-                    var nip = new string(((string)body.Descendants().FirstOrDefault(e => e.Name.LocalName == "nip") ?? string.Empty).Where(char.IsLetterOrDigit).ToArray());
-                    var wpis = rejestr.TryGetValue(nip, out var w) ? w : rejestr["*"];
-                    Console.WriteLine("SprawdzNIP {0}: {1}", nip, wpis[0]);
-                    var odp = new XElement(ns + "SprawdzNIPResponse",
-                        new XElement(ns + "SprawdzNIPResult", new XElement(ns + "Kod", wpis[0]), new XElement(ns + "Komunikat", wpis[1])));
-                    Write(ctx, 200, odp);
-                }
-                catch (Exception ex)
-                {
-                    Write(ctx, 500, new XElement(soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", ex.Message)));
-                }
+                var body = XDocument.Load(ctx.Request.InputStream);
+                var nip = new string(((string)body.Descendants().FirstOrDefault(e => e.Name.LocalName == "nip") ?? string.Empty).Where(char.IsLetterOrDigit).ToArray());
+                var wpis = rejestr.TryGetValue(nip, out var w) ? w : rejestr["*"];
+                Console.WriteLine("SprawdzNIP {0}: {1}", nip, wpis[0]);
+                var odp = new XElement(ns + "SprawdzNIPResponse",
+                    new XElement(ns + "SprawdzNIPResult", new XElement(ns + "Kod", wpis[0]), new XElement(ns + "Komunikat", wpis[1])));
+                StubHttpServer.ReplySoap(ctx, 200, odp);
             }
-        }
-
-        private static void Write(HttpListenerContext ctx, int status, XElement content)
-        {
-            var env = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap), new XElement(soap + "Body", content)));
-            var bytes = new UTF8Encoding(false).GetBytes(env.ToString(SaveOptions.DisableFormatting));
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            catch (Exception ex)
+            {
+                StubHttpServer.ReplySoapFault(ctx, "soap:Client", ex.Message);
+            }
         }
 
         public void Dispose()
         {
-            listener.Close();
+            server.Dispose();
         }
     }
 }

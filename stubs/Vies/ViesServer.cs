@@ -6,16 +6,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Meltalix.Stubs.Vies
 {
     public sealed class ViesServer : IDisposable
     {
-        private static readonly XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace ns = "urn:ec.europa.eu:taxud:vies:services:checkVat:types";
-        private readonly HttpListener listener = new HttpListener();
+        private readonly StubHttpServer server;
         private readonly Dictionary<string, string[]> rejestr;
 
         /// <summary>Rejestr: wiersze "kraj;numer;nazwa;adres" (w adresie "|" kończy wiersz; # - komentarz).</summary>
@@ -26,56 +24,38 @@ namespace Meltalix.Stubs.Vies
                 .Select(l => l.Split(new[] { ';' }, 4))
                 .ToDictionary(p => p[0].Trim().ToUpperInvariant() + p[1].Trim(), p => new[] { p[2].Trim(), p[3].Trim().Replace("|", "\n") });
             Url = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(Url);
-            listener.Start();
-            new Thread(Loop) { IsBackground = true }.Start();
+            server = new StubHttpServer(Url, Handle);
         }
 
         public string Url { get; }
 
-        private void Loop()
+        private void Handle(HttpListenerContext ctx)
         {
-            while (listener.IsListening)
+            try
             {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                try
-                {
-                    var body = XDocument.Load(ctx.Request.InputStream);
-                    string Value(string name) => ((string)body.Descendants().FirstOrDefault(e => e.Name.LocalName == name) ?? string.Empty).Trim();
-                    var kraj = Value("countryCode").ToUpperInvariant();
-                    var numer = new string(Value("vatNumber").Where(char.IsLetterOrDigit).ToArray()).ToUpperInvariant();
-                    var valid = rejestr.TryGetValue(kraj + numer, out var wpis);
-                    Console.WriteLine("checkVat {0}{1}: {2}", kraj, numer, valid);
-                    Write(ctx, 200, new XElement(ns + "checkVatResponse",
-                        new XElement(ns + "countryCode", kraj),
-                        new XElement(ns + "vatNumber", numer),
-                        new XElement(ns + "requestDate", DateTime.Today.ToString("yyyy-MM-dd")),
-                        new XElement(ns + "valid", valid ? "true" : "false"),
-                        new XElement(ns + "name", valid ? wpis[0] : "---"),
-                        new XElement(ns + "address", valid ? wpis[1] : "---")));
-                }
-                catch (Exception ex)
-                {
-                    Write(ctx, 500, new XElement(soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", ex.Message)));
-                }
+                var body = XDocument.Load(ctx.Request.InputStream);
+                string Value(string name) => ((string)body.Descendants().FirstOrDefault(e => e.Name.LocalName == name) ?? string.Empty).Trim();
+                var kraj = Value("countryCode").ToUpperInvariant();
+                var numer = new string(Value("vatNumber").Where(char.IsLetterOrDigit).ToArray()).ToUpperInvariant();
+                var valid = rejestr.TryGetValue(kraj + numer, out var wpis);
+                Console.WriteLine("checkVat {0}{1}: {2}", kraj, numer, valid);
+                StubHttpServer.ReplySoap(ctx, 200, new XElement(ns + "checkVatResponse",
+                    new XElement(ns + "countryCode", kraj),
+                    new XElement(ns + "vatNumber", numer),
+                    new XElement(ns + "requestDate", DateTime.Today.ToString("yyyy-MM-dd")),
+                    new XElement(ns + "valid", valid ? "true" : "false"),
+                    new XElement(ns + "name", valid ? wpis[0] : "---"),
+                    new XElement(ns + "address", valid ? wpis[1] : "---")));
             }
-        }
-
-        private static void Write(HttpListenerContext ctx, int status, XElement content)
-        {
-            var env = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap), new XElement(soap + "Body", content)));
-            var bytes = new UTF8Encoding(false).GetBytes(env.ToString(SaveOptions.DisableFormatting));
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            catch (Exception ex)
+            {
+                StubHttpServer.ReplySoapFault(ctx, "soap:Client", ex.Message);
+            }
         }
 
         public void Dispose()
         {
-            listener.Close();
+            server.Dispose();
         }
     }
 }
