@@ -211,13 +211,11 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangingEventArgs : CancelEventArgs
     {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        public TabPageChangingEventArgs(XtraTabPage page)
         {
-            PrevPage = prevPage;
             Page = page;
         }
 
-        public XtraTabPage PrevPage { get; }
         public XtraTabPage Page { get; }
     }
 
@@ -286,7 +284,7 @@ namespace DevExpress.XtraTab
 
         private bool RaiseChanging(XtraTabPage page)
         {
-            var args = new TabPageChangingEventArgs(SelectedTab as XtraTabPage, page);
+            var args = new TabPageChangingEventArgs(page);
             SelectedPageChanging?.Invoke(this, args);
             return !args.Cancel;
         }

@@ -48,7 +48,7 @@ namespace Soneta.Business
         {
             if (string.IsNullOrWhiteSpace(operatorName))
                 throw new UnauthorizedAccessException("Nieprawidłowy operator lub hasło.");
-            return new Login(this, operatorName);
+            return new Login(this);
         }
 
         internal void Dodaj(Row row)
@@ -60,14 +60,12 @@ namespace Soneta.Business
 
     public sealed class Login : IDisposable
     {
-        internal Login(Database database, string operatorName)
+        internal Login(Database database)
         {
             Database = database;
-            Operator = operatorName;
         }
 
         public Database Database { get; private set; }
-        public string Operator { get; }
 
         public Session CreateSession()
         {

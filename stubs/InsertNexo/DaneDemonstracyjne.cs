@@ -30,7 +30,6 @@ namespace InsERT.Moria.Sfera
             var biezacy = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             var kontrahent = new Podmiot { Id = firma.NowyIdPodmiotu(), Symbol = "KONTRAHENT", NazwaSkrocona = "Kontrahent", Firma = new Firma { Nazwa = "Kontrahent stały" } };
             kontrahent.AdresPodstawowy = firma.NowyAdres(firma.TypAdresuGlowny);
-            kontrahent.Adresy.Add(kontrahent.AdresPodstawowy);
             firma.Podmioty.Add(kontrahent);
             var stawka = firma.StawkiVat.First(s => s.Symbol == "23");
 

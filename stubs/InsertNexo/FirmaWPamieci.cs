@@ -74,7 +74,6 @@ namespace InsERT.Moria.Sfera
             string nazwa = baza.StartsWith("Nexo_", StringComparison.OrdinalIgnoreCase) ? baza.Substring(5) : baza;
             MojaFirma = new Podmiot { Id = ++ostatniPodmiot, Firma = new Firma { Nazwa = nazwa } };
             MojaFirma.AdresPodstawowy = NowyAdres(TypAdresuGlowny);
-            MojaFirma.Adresy.Add(MojaFirma.AdresPodstawowy);
 
             DaneDemonstracyjne.Wczytaj(this, nazwa);
         }

@@ -108,7 +108,6 @@ namespace InsERT.Moria.Klienci
         public AdresPodmiotu DodajAdres(TypAdresu typ)
         {
             var adres = firma.NowyAdres(typ);
-            Dane.Adresy.Add(adres);
             if (typ == firma.TypAdresuGlowny || Dane.AdresPodstawowy == null)
                 Dane.AdresPodstawowy = adres;
             return adres;

@@ -16,7 +16,6 @@ namespace InsERT.Moria.ModelDanych
         public bool Aktywny { get; set; } = true;
         public Firma Firma { get; set; }
         public AdresPodmiotu AdresPodstawowy { get; set; }
-        public ICollection<AdresPodmiotu> Adresy { get; } = new List<AdresPodmiotu>();
         public ICollection<Kontakt> Kontakty { get; } = new List<Kontakt>();
     }
 

@@ -23,7 +23,6 @@ namespace InsERT.Moria.Sfera
         internal string Baza { get; private set; }
         internal bool AutentykacjaWindows { get; private set; }
         internal string Uzytkownik { get; private set; }
-        internal string Haslo { get; private set; }
 
         private DanePolaczenia()
         {
@@ -36,8 +35,7 @@ namespace InsERT.Moria.Sfera
                 Serwer = serwer,
                 Baza = baza,
                 AutentykacjaWindows = autentykacjaWindowsDoSerwera,
-                Uzytkownik = uzytkownikSerwera,
-                Haslo = hasloUzytkownikaSerwera
+                Uzytkownik = uzytkownikSerwera
             };
         }
     }
@@ -58,7 +56,7 @@ namespace InsERT.Moria.Sfera
             if (!dane.AutentykacjaWindows && string.IsNullOrWhiteSpace(dane.Uzytkownik))
                 throw new ArgumentException("Nie podano użytkownika serwera SQL.", nameof(dane));
 
-            return new Uchwyt(FirmaWPamieci.Otworz(dane.Baza), dane, produkt);
+            return new Uchwyt(FirmaWPamieci.Otworz(dane.Baza), dane);
         }
     }
 
@@ -84,15 +82,13 @@ namespace InsERT.Moria.Sfera
 
         private readonly FirmaWPamieci firma;
         private readonly DanePolaczenia dane;
-        private readonly ProductId produkt;
         private string operatorLogin;
         private bool zwolniony;
 
-        internal Uchwyt(FirmaWPamieci firma, DanePolaczenia dane, ProductId produkt)
+        internal Uchwyt(FirmaWPamieci firma, DanePolaczenia dane)
         {
             this.firma = firma;
             this.dane = dane;
-            this.produkt = produkt;
         }
 
         /// <summary>

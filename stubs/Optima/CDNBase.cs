@@ -17,20 +17,17 @@ namespace CDNBase
                 throw new ArgumentException("Nie podano operatora.");
             if (string.IsNullOrWhiteSpace(firma))
                 throw new ArgumentException("Nie podano firmy.");
-            return new Logowanie(Firma.Otworz(firma.Trim()), operatorKod);
+            return new Logowanie(Firma.Otworz(firma.Trim()));
         }
 
         private sealed class Logowanie : ILogin
         {
             private Firma firma;
 
-            internal Logowanie(Firma firma, string operatorKod)
+            internal Logowanie(Firma firma)
             {
                 this.firma = firma;
-                Operator = operatorKod;
             }
-
-            public string Operator { get; }
 
             public AdoSession CreateSession()
             {
@@ -47,7 +44,6 @@ namespace CDNBase
     /// <summary>Operator zalogowany do firmy.</summary>
     public interface ILogin
     {
-        string Operator { get; }
         AdoSession CreateSession();
         void Logout();
     }

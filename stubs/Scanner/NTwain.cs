@@ -24,11 +24,9 @@ namespace NTwain.Data
     /// <summary>Identyfikator aplikacji w sesji TWAIN.</summary>
     public class TWIdentity
     {
-        public string ProductName { get; private set; }
-
         public static TWIdentity CreateFromAssembly(DataGroups supportedGroups, Assembly assembly)
         {
-            return new TWIdentity { ProductName = assembly?.GetName().Name };
+            return new TWIdentity();
         }
     }
 }
