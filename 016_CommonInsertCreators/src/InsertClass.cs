@@ -22,8 +22,6 @@ namespace Common.Insert
     {
         private SqlConnectionVars sqlConnectionVars;
 
-        public ProgramFKTyp TypProgramu => ProgramFKTyp.Insert;
-
         /// <summary>Ciąg połączenia z bazą zalogowanej firmy GT; null - niezalogowany.</summary>
         public string ConnectionString { get; private set; }
 
@@ -181,11 +179,6 @@ namespace Common.Insert
         public FirmaDane GetFirmaDane(bool dodatkowe)
         {
             throw BrakWModelu("danych firmy");
-        }
-
-        public object GetDocumentById(string id, params string[] p)
-        {
-            throw BrakWModelu("dokumentów");
         }
 
         public bool DocumentExist(string nrDok, object kntId)

@@ -163,11 +163,6 @@ namespace Common.Optima
             return int.TryParse(id, out var n) ? sesja.GetVAT(n) : null;
         }
 
-        public object GetDocumentById(string id, params string[] p)
-        {
-            return GetRejestrVatByID(id, Sesja);
-        }
-
         public T GetKontrahentById<T>(object id) where T : class
         {
             return KontrahenciList.FirstOrDefault(a => a.ID == (int)id) as T;

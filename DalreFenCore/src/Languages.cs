@@ -3,7 +3,6 @@ namespace DalreFen.Core
     /// <summary>Języki rozpoznawania tekstu (kody języków Tesseracta).</summary>
     public enum Languages
     {
-        pol,
-        eng
+        pol
     }
 }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors
     [Flags]
     public enum VistaCalendarViewStyle { Default = 0, YearView = 4 }
 
-    public enum FormatCondition { None, Equal, Less, Greater }
+    public enum FormatCondition { None, Equal, Less }
 
     public abstract class FormatConditionRuleBase
     {
@@ -50,7 +50,7 @@ namespace DevExpress.XtraEditors
             {
                 return null;
             }
-            bool fit = Condition == FormatCondition.Equal ? c == 0 : Condition == FormatCondition.Less ? c < 0 : c > 0;
+            bool fit = Condition == FormatCondition.Equal ? c == 0 : c < 0;
             return fit ? Appearance : null;
         }
     }

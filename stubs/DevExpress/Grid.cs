@@ -424,7 +424,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, Never }
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -536,9 +536,9 @@ namespace DevExpress.XtraGrid.Menu
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+    public enum DrawFocusRectStyle { None, RowFocus }
 
     public class GridOptionsView
     {

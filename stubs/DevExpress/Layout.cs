@@ -30,7 +30,7 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     public enum TextAlignModeItem { UseParentOptions, AutoSize }
 

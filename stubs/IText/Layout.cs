@@ -15,9 +15,7 @@ namespace iText.Layout.Properties
 {
     public enum VerticalAlignment
     {
-        TOP,
-        MIDDLE,
-        BOTTOM
+        MIDDLE
     }
 }
 

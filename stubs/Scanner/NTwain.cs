@@ -35,8 +35,7 @@ namespace NTwain
 {
     public enum SourceEnableMode
     {
-        NoUI,
-        ShowUI
+        NoUI
     }
 
     /// <summary>Przekazana strona.</summary>

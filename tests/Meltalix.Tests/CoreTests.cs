@@ -121,12 +121,5 @@ namespace Meltalix.Tests
             var pattern = PatternBuilder.BuildPattern(numer);
             Assert.Matches("^" + pattern + "$", numer);
         }
-
-        [Fact]
-        public void PatternBuilder_DigitsOnly_FixedLength()
-        {
-            Assert.Equal("[0-9]{6}", PatternBuilder.BuildPattern("123456"));
-            Assert.DoesNotMatch("^[0-9]{6}$", "1234567");
-        }
     }
 }

@@ -141,7 +141,6 @@ namespace Meltalix.Tests
             public bool Zaloguj(string server, string catalog, string userID, string pass, bool winAuth, object dodatkowe, out string err) => throw new NotSupportedException();
             public void Wyloguj() => throw new NotSupportedException();
             public FirmaDane GetFirmaDane(bool dodatkowe) => throw new NotSupportedException();
-            public object GetDocumentById(string id, params string[] p) => throw new NotSupportedException();
             public T GetKontrahentById<T>(object id) where T : class => throw new NotSupportedException();
             public bool DocumentExist(string nrDok, object kntId) => throw new NotSupportedException();
             public List<RejestrVatItem> SearchInvoiceInFk(DateTime dataOd, DateTime dataDo, string firma, string nip, string nazwaKnt) => throw new NotSupportedException();

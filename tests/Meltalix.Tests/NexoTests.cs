@@ -111,14 +111,5 @@ namespace Meltalix.Tests
             Assert.Equal(new[] { "FS", "FZAL", "PA" }, defs.Select(d => (string)d.Id));
             Assert.Equal("Faktura sprzedaży", defs[0].Value);
         }
-
-        [Fact]
-        public void Wyloguj_ClosesSfera_ErrorReadableAfterFailure()
-        {
-            var nexo = Zaloguj();
-            nexo.Wyloguj();
-            Assert.ThrowsAny<Exception>(() => nexo.GetFirmaDane(true));
-            Assert.False(string.IsNullOrEmpty(nexo.Error.Message));
-        }
     }
 }

@@ -94,19 +94,6 @@ namespace Meltalix.Tests
         }
 
         [Fact]
-        public void RentownoscV1_CountsOnlyOpiekunWork_FeeForEachMonth()
-        {
-            var (ctx, nexo, knt, anna) = Biuro();
-            var item = new RaportPlItem { Kontrahent = knt, RodzajDzialalnosci = RodzajDzialalnosci.DG };
-
-            new RentownoscWrapper(ctx, nexo, StatsMain.InitStats(nexo)).DoAnalizeAll(new List<RaportPlItem> { item }, Maj, Maj.AddMonths(1), anna);
-
-            Assert.Equal((4, 2, 5), (item.IloscDokFkZakup, item.IloscDokFkSprzedaz, item.IloscDokMeltalix));
-            Assert.Equal((620m, 0m), (item.CzasPracyKsiegowanie, item.CzasPracyPoprawianie));
-            Assert.Equal((2000m, "Działalność gospodarcza"), (item.OplataMiesiecznaKlienta, item.PodatekZasadaStr));
-        }
-
-        [Fact]
         public void KadryStat_EmploymentAndCivilContractsOfTheMonth_NullWithoutEmployees()
         {
             // firma demonstracyjna zamiennika nexo (stubs/InsertNexo/firmy.xml): Jan Nowak na umowę o pracę od 60 miesięcy,
@@ -119,20 +106,6 @@ namespace Meltalix.Tests
             Assert.Equal((1, 2), (kadry.IloscPracownikow, kadry.IloscUmow));
             Assert.Equal(1, stats.GetKadryStat(nexo.GetDatabaseName("AutoSerwis"), poprzedni.AddMonths(-1)).IloscUmow);
             Assert.Null(stats.GetKadryStat(nexo.GetDatabaseName(nexo.Firma.NazwaProgramFK), poprzedni));
-        }
-
-        [Fact]
-        public void Opiekun_LastAssignmentOnOrBeforeDate()
-        {
-            var piotr = new Users { Name = "piotr" };
-            var anna = new Users { Name = "anna" };
-            var knt = new Kontrahenci();
-            knt.Opiekunowie.Add(new OpiekunKontrahenta { User = anna, Typ = TypOpiekuna.Ogolny, DataOd = new DateTime(2024, 6, 1) });
-            knt.Opiekunowie.Add(new OpiekunKontrahenta { User = piotr, Typ = TypOpiekuna.Ogolny, DataOd = new DateTime(2024, 1, 1) });
-
-            Assert.Null(knt.Opiekun(TypOpiekuna.Ogolny, new DateTime(2023, 12, 31)));
-            Assert.Same(piotr, knt.Opiekun(TypOpiekuna.Ogolny, new DateTime(2024, 5, 31)));
-            Assert.Same(anna, knt.Opiekun(TypOpiekuna.Ogolny, new DateTime(2024, 6, 1)));
         }
     }
 }

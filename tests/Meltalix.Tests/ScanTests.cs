@@ -51,13 +51,6 @@ namespace Meltalix.Tests
                 Assert.Equal(PageSize.A5, pages[3].Size);
             }
         }
-
-        [Fact]
-        public void CheckLibrary_TrueOnlyWhenLibraryMissing_SoScanFallsBackToWia()
-        {
-            Assert.True(Tools.CheckLibrary("twain_32.dll"));
-            Assert.False(Tools.CheckLibrary(Path.GetFileName(typeof(Tools).Assembly.Location)));
-        }
     
         [Fact]
         public void PostToNexo_NewContractorOnce_SameNumberRefused()

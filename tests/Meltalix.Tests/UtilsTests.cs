@@ -150,7 +150,6 @@ namespace Meltalix.Tests
             public bool ZmienFirme(string firma, bool with_params) => throw new NotSupportedException();
             public void Wyloguj() { }
             public FirmaDane GetFirmaDane(bool dodatkowe) => throw new NotSupportedException();
-            public object GetDocumentById(string id, params string[] p) => throw new NotSupportedException();
             public T GetKontrahentById<T>(object id) where T : class => throw new NotSupportedException();
             public bool DocumentExist(string nrDok, object kntId) => throw new NotSupportedException();
             public string GetDatabaseName(string firma) => firma;

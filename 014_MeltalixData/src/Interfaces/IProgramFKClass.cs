@@ -27,9 +27,6 @@ namespace Meltalix.Data.Interfaces
         /// <summary>Dane firmy, do której zalogowano.</summary>
         FirmaDane GetFirmaDane(bool dodatkowe);
 
-        /// <summary>Dokument programu Fk o podanym identyfikatorze.</summary>
-        object GetDocumentById(string id, params string[] p);
-
         /// <summary>Kontrahent o podanym identyfikatorze.</summary>
         T GetKontrahentById<T>(object id) where T : class;
 

@@ -70,11 +70,6 @@ namespace Common.Enova.Logic
             return new FirmaDane { Active = true, Nazwa1 = db.Firma.Nazwa, NIP = db.Firma.NIP, NazwaProgramFK = db.Name };
         }
 
-        public object GetDocumentById(string id, params string[] p)
-        {
-            return GetRVatByID<RejestrVatEnovaItem>(id);
-        }
-
         /// <summary>Zapis VAT o identyfikatorze; null, gdy go nie ma.</summary>
         public T GetRVatByID<T>(string id) where T : class
         {
