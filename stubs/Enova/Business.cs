@@ -1,15 +1,27 @@
 // Zamiennik API biznesowego enova365 (kod zewnętrzny, którego tu nie ma): bazy firm w pamięci procesu, sesje, które
-// zapisują dodane wiersze dopiero przy Save(), kontrahenci, definicje rejestrów VAT, stawki i dokumenty ewidencji VAT.
+// zapisują dodane wiersze dopiero przy Save(), kontrahenci, definicje rejestrów VAT, stawki i dokumenty ewidencji VAT;
+// firmy demonstracyjne Piekarnia i AutoSerwis mają pracowników (ubezpieczonych z zaświadczeń zamiennika e-ZLA).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Soneta.Kadry;
 
 namespace Soneta.Business
 {
-    /// <summary>Baza danych firmy. Ta sama nazwa daje tę samą bazę; nowa dostaje rejestry i stawki VAT.</summary>
+    /// <summary>Baza danych firmy. Ta sama nazwa daje tę samą bazę; nowa dostaje rejestry i stawki VAT (firma demonstracyjna - pracowników).</summary>
     public sealed class Database
     {
         private static readonly Dictionary<string, Database> bazy = new Dictionary<string, Database>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, Pracownik[]> pracownicyDemo = new Dictionary<string, Pracownik[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["Piekarnia"] = new[]
+            {
+                new Pracownik { Imie = "Krzysztof", Nazwisko = "Kłos", PESEL = "77120409871", Wlasciciel = true },
+                new Pracownik { Imie = "Magdalena", Nazwisko = "Wiśniewska", PESEL = "85030512346" },
+                new Pracownik { Imie = "Tomasz", Nazwisko = "Kowalczyk", PESEL = "90071803458" }
+            },
+            ["AutoSerwis"] = new[] { new Pracownik { Imie = "Paweł", Nazwisko = "Zieliński", PESEL = "88111204567" } }
+        };
         internal readonly List<Row> Wiersze = new List<Row>();
         private int ostatniId;
 
@@ -19,6 +31,9 @@ namespace Soneta.Business
             Firma = new DaneFirmy { Nazwa = name };
             Dodaj(new DefinicjaRejestru { Symbol = "SPRZEDAŻ", Nazwa = "Rejestr sprzedaży", Sprzedaz = true });
             Dodaj(new DefinicjaRejestru { Symbol = "ZAKUP", Nazwa = "Rejestr zakupów" });
+            if (pracownicyDemo.TryGetValue(name, out var pracownicy))
+                foreach (var p in pracownicy)
+                    Dodaj(p);
         }
 
         /// <summary>Bazy otwarte w tym procesie.</summary>
@@ -102,7 +117,8 @@ namespace Soneta.Business
             dodane.Add(row);
         }
 
-        /// <summary>Zapisuje dodane wiersze (nadaje im ID); dokument bez rejestru, kontrahenta, numeru lub pozycji odrzuca w całości.</summary>
+        /// <summary>Zapisuje dodane wiersze (nadaje im ID); dokument bez rejestru, kontrahenta, numeru lub pozycji
+        /// i nieobecność pracownika spoza bazy odrzuca w całości.</summary>
         public void Save()
         {
             lock (db)
@@ -114,6 +130,8 @@ namespace Soneta.Business
                     if (dok.Elementy.Any(e => !Stawki.Procent.ContainsKey(e.Stawka ?? string.Empty)))
                         throw new InvalidOperationException("Nieznana stawka VAT w dokumencie " + dok.NumerDokumentu + ".");
                 }
+                if (dodane.OfType<Nieobecnosc>().Any(n => !db.Wiersze.Contains(n.Pracownik)))
+                    throw new InvalidOperationException("Nieobecność pracownika, którego nie ma w bazie firmy " + db.Name + ".");
                 foreach (var row in dodane)
                     db.Dodaj(row);
                 dodane.Clear();

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Common.Core.Items;
+using Common.Enova.Logic;
 using Common.Enums;
 using Common.FK.Items.Interfaces;
 using Common.Functions;
@@ -19,6 +20,8 @@ using Meltalix.Robotyzacja.Items;
 using Meltalix.Robotyzacja.Options;
 using Meltalix.Robotyzacja.Wrappers;
 using NHibernate;
+using Soneta.Business;
+using Soneta.Kadry;
 using Xunit;
 
 namespace Meltalix.Tests
@@ -27,15 +30,16 @@ namespace Meltalix.Tests
     {
         private const string Nip = "5260250274";
 
-        /// <summary>Zamiennik e-ZLA na wolnym porcie: konto "piekarnia" płatnika Nip, dwa zaświadczenia (jedno sprzed 2026-11-01).</summary>
-        private static EZlaServer StartServer()
+        /// <summary>Zamiennik e-ZLA na wolnym porcie: konto "piekarnia" płatnika Nip, dwa zaświadczenia (jedno sprzed 2026-11-01);
+        /// z plikiem - dane z pliku.</summary>
+        private static EZlaServer StartServer(string file = null)
         {
             string Zla(string wyst, string numer, string pesel) =>
                 $"<Zaswiadczenie nip='{Nip}' wystawiono='{wyst}'><DokumentyEzla><DaneDokumentu><Seria>ZXA</Seria><Numer>{numer}</Numer>" +
                 "<OkresZwolnienia><DataOd>2026-11-10</DataOd><DataDo>2026-11-21</DataDo></OkresZwolnienia><KodPokrewienstwa /></DaneDokumentu>" +
                 $"<DaneUbezpieczonego><Identyfikator><Wartosc>{pesel}</Wartosc></Identyfikator><Imie>Anna</Imie><Nazwisko>Wiśniewska</Nazwisko></DaneUbezpieczonego></DokumentyEzla></Zaswiadczenie>";
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, $"<EZla><Konto login='piekarnia' haslo='h1' hasloZip='z1'><Platnik nip='{Nip}' /></Konto>" +
+            if (file == null)
+                File.WriteAllText(file = Path.GetTempFileName(), $"<EZla><Konto login='piekarnia' haslo='h1' hasloZip='z1'><Platnik nip='{Nip}' /></Konto>" +
                 Zla("2026-11-11", "3104521", "85030512346") + Zla("2026-09-15", "2988001", "85030512346") + "</EZla>");
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -99,6 +103,48 @@ namespace Meltalix.Tests
                 Assert.Equal(ZusZwolnieniaStatus.Pobrano, session.Query<ZusZwolnienie>().Single().Status);
                 var errors = events.Items.Where(e => e.Flag == ProgressDialogFlag.Error).Select(e => e.Label).ToList();
                 Assert.Equal(new[] { "Błąd Brak obsługi kadr dla programu InsERT nexo", "Błąd Błąd logowania do firmy Stolarz: brak firmy" }, errors);
+            }
+        }
+
+        [Fact]
+        public void DownloadToFK_Enova_AddsAbsencesWithTypeCodesToDemoEmployees_ReportsInsuredNotEmployed()
+        {
+            var program = ContextApp.PROGRAM_TYP;
+            ContextApp.PROGRAM_TYP = ProgramFKTyp.Soneta;
+            try
+            {
+                using (StartServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ezla.xml")))
+                {
+                    var session = TestDb.Open(TestDb.NewFile()).OpenSession();
+                    var piekarnia = new Kontrahenci { Nazwa = "Piekarnia", NIP = Nip, OptimaLogin = "Piekarnia", LoginEZLA = "piekarnia.klos", HasloELZA = "Ezla-Piekarnia1".Encrypt(), HasloZipELZA = "zip-piekarnia".Encrypt() };
+                    var autoSerwis = new Kontrahenci { Nazwa = "Auto-Serwis", NIP = "7740001454", OptimaLogin = "AutoSerwis", LoginEZLA = "autoserwis.nowak", HasloELZA = "Ezla-AutoSerwis1".Encrypt(), HasloZipELZA = "zip-autoserwis".Encrypt() };
+                    session.Save(piekarnia);
+                    session.Save(autoSerwis);
+                    session.Flush();
+                    var items = new List<EZlaItem> { new EZlaItem(piekarnia), new EZlaItem(autoSerwis) };
+                    var enova = new EnovaClass();
+                    Assert.True(enova.Zaloguj(null, "Piekarnia", "Admin", "", false, null, out string err), err);
+                    var events = new Events();
+
+                    new EZwolnieniaWrapper(new ContextApp(session, new Users { Name = "anna" }), items)
+                        .DownloadToFK(events, new PobierzEZwolnienia2FKOptions { DataOd = new DateTime(2026, 11, 1), Program = enova });
+
+                    Assert.Equal(new[] { "Dodano do FK (3)", "Dodano do FK (2)" }, items.Select(x => x.Status));
+                    Assert.Equal(new[] { "Brak pracownika: Ewa Nowak, PESEL: 93020807892" }, events.Items.Where(e => e.Flag == ProgressDialogFlag.Error).Select(e => e.Label));
+                    Assert.Contains(events.Items, e => e.Label == "Dodano zwolnienie dla pracownika Krzysztof Kłos");
+                    Assert.Equal(new[] { "93020807892" }, session.Query<ZusZwolnienie>().Where(z => z.Status != ZusZwolnieniaStatus.DodanoDoFK).Select(z => z.PeselPrac));
+                    string Nieobecnosci(string firma)
+                    {
+                        using (var s = Database.Open(firma).Login("Admin", "").CreateSession())
+                            return string.Join("; ", s.Rows<Nieobecnosc>().Select(n => $"{n.Pracownik.Nazwisko} {n.Od:yyyy-MM-dd}/{n.Do:yyyy-MM-dd} {n.Kod} {n.SeriaZwolnienia} {n.NumerZwolnienia}"));
+                    }
+                    Assert.Equal("Wiśniewska 2026-11-10/2026-11-21 2 ZXA 3104521; Kowalczyk 2026-11-25/2026-12-02 3 ZXA 3117890; Kłos 2026-12-07/2026-12-18 28 ZXB 4022117", Nieobecnosci("Piekarnia"));
+                    Assert.Equal("Zieliński 2026-11-18/2026-11-29 2 ZXC 5110342", Nieobecnosci("AutoSerwis"));
+                }
+            }
+            finally
+            {
+                ContextApp.PROGRAM_TYP = program;
             }
         }
 

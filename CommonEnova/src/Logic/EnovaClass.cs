@@ -59,7 +59,7 @@ namespace Common.Enova.Logic
             login = null;
         }
 
-        private Session Sesja()
+        internal Session Sesja()
         {
             return (login ?? throw new InvalidOperationException("Nie zalogowano do enova.")).CreateSession();
         }

@@ -1,3 +1,4 @@
+using Common.Enova.Logic;
 using Common.Enums;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
@@ -12,6 +13,8 @@ namespace Common.FK.Core
         {
             switch (ContextApp.PROGRAM_TYP)
             {
+                case ProgramFKTyp.Soneta:
+                    return new KadryEnova(program);
                 case ProgramFKTyp.InsertNexo: // integracja nexo (002) nie obejmuje kadr
                 default:
                     return null;
