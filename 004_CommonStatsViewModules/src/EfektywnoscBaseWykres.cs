@@ -1,10 +1,12 @@
 using Common.Core.View;
 using Common.Enums;
+using Common.Functions;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
+using NHibernate;
 using NHibernate.Linq;
 using System;
 using System.Linq;
@@ -80,6 +82,29 @@ namespace Common.Stats.View.Modules
 
         protected virtual void LoadChartSource()
         {
+            (userEfektywnoscChart.ZaksiegowaneOgolnie, userEfektywnoscChart.ZaksiegowanePoprawione, userEfektywnoscChart.SredniaWydajnoscPoprawione)
+                = Efektywnosc(Context.DbSession, DataOd, DataDo, Firma, User);
+            (zbiorczyEfektywnoscChart.ZaksiegowaneOgolnie, zbiorczyEfektywnoscChart.ZaksiegowanePoprawione, zbiorczyEfektywnoscChart.SredniaWydajnoscPoprawione)
+                = Efektywnosc(Context.DbSession, DataOd, DataDo, Firma, null);
+            userTabPage.Text = User;
+            ChartTitle($"Efektywność księgowania {DataOd:dd.MM.yyyy} - {DataDo:dd.MM.yyyy}");
+        }
+
+        /// <summary>
+        /// Dokumenty z DaneFaktury dodane w dniach od-do (firmy o loginie Fk firma, gdy podana; użytkownika user, null - wszystkich):
+        /// zaksięgowane ogółem, zaksięgowane po poprawkach i średnia wydajność poprawionych (dokumenty na minutę ich czasu pracy).
+        /// </summary>
+        public static (int Ogolnie, int Poprawione, double Srednia) Efektywnosc(ISession session, DateTime od, DateTime doDnia, string firma, string user)
+        {
+            DateTime start = od.Date, koniec = CustomDateTime.EndDay(doDnia);
+            var query = session.Query<DaneFaktury>().Where(d => d.DataDodania >= start && d.DataDodania <= koniec
+                && (d.Status == DaneFakturyStatus.Imported || d.Status == DaneFakturyStatus.ImportedEdited));
+            if (!string.IsNullOrEmpty(firma)) query = query.Where(d => d.Kontrahent.OptimaLogin == firma);
+            if (user != null) query = query.Where(d => d.User == user);
+            var dokumenty = query.Select(d => new { d.Status, d.CzasPracy }).ToList();
+            var poprawione = dokumenty.Where(d => d.Status == DaneFakturyStatus.ImportedEdited).ToList();
+            int sekundy = poprawione.Sum(d => d.CzasPracy);
+            return (dokumenty.Count, poprawione.Count, sekundy == 0 ? 0 : poprawione.Count * 60.0 / sekundy);
         }
 
         private void ShowOpisCheck_CheckedChanged(object sender, EventArgs e)

@@ -6,6 +6,7 @@ using Common.Stats;
 using Common.Stats.Helper;
 using Common.Stats.Helpers;
 using Common.Stats.Items;
+using Common.Stats.View.Modules;
 using Meltalix.Business;
 using Meltalix.DB.Model;
 using NPOI.XSSF.UserModel;
@@ -83,6 +84,34 @@ namespace Meltalix.Tests
                 var item = new RentownoscItem();
                 item.Init(sc, s);
                 Assert.Equal(("Spółka cywilna", "Podatek liniowy"), (item.PodatekZasadaStr, item.PodatekDochodowyRodzaj));
+            }
+        }
+
+        [Fact]
+        public void Efektywnosc_PostedAndCorrectedDocumentsOfUserAndAll_InRangeAndFirm()
+        {
+            using (var s = TestDb.Open(TestDb.NewFile()).OpenSession())
+            {
+                var alfa = new Kontrahenci { Nazwa = "Alfa", OptimaLogin = "Alfa" };
+                var beta = new Kontrahenci { Nazwa = "Beta", OptimaLogin = "Beta" };
+                var d = new DateTime(2024, 5, 10, 8, 0, 0);
+                using (var tx = s.BeginTransaction())
+                {
+                    s.Save(alfa); s.Save(beta);
+                    s.Save(new DaneFaktury { User = "anna", Kontrahent = alfa, DataDodania = d, Status = DaneFakturyStatus.Imported, CzasPracy = 100 });
+                    s.Save(new DaneFaktury { User = "anna", Kontrahent = alfa, DataDodania = d, Status = DaneFakturyStatus.ImportedEdited, CzasPracy = 60 });
+                    s.Save(new DaneFaktury { User = "anna", Kontrahent = beta, DataDodania = d.AddDays(21).AddHours(10), Status = DaneFakturyStatus.ImportedEdited, CzasPracy = 180 });
+                    s.Save(new DaneFaktury { User = "anna", Kontrahent = alfa, DataDodania = d, Status = DaneFakturyStatus.VerifiedEdited, CzasPracy = 30 });
+                    s.Save(new DaneFaktury { User = "piotr", Kontrahent = beta, DataDodania = d, Status = DaneFakturyStatus.ImportedEdited, CzasPracy = 60 });
+                    s.Save(new DaneFaktury { User = "piotr", Kontrahent = alfa, DataDodania = d, Status = DaneFakturyStatus.Imported });
+                    s.Save(new DaneFaktury { User = "piotr", Kontrahent = alfa, DataDodania = d.AddMonths(1), Status = DaneFakturyStatus.Imported });
+                    tx.Commit();
+                }
+                DateTime od = new DateTime(2024, 5, 1), doDnia = new DateTime(2024, 5, 31);
+                Assert.Equal((3, 2, 0.5), EfektywnoscBaseWykres.Efektywnosc(s, od, doDnia, null, "anna"));
+                Assert.Equal((5, 3, 0.6), EfektywnoscBaseWykres.Efektywnosc(s, od, doDnia, null, null));
+                Assert.Equal((2, 2, 0.5), EfektywnoscBaseWykres.Efektywnosc(s, od, doDnia, "Beta", null));
+                Assert.Equal((0, 0, 0d), EfektywnoscBaseWykres.Efektywnosc(s, od.AddYears(-1), doDnia.AddYears(-1), null, null));
             }
         }
     }
