@@ -32,11 +32,7 @@ namespace Common.FK.Core
                     using (var dialog = new LoginMojeBiuroDialog(firma) { Context = contextApp })
                         return dialog.ShowDialog() == DialogResult.OK ? dialog.ProgramFK : null;
                 case ProgramFKTyp.Optima:
-                    using (var dialog = new LoginOptimaDialog { Context = contextApp })
-                    {
-                        dialog.SetDefaultFirma(firma);
-                        return dialog.ShowDialog() == DialogResult.OK ? dialog.Program : null;
-                    }
+                    return LoginFkDialog.ZalogujFirme(new LoginOptimaDialog { Context = contextApp }, firma);
                 case ProgramFKTyp.Soneta:
                     return LoginFkDialog.ZalogujFirme(new LoginEnovaDialog { Context = contextApp }, firma);
                 case ProgramFKTyp.Sage:

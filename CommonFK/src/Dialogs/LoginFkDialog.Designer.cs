@@ -8,7 +8,7 @@ namespace Common.FK.Dialogs
         private System.Windows.Forms.TextBox operatorEdit;
         private System.Windows.Forms.Label hasloLabel;
         private System.Windows.Forms.TextBox hasloEdit;
-        private Common.FK.Dialogs.LoginFiltrGroup filtrGroup;
+        protected Common.FK.Dialogs.LoginFiltrGroup filtrGroup;
         private System.Windows.Forms.FlowLayoutPanel buttonsPanel;
         private System.Windows.Forms.Button okButton;
         private System.Windows.Forms.Button cancelButton;

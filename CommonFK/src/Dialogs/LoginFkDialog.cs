@@ -47,7 +47,14 @@ namespace Common.FK.Dialogs
             base.OnLoad(e);
             if (Context != null)
                 program.Init(Context);
-            firmaCombo.Items.AddRange(program.Firmy.ToArray());
+            try
+            {
+                firmaCombo.Items.AddRange(program.Firmy.ToArray());
+            }
+            catch (Exception ex)
+            {
+                Context?.AddLogEx("Nie udało się odczytać listy firm programu Fk.", ex);
+            }
             firmaCombo.Text = defaultFirma ?? string.Empty;
         }
 

@@ -2,7 +2,6 @@ namespace Common.Optima.Dialogs
 {
     partial class OptimaLoginModDlg
     {
-        private Common.FK.Dialogs.LoginFiltrGroup filtrGroup;
         private System.Windows.Forms.Label typDokumentuLabel;
         private System.Windows.Forms.ComboBox typDokumentuCombo;
         private System.Windows.Forms.CheckBox odwzorowanieKategoriiCheck;
@@ -10,7 +9,6 @@ namespace Common.Optima.Dialogs
 
         private void InitializeComponent()
         {
-            this.filtrGroup = new Common.FK.Dialogs.LoginFiltrGroup();
             this.typDokumentuLabel = new System.Windows.Forms.Label();
             this.typDokumentuCombo = new System.Windows.Forms.ComboBox();
             this.odwzorowanieKategoriiCheck = new System.Windows.Forms.CheckBox();
@@ -21,14 +19,7 @@ namespace Common.Optima.Dialogs
             // filtrGroup
             // 
             this.filtrGroup.Controls.AddRange(new System.Windows.Forms.Control[] { this.typDokumentuLabel, this.typDokumentuCombo, this.odwzorowanieKategoriiCheck, this.fasterInputCheck });
-            this.filtrGroup.Location = new System.Drawing.Point(12, 97);
-            this.filtrGroup.Size = new System.Drawing.Size(288, 220);
-            // 
-            // 
-            // 
-            // 
-            // 
-            // 
+            this.filtrGroup.Height = 220;
             // 
             // typDokumentuLabel, typDokumentuCombo
             // 
@@ -48,15 +39,9 @@ namespace Common.Optima.Dialogs
             this.fasterInputCheck.Location = new System.Drawing.Point(11, 193);
             this.fasterInputCheck.Text = "Szybkie wprowadzanie";
             // 
-            // okButton, cancelButton
-            // 
-            this.okButton.Location = new System.Drawing.Point(144, 327);
-            this.cancelButton.Location = new System.Drawing.Point(225, 327);
-            // 
             // OptimaLoginModDlg
             // 
-            this.ClientSize = new System.Drawing.Size(315, 362);
-            this.Controls.Add(this.filtrGroup);
+            this.ClientSize = new System.Drawing.Size(315, 352);
             this.Text = "Logowanie do Comarch ERP Optima - skany";
             this.filtrGroup.ResumeLayout(false);
             this.filtrGroup.PerformLayout();

@@ -1,4 +1,4 @@
-namespace Meltalix.Robotyzacja.KrsSchema.JM {
+namespace Meltalix.Robotyzacja.KrsSchema {
     using System.Xml.Serialization;
 
     // Typy wspólne sprawozdań (przestrzeń dtsf), w kształcie klas generowanych ze schematu; tylko elementy czytane przez dokumenty KRS.
