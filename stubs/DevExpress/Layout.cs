@@ -276,7 +276,7 @@ namespace DevExpress.XtraTab
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);
-            if (!selectingInCode && !e.Cancel && e.TabPage != null && e.TabPage != SelectedTab)
+            if (!selectingInCode && !e.Cancel && e.TabPage != null)
             {
                 e.Cancel = !RaiseChanging(e.TabPage as XtraTabPage);
             }
