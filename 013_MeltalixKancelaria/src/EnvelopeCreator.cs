@@ -81,7 +81,7 @@ namespace Meltalix.Kancelaria
                 pdfCanvas.Stroke();
 
                 var canvas = new Canvas(pdfCanvas, rect);
-                var font = PdfFontFactory.CreateFont("Helvetica");
+                var font = PdfFontFactory.CreateFont("Helvetica", "Cp1250");
                 string text = r1.Kontakt.FriendlyName;
                 text += "\n" + r1.Kontakt.Ulica + " " + r1.Kontakt.NrDomu;
 

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
 using UglyToad.PdfPig.Writer;
@@ -79,27 +80,27 @@ namespace iText.Kernel.Colors
 namespace iText.Kernel.Font
 {
     /// <summary>
-    /// Czcionka standardowa PDF (Helvetica, Times, Courier) z kodowaniem WinAnsi, jak w iText: znaki spoza WinAnsi
-    /// (np. ą ć ę ł ń ś ź ż) są pomijane. Glify: czcionka TrueType o tych samych miarach z systemu (Liberation, Arial),
+    /// Czcionka standardowa PDF (Helvetica, Times, Courier) z podanym kodowaniem jednobajtowym (np. Cp1250 z ą ć ę ł ń ś ź ż),
+    /// jak w iText: znaki spoza kodowania są pomijane. Glify: czcionka TrueType o tych samych miarach z systemu (Liberation, Arial),
     /// osadzana przez PdfPig; gdy jej brak, czcionka standardowa PdfPig.
     /// </summary>
     public class PdfFont
     {
-        private const string WinAnsiExtra = "€‚ƒ„…†‡ˆ‰Š‹ŒŽ‘’“”•–—˜™š›œžŸ";
-
-        internal PdfFont(Standard14Font font, string trueTypeFile)
+        internal PdfFont(Standard14Font font, string trueTypeFile, Encoding encoding)
         {
             Font = font;
             TrueTypeFile = trueTypeFile;
+            Encoding = encoding;
         }
 
         internal Standard14Font Font { get; }
         internal string TrueTypeFile { get; }
+        internal Encoding Encoding { get; }
 
-        /// <summary>Czy znak jest w kodowaniu WinAnsi.</summary>
-        internal static bool IsWinAnsi(char ch)
+        /// <summary>Czy znak jest w kodowaniu czcionki.</summary>
+        internal bool InEncoding(char ch)
         {
-            return (ch >= 0x20 && ch <= 0x7E) || (ch >= 0xA0 && ch <= 0xFF) || WinAnsiExtra.IndexOf(ch) >= 0;
+            return ch >= 0x20 && Encoding.GetString(Encoding.GetBytes(new[] { ch })) == ch.ToString();
         }
     }
 
@@ -117,13 +118,14 @@ namespace iText.Kernel.Font
             { "Courier", Tuple.Create(Standard14Font.Courier, new[] { "LiberationMono-Regular.ttf", "cour.ttf" }) },
         };
 
-        /// <summary>Czcionka standardowa o podanej nazwie ("Helvetica", "Helvetica-Bold", "Times-Roman", "Courier").</summary>
-        public static PdfFont CreateFont(string fontProgram)
+        /// <summary>Czcionka standardowa o podanej nazwie ("Helvetica", "Helvetica-Bold", "Times-Roman", "Courier")
+        /// i kodowaniu iText ("Cp1250", "Cp1252", ...).</summary>
+        public static PdfFont CreateFont(string fontProgram, string encoding)
         {
             if (!standard.TryGetValue(fontProgram ?? string.Empty, out var font))
                 throw new IOException("Font file " + fontProgram + " not found.");
             var file = font.Item2.SelectMany(f => fontDirs.Where(d => !string.IsNullOrEmpty(d)).Select(d => Path.Combine(d, f))).FirstOrDefault(File.Exists);
-            return new PdfFont(font.Item1, file);
+            return new PdfFont(font.Item1, file, Encoding.GetEncoding(int.Parse(encoding.Substring(2))));
         }
     }
 }

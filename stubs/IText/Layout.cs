@@ -2,7 +2,7 @@
 // Biblioteka zewnętrzna, której tu nie ma; napisane od nowa z jej wywołań w programie. Akapit układa się od górnej
 // krawędzi obszaru (margines 4 pt, interlinia 1,35 rozmiaru czcionki), "\n" łamie wiersz, długie wiersze zawijają się
 // po słowach, a to, co nie mieści się w obszarze, przepada - jak w iText. Znaki, których czcionka standardowa nie
-// koduje (WinAnsi), są pomijane, jak w iText.
+// koduje (kodowanie podane przy jej tworzeniu), są pomijane, jak w iText.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -117,7 +117,7 @@ namespace iText.Layout
                 var font = pdfCanvas.Page.Document.GetFont(part.Font);
                 float size = part.FontSize;
                 float leading = size * Paragraph.Leading;
-                foreach (var line in Wrap(Encodable(part.Content, size, font), size, font))
+                foreach (var line in Wrap(Encodable(part.Content, size, part.Font, font), size, font))
                 {
                     // linia bazowa: wysokość wiersza minus dolny odstęp i zejście liter (ok. 0,2 rozmiaru)
                     float baseline = top - leading + (leading - size) / 2 + size * 0.2f;
@@ -137,9 +137,9 @@ namespace iText.Layout
         }
 
         /// <summary>Tekst bez znaków, których czcionka nie koduje.</summary>
-        private string Encodable(string text, float size, PdfDocumentBuilder.AddedFont font)
+        private string Encodable(string text, float size, PdfFont pdfFont, PdfDocumentBuilder.AddedFont font)
         {
-            var chars = text.Where(ch => ch == '\n' || ch == '\r' || (PdfFont.IsWinAnsi(ch) && CanEncode(ch, size, font))).ToArray();
+            var chars = text.Where(ch => ch == '\n' || ch == '\r' || (pdfFont.InEncoding(ch) && CanEncode(ch, size, font))).ToArray();
             return new string(chars).Replace("\r", string.Empty);
         }
 

@@ -59,7 +59,7 @@ namespace Meltalix.Tests
                 Assert.Equal(459, page.Height);
                 var lines = page.GetWords().GroupBy(w => Math.Round(w.BoundingBox.Bottom)).OrderByDescending(g => g.Key)
                     .Select(g => string.Join(" ", g.OrderBy(w => w.BoundingBox.Left).Select(w => w.Text))).ToList();
-                Assert.Equal(new[] { "Piekarnia Kos", "Duga 5/2", "31-147 Kraków" }, lines);
+                Assert.Equal(new[] { "Piekarnia Kłos", "Długa 5/2", "31-147 Kraków" }, lines);
                 Assert.All(page.GetWords(), w => Assert.True(w.BoundingBox.Left >= 140 && w.BoundingBox.Right <= 540
                     && w.BoundingBox.Bottom >= 60 && w.BoundingBox.Top <= 360));
                 Assert.Contains("Kowalski", doc.GetPage(2).Text);
