@@ -61,6 +61,7 @@ namespace Meltalix
             if (SelectedKlient == null)
                 return;
             fk?.Wyloguj();
+            fkStatusLabel.Text = string.Empty;
             fk = LoginFkCore.LoginFirm(context, SelectedKlient.OptimaLogin);
             if (fk == null)
                 return;
