@@ -57,7 +57,7 @@ namespace Meltalix.Lang {
             }
         }
 
-        /// <summary>Błąd skanowania pliku.</summary>
+        /// <summary>W katalogu SkanyTmp klienta zostały nieprzetworzone skany.</summary>
         public static string error_file_scan {
             get {
                 return ResourceManager.GetString("error_file_scan", resourceCulture);
