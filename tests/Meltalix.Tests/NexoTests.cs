@@ -105,6 +105,30 @@ namespace Meltalix.Tests
         }
 
         [Fact]
+        public void RejestrVatCreator_TwoLinesAtSameRate_Added()
+        {
+            var nexo = Zaloguj();
+            var rvat = new RejestrVatInsertNexoItem
+            {
+                Typ = TypRejestru.Sprzedaz,
+                NumerDokumentu = "FV/3/2024",
+                DataWystawienia = new DateTime(2024, 5, 10),
+                Podmiot = new KontrahentItem { ID = int.Parse(NowyKontrahent(nexo, "Młyn")) },
+                Rejestr = nexo.RejestryVatSprzedazy.First(r => r.Kod == "RS"),
+                Pozycje = new List<PozycjaVatInsertNexo>
+                {
+                    new PozycjaVatInsertNexo(nexo.NazwyStawekVat) { KwotaNetto = 1000m },
+                    new PozycjaVatInsertNexo(nexo.NazwyStawekVat) { KwotaNetto = 500m }
+                }
+            };
+            var creator = new RejestrVatInsertNexoCretor(nexo);
+            Assert.True(creator.Create(rvat), creator.Error);
+
+            var zapis = (ZapisWEwidencjiVAT)nexo.GetDocumentById(((CreatorRvarReturnItem)creator.ReturnObject).Id);
+            Assert.Equal((1500m, 345m), (zapis.Pozycje.Sum(p => p.Netto), zapis.Pozycje.Sum(p => p.VAT)));
+        }
+
+        [Fact]
         public void GetDefDokSprzedazy_ListsSalesDefinitionsOnly()
         {
             var defs = Zaloguj().GetDefDokSprzedazy();

@@ -71,8 +71,8 @@ namespace Common.InsertNexo.Creators
                     foreach(var poz in rvat.Pozycje)
                     {
                         var el = model.Dane.Pozycje.Where(p => p.Stawka.Id == (System.Guid)poz.IdStawka).Single();
-                        el.Netto = poz.KwotaNetto;
-                        el.VAT = poz.KwotaVat;
+                        el.Netto += poz.KwotaNetto;
+                        el.VAT += poz.KwotaVat;
                     }
                     //Pozycje
 
