@@ -148,7 +148,8 @@ namespace Common.Scan.View.Dialogs
                 }
                 else
                 {
-                    CommitItem = new CommitFvatItem { Dane = dane };
+                    // Dokument już wprowadzony zachowuje numer swojego zapisu (Symfonia trzyma go w notatce).
+                    CommitItem = new CommitFvatItem { Dane = dane, NrFvat = dane.DaneFaktury.Notatka };
                 }
                 dane.DaneFaktury.TypeDoc = Typ;
                 dane.Faktura = nowa;
