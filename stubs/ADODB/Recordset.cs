@@ -3,6 +3,7 @@
 // Napisane od nowa tylko z tego, czego używa program.
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Data.SqlClient;
 
 namespace ADODB
@@ -25,13 +26,15 @@ namespace ADODB
         public bool EOF => position >= rows.Count;
 
         /// <summary>
-        /// Wykonuje zapytanie (Source) na połączeniu (ActiveConnection: ciąg połączenia SqlClient) i ustawia się na pierwszym rekordzie.
+        /// Wykonuje zapytanie (Source) na połączeniu (ActiveConnection: ciąg połączenia OLE DB; SqlClient dostaje go bez Provider) i ustawia się na pierwszym rekordzie.
         /// </summary>
         public void Open(object Source, object ActiveConnection)
         {
             rows.Clear();
             position = 0;
-            using (var conn = new SqlConnection(Convert.ToString(ActiveConnection)))
+            var polaczenie = new DbConnectionStringBuilder { ConnectionString = Convert.ToString(ActiveConnection) };
+            polaczenie.Remove("Provider");
+            using (var conn = new SqlConnection(polaczenie.ConnectionString))
             using (var cmd = new SqlCommand(Convert.ToString(Source), conn))
             {
                 conn.Open();

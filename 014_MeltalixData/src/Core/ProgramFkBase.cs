@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using Common.Enums;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
@@ -48,7 +49,10 @@ namespace Meltalix.Data
         public ADODB.Recordset GetConfigValue(string sql, bool bazaFirmy)
         {
             var rs = new ADODB.Recordset();
-            rs.Open(sql, GetConfigConnectionString());
+            var polaczenie = new DbConnectionStringBuilder { ConnectionString = GetConfigConnectionString() };
+            if (polaczenie.ContainsKey("Integrated Security"))
+                polaczenie["Integrated Security"] = "SSPI";
+            rs.Open(sql, "Provider=SQLOLEDB;" + polaczenie.ConnectionString);
             return rs.EOF ? null : rs;
         }
 
