@@ -182,7 +182,7 @@ namespace DevExpress.XtraCharts
             var axisXFont = xy?.AxisX.Label.Font ?? Font;
             var axisYFont = xy?.AxisY.Label.Font ?? Font;
             double max = NiceMax(values.SelectMany(v => v).DefaultIfEmpty(0).Max());
-            int labelWidth = TextRenderer.MeasureText(max.ToString("N0", CultureInfo.CurrentCulture), axisYFont).Width + 6;
+            int labelWidth = Enumerable.Range(0, 6).Max(step => TextRenderer.MeasureText((max * step / 5).ToString("#,0.##", CultureInfo.CurrentCulture), axisYFont).Width) + 6;
             var plot = new Rectangle(area.X + labelWidth, area.Y + 4, area.Width - labelWidth - legendWidth - 10, area.Height - axisXFont.Height - 12);
             if (plot.Width < 20 || plot.Height < 20)
             {
@@ -192,7 +192,7 @@ namespace DevExpress.XtraCharts
             {
                 int y = plot.Bottom - step * plot.Height / 5;
                 g.DrawLine(Pens.Gainsboro, plot.Left, y, plot.Right, y);
-                TextRenderer.DrawText(g, (max * step / 5).ToString("N0", CultureInfo.CurrentCulture), axisYFont,
+                TextRenderer.DrawText(g, (max * step / 5).ToString("#,0.##", CultureInfo.CurrentCulture), axisYFont,
                     new Rectangle(area.X, y - axisYFont.Height / 2, labelWidth - 4, axisYFont.Height), ForeColor, TextFormatFlags.Right);
             }
             g.DrawLine(Pens.Gray, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
