@@ -87,23 +87,13 @@ namespace Common.Optima
         /// <summary>Logowanie operatora (userID, pass) do firmy Optimy (catalog).</summary>
         public bool Zaloguj(string server, string catalog, string userID, string pass, bool winAuth, object dodatkowe, out string err)
         {
-            try
+            return Zaloguj(userID, pass, () =>
             {
                 login = new ApplicationClass().Login(userID, pass, catalog);
                 Sesja = login.CreateSession();
-                USER = userID;
-                PASS = pass;
                 LOGIN_FIRM = catalog;
                 LoadParams();
-                err = string.Empty;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                Error = ex;
-                err = ex.Message;
-                return false;
-            }
+            }, out err);
         }
 
         /// <summary>Logowanie tego samego operatora do innej firmy.</summary>

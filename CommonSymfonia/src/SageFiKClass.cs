@@ -50,22 +50,12 @@ namespace Common.Symfonia
         /// <summary>Logowanie użytkownika do firmy (catalog); server i winAuth nie są potrzebne.</summary>
         public bool Zaloguj(string server, string catalog, string userID, string pass, bool winAuth, object dodatkowe, out string err)
         {
-            try
+            return Zaloguj(userID, pass, () =>
             {
                 Wyloguj();
                 sesja = Firma.Otworz(catalog).Zaloguj(userID, pass);
-                USER = userID;
-                PASS = pass;
                 GetKontrahenci();
-                err = string.Empty;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                Error = ex;
-                err = ex.Message;
-                return false;
-            }
+            }, out err);
         }
 
         public bool ZmienFirme(string firma, bool with_params)

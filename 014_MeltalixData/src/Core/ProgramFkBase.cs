@@ -40,6 +40,25 @@ namespace Meltalix.Data
 
         protected abstract List<string> GetFirmyAll();
 
+        /// <summary>Logowanie operatora: wykonuje zaloguj i zapamiętuje operatora; błąd zapisuje w Error i err.</summary>
+        protected bool Zaloguj(string userID, string pass, Action zaloguj, out string err)
+        {
+            try
+            {
+                zaloguj();
+                USER = userID;
+                PASS = pass;
+                err = string.Empty;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Error = ex;
+                err = ex.Message;
+                return false;
+            }
+        }
+
         /// <summary>
         /// Wykonuje zapytanie SQL (T-SQL programu Fk) w bazie konfiguracyjnej programu Fk na jego serwerze SQL;
         /// zwraca rekordy ustawione na pierwszym albo null, gdy wynik jest pusty.

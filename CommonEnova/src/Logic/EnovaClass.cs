@@ -29,22 +29,12 @@ namespace Common.Enova.Logic
         /// <summary>Logowanie operatora do bazy firmy (catalog); server i winAuth nie są potrzebne.</summary>
         public bool Zaloguj(string server, string catalog, string userID, string pass, bool winAuth, object dodatkowe, out string err)
         {
-            try
+            return Zaloguj(userID, pass, () =>
             {
                 Wyloguj();
                 login = Database.Open(catalog).Login(userID, pass);
-                USER = userID;
-                PASS = pass;
                 GetKontrahenci();
-                err = string.Empty;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                Error = ex;
-                err = ex.Message;
-                return false;
-            }
+            }, out err);
         }
 
         /// <summary>Logowanie tego samego operatora do innej bazy.</summary>
