@@ -73,9 +73,9 @@ namespace InsERT.Moria.Sfera
             [typeof(IZapisyWEwidencjiVAT)] = f => new ZapisyWEwidencjiVATWPamieci(f),
             [typeof(ITransakcjeVAT)] = f => new TransakcjeVATWPamieci(f),
             [typeof(IRejestryVAT)] = f => new RejestryVATWPamieci(f),
-            [typeof(IStawkiVat)] = f => new StawkiVatWPamieci(f),
-            [typeof(IWaluty)] = f => new WalutyWPamieci(f),
-            [typeof(IOpisyOperacjiGospodarczych)] = f => new OpisyOperacjiGospodarczychWPamieci(f),
+            [typeof(IStawkiVat)] = f => new SlownikiWPamieci(f),
+            [typeof(IWaluty)] = f => new SlownikiWPamieci(f),
+            [typeof(IOpisyOperacjiGospodarczych)] = f => new SlownikiWPamieci(f),
             [typeof(IDefinicjeDokumentow)] = f => new DefinicjeDokumentowWPamieci(f),
             [typeof(IPracownicy)] = f => new PracownicyWPamieci(f),
         };

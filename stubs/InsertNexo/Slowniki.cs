@@ -10,16 +10,21 @@ namespace InsERT.Moria.Slowniki
         IDaneObiektow<StawkaVat> Dane { get; }
     }
 
-    internal sealed class StawkiVatWPamieci : IStawkiVat
+    /// <summary>Słowniki firmy w pamięci: stawki VAT, waluty, opisy operacji.</summary>
+    internal sealed class SlownikiWPamieci : IStawkiVat, Waluty.IWaluty, Ksiegowosc.IOpisyOperacjiGospodarczych
     {
         private readonly FirmaWPamieci firma;
 
-        public StawkiVatWPamieci(FirmaWPamieci firma)
+        public SlownikiWPamieci(FirmaWPamieci firma)
         {
             this.firma = firma;
         }
 
-        public IDaneObiektow<StawkaVat> Dane => firma.Dane(() => firma.StawkiVat);
+        IDaneObiektow<StawkaVat> IStawkiVat.Dane => firma.Dane(() => firma.StawkiVat);
+
+        IDaneObiektow<Waluta> Waluty.IWaluty.Dane => firma.Dane(() => firma.Waluty);
+
+        IDaneObiektow<OpisOperacjiGospodarczej> Ksiegowosc.IOpisyOperacjiGospodarczych.Dane => firma.Dane(() => firma.Opisy);
     }
 }
 
@@ -29,18 +34,6 @@ namespace InsERT.Moria.Waluty
     {
         IDaneObiektow<Waluta> Dane { get; }
     }
-
-    internal sealed class WalutyWPamieci : IWaluty
-    {
-        private readonly FirmaWPamieci firma;
-
-        public WalutyWPamieci(FirmaWPamieci firma)
-        {
-            this.firma = firma;
-        }
-
-        public IDaneObiektow<Waluta> Dane => firma.Dane(() => firma.Waluty);
-    }
 }
 
 namespace InsERT.Moria.Ksiegowosc
@@ -48,18 +41,6 @@ namespace InsERT.Moria.Ksiegowosc
     public interface IOpisyOperacjiGospodarczych
     {
         IDaneObiektow<OpisOperacjiGospodarczej> Dane { get; }
-    }
-
-    internal sealed class OpisyOperacjiGospodarczychWPamieci : IOpisyOperacjiGospodarczych
-    {
-        private readonly FirmaWPamieci firma;
-
-        public OpisyOperacjiGospodarczychWPamieci(FirmaWPamieci firma)
-        {
-            this.firma = firma;
-        }
-
-        public IDaneObiektow<OpisOperacjiGospodarczej> Dane => firma.Dane(() => firma.Opisy);
     }
 }
 
