@@ -491,7 +491,8 @@ namespace Common.InsertNexo
 
         public void Dispose()
         {
-
+            Sfera?.Dispose();
+            Sfera = null;
         }
 
         public string GetDatabaseName(string firma)
