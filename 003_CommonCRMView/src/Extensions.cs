@@ -20,12 +20,20 @@ namespace Common.CRM.View
             IProgramFKClass fk = LoginToFk(contextApp);
             if (fk == null) return returnValue;
 
-            DefDokSprzDialog defDokSprzDialog = new DefDokSprzDialog(fk);
-            if (defDokSprzDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            try
             {
-                returnValue = defDokSprzDialog.DefDok;
+                using (DefDokSprzDialog defDokSprzDialog = new DefDokSprzDialog(fk))
+                {
+                    if (defDokSprzDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        returnValue = defDokSprzDialog.DefDok;
+                    }
+                }
             }
-            fk.Wyloguj();
+            finally
+            {
+                fk.Wyloguj();
+            }
             return returnValue;
         }
 
