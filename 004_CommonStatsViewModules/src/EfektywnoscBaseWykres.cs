@@ -47,6 +47,12 @@ namespace Common.Stats.View.Modules
             var dataOd = dataOdEdit.DateTime;
             var dataDo = dataDoEdit.DateTime;
 
+            if (dataOd.Date > dataDo.Date)
+            {
+                result = false;
+                this.errorProvider.SetError(dataOdEdit, "Data od nie może być późniejsza niż data do");
+            }
+
             if (usersListEdit.SelectedIndex < 0)
             {
                 result = false;
