@@ -123,6 +123,11 @@ public class StatPracKadryWykres : WykresBaseLoginFKPanel
             CommonDialogs.MessageBoxInfo("Wybierz użytkownika");
             return;
         }
+        if (!OkresOd.HasValue || !OkresDo.HasValue)
+        {
+            CommonDialogs.MessageBoxInfo("Wybierz zakres dat");
+            return;
+        }
         IStatsFk stats = Common.FK.Core.StatsMain.InitStats(program);
         int num = DateExtension.MonthDiff(OkresOd.Value, OkresDo.Value);
         DateTime value = OkresOd.Value;
