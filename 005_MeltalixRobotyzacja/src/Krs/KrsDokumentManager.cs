@@ -46,9 +46,11 @@ namespace Meltalix.Robotyzacja.Krs
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                context.AddLogEx("Błąd KrsDokumentManager.PobierzZGus", ex);
+                if (CommonDialogs.MessageBoxYesNo("Błąd pobierania danych podmiotu z GUS. Czy mimo to wygenerować dokumenty?") == DialogResult.No)
+                    throw new Exception("Operacja przerwana przez użytkownika");
             }
         }
 
