@@ -71,7 +71,7 @@ namespace Meltalix.Robotyzacja.KrsSchema.JM
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaInna", typeof(RZiSJednostkaInna))]
+        [System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaInna", typeof(JI.RZiSJednostkaInna))]
         [System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaMala", typeof(RZiSJednostkaMala))]
         public object Item2
         {
