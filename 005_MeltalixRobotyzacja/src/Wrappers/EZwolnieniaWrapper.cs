@@ -86,6 +86,8 @@ namespace Meltalix.Robotyzacja.Wrappers
             {
                 AddOneItemToFK(progress, items[i], opt, i);
             }
+
+            AddEvent(progress, new ProgressItem(ProgressDialogFlag.End) { Label = "Koniec działania" });
         }
 
         private void AddOneItemToFK(IProgress<ProgressItem> progress, EZlaItem item, PobierzEZwolnienia2FKOptions opt, int i)
