@@ -66,6 +66,7 @@ namespace Meltalix.Kancelaria.View.Dialogs
             base.OnOkClick();
             try
             {
+                var createTask = false;
                 if (Common.UI.CommonDialogs.MessageBoxYesNo("Czy chcesz utworzyć zadanie do tej korespondencji?") == System.Windows.Forms.DialogResult.Yes)
                 {
                     if (!appiontmentView1.ValidFormData())
@@ -73,7 +74,7 @@ namespace Meltalix.Kancelaria.View.Dialogs
                         xtraTabControl1.SelectedTabPage = zdarzenieCrmTab;
                         return;
                     }
-                    appiontmentView1.Save();
+                    createTask = true;
                 }
 
                 using (var tx = Context.DbSession.BeginTransaction())
@@ -119,6 +120,8 @@ namespace Meltalix.Kancelaria.View.Dialogs
                     Context.DbSession.SaveOrUpdate(DziennikKorespondencji);
                     tx.Commit();
                 }
+                if (createTask)
+                    appiontmentView1.Save();
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
             catch (Exception ex)
