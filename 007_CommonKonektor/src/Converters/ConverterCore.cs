@@ -44,8 +44,9 @@ namespace Common.Konektor.Converters
 				string status;
 				soap.Service.setInvoiceStatus(session_key, ContextApp.API_KEY, id, out status);
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				context.AddLogEx("Błąd ConverterCore.SetOnlineStatus", ex);
 			}
 		}
 	}
