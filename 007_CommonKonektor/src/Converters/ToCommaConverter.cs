@@ -22,6 +22,8 @@ namespace Common.Konektor.Converters
 			if (FileExist(file_info.FullName)) return;
 
 			TextWriter tw = new StreamWriter(file_info.FullName, false, new CommaEncoding());
+			try
+			{
 			Dictionary<StawkaVatSymbol, decimal> v = new Dictionary<StawkaVatSymbol, decimal>();
 
 			string wiersz;
@@ -120,7 +122,11 @@ namespace Common.Konektor.Converters
 				tw.WriteLine(wiersz);
 				this.SetOnlineStatus(f.Id_mob);
 			}
-			tw.Close();
+			}
+			finally
+			{
+				tw.Close();
+			}
 		}
 
 		string ConvertDate(DateTime data)
