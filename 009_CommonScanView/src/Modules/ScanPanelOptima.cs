@@ -143,7 +143,7 @@ namespace Common.Scan.View.Modules {
                     CommitFvat(noweDane.CommitItem, sw);
                     LoadDocumentByID(selectedItem, selectedItem.DaneFaktury.IdDokProgramFK);
                 }
-                noweDane = null;
+                noweDane.Dispose();
                 mainView.Focus();
                 sw.Stop();
             } catch (Exception ex) {
