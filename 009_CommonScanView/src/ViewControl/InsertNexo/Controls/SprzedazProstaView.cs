@@ -137,7 +137,7 @@ namespace Common.Scan.View.ViewControl.InsertNexo.Controls
             f.Items.Add(new DalreFen.DaneFaktury.ValuesItems() { Name = wplywNaRozliczenieVatCheck.Name, Item = this.wplywNaRozliczenieVatCheck.Checked});
             f.RozliczajWDeklaracjiVAT = this.wplywNaRozliczenieVatCheck.Checked;
             f.Items.Add(new DalreFen.DaneFaktury.ValuesItems() { Name = transakcjaEdit.Name, Item = transakcjaEdit.EditValue });
-            f.Rejestr = this.rejestrEdit.EditValue.ToString();
+            f.Rejestr = Convert.ToString(this.rejestrEdit.EditValue);
             f.WaluteId = this.walutaEdit.EditValue;
             f.Items.Add(new DalreFen.DaneFaktury.ValuesItems() { Name = typDokumentuJpkEdit.Name, Item = typDokumentuJpkEdit.EditValue });
             foreach (var item in procedutyJpkInput.SelectedKodyJpk)
