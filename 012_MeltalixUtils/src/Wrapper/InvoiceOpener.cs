@@ -54,7 +54,7 @@ namespace Meltalix.Utils.Wrapper
             }
 
 
-            if (processes == null)
+            if (processes == null || processes.Length == 0)
             {
                 CommonDialogs.MessageBoxInfo(MainLang.program_accounting_no_run);
             }
@@ -69,7 +69,9 @@ namespace Meltalix.Utils.Wrapper
                         {
                             if (processes.Length > 1)
                             {
-                                throw new Exception("Uruchomiono więcej niż jeden program Comarch ERP Optima, wyłącz zbędne programy.");
+                                CommonDialogs.MessageBoxError(new Exception("Uruchomiono więcej niż jeden program Comarch ERP Optima, wyłącz zbędne programy."));
+                                context.CloseWaiter();
+                                return;
                             }
 
                             values = open_fk_pdf.GetValuesOptima(processes[0].Id);
