@@ -69,7 +69,7 @@ namespace Meltalix.Tests
         [Fact]
         public void ViesCheck_ValidNumberWithSplitAddress_UnknownInvalid()
         {
-            var rejestr = DataFile("PL;5260250274;PIEKARNIA KŁOS SP. Z O.O.;PIEKARSKA 12 M4|02-495 WARSZAWA");
+            var rejestr = DataFile("PL;5260250274;PIEKARNIA KŁOS SP. Z O.O.;PIEKARSKA 12 M4|02-495 WARSZAWA", "PL;7740001454;AUTO-SERWIS;UL. JANA PAWŁA II 15 M7|05-100 NOWY DWÓR MAZOWIECKI");
             using (var server = new ViesServer(FreePort(), rejestr))
             {
                 SOAPVies.Url = server.Url;
@@ -77,6 +77,8 @@ namespace Meltalix.Tests
                 Assert.True(item.Valid);
                 Assert.Equal("PIEKARNIA KŁOS SP. Z O.O.", item.Name);
                 Assert.Equal(("PIEKARSKA", "12", "4", "02-495", "WARSZAWA"), (item.Ulica, item.NrDomu, item.NrLokalu, item.KodPocztowy, item.Miejscowosc));
+                item = ViesChecker.ViesCheck("PL", "7740001454");
+                Assert.Equal(("UL. JANA PAWŁA II", "15", "7", "05-100", "NOWY DWÓR MAZOWIECKI"), (item.Ulica, item.NrDomu, item.NrLokalu, item.KodPocztowy, item.Miejscowosc));
 
                 Assert.False(ViesChecker.ViesCheck("DE", "811569869").Valid);
             }

@@ -30,11 +30,14 @@ namespace Meltalix.Data.Items
             var ulicaVals = vals[0].Split(' ');
             if(ulicaVals.Length >= 2)
             {
-                this.Ulica = ulicaVals[0];
-                this.NrDomu = ulicaVals[1];
-                if(ulicaVals.Length >= 3)
+                int nr = Array.FindLastIndex(ulicaVals, v => v.Length > 0 && char.IsDigit(v[0]));
+                if(nr > 1 && ulicaVals[nr - 1].Length > 0 && char.IsDigit(ulicaVals[nr - 1][0])) nr--;
+                if(nr < 1) nr = 1;
+                this.Ulica = string.Join(" ", ulicaVals, 0, nr);
+                this.NrDomu = ulicaVals[nr];
+                if(ulicaVals.Length > nr + 1)
                 {
-                    this.NrLokalu = ulicaVals[2].Replace("M", "").Trim();
+                    this.NrLokalu = string.Join(" ", ulicaVals, nr + 1, ulicaVals.Length - nr - 1).Replace("M", "").Trim();
                 }
             }
 
@@ -42,7 +45,7 @@ namespace Meltalix.Data.Items
             if(miastoVals.Length >= 2)
             {
                 KodPocztowy = miastoVals[0].Trim();
-                this.Miejscowosc = miastoVals[1].Trim();
+                this.Miejscowosc = string.Join(" ", miastoVals, 1, miastoVals.Length - 1).Trim();
             }
         }
 
