@@ -31,9 +31,12 @@ namespace DalreFen.WyciagBnk.PositionReader
             else
             {
                 nameAdres = strView.Split(new string[] { "\n" }, System.StringSplitOptions.RemoveEmptyEntries).ToList();
-                newPozycja.NazwaKontrahenta = nameAdres[0];
-                nameAdres.RemoveAt(0);
-                strView = string.Join("\n", nameAdres);
+                if (nameAdres.Count > 0)
+                {
+                    newPozycja.NazwaKontrahenta = nameAdres[0];
+                    nameAdres.RemoveAt(0);
+                    strView = string.Join("\n", nameAdres);
+                }
             }
             groups[posArr] = strView + "\n" + nOldView;
         }
