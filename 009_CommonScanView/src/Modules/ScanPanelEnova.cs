@@ -31,6 +31,7 @@ namespace Common.Scan.View.Modules
 				base.InitLoginParameters(dialog.DialogItemResult.DataOd, dialog.DialogItemResult.DataDo, dialog.DialogItemResult.OkresRoboczy, dialog.DialogItemResult.Niezatwierdzone, this.enova, dialog.DialogItemResult.TrybPoprawiania);
 				this.LoginFkSuccess();
 			}
+			dialog.Dispose();
 		}
 
 		protected override void LoadDocumentByID(ScanDataClass d, string id)
@@ -65,6 +66,7 @@ namespace Common.Scan.View.Modules
 				this.LoadDocumentByID(d, d.DaneFaktury.IdDokProgramFK);
 				base.CommitFvat(dialog.CommitItem, sw);
 			}
+			dialog.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -33,6 +33,7 @@ namespace Common.Scan.View.Modules
 				base.InitLoginParameters(dialog.DialogItemResult.DataOd, dialog.DialogItemResult.DataDo, dialog.DialogItemResult.OkresRoboczy, dialog.DialogItemResult.Niezatwierdzone, this.nexo, dialog.DialogItemResult.TrybPoprawiania);
 				this.LoginFkSuccess();
 			}
+			dialog.Dispose();
 		}
 
 		protected override void OnEditFaktura(bool edit, Stopwatch sw)
@@ -46,6 +47,7 @@ namespace Common.Scan.View.Modules
 				this.LoadDocumentByID(d, d.DaneFaktury.IdDokProgramFK);
 				base.CommitFvat(dialog.CommitItem, sw);
 			}
+			dialog.Dispose();
 		}
 
 		protected override void LoadDocumentByID(ScanDataClass d, string id)

@@ -112,6 +112,7 @@ namespace Common.Scan.View.Modules {
                     optimaLoginModDlg.DialogItemResult.Niezatwierdzone, optima, optimaLoginModDlg.DialogItemResult.TrybPoprawiania);
                 LoginFkSuccess();
             }
+            optimaLoginModDlg.Dispose();
         }
 
         protected override void LoadDocumentByID(ScanDataClass d, string id) {

@@ -63,6 +63,7 @@ namespace Common.Scan.View.Modules {
                     loginSFIKModDlg.DialogItemResult.Niezatwierdzone, symfonia, loginSFIKModDlg.DialogItemResult.TrybPoprawiania);
                 LoginFkSuccess();
             }
+            loginSFIKModDlg.Dispose();
         }
 
         protected override void LogoutFk() {
