@@ -116,6 +116,28 @@ namespace Meltalix.Tests
         }
 
         [Fact]
+        public void JednostkaMala_IncomeStatementInFullLayout_NetProfitInEveryDocument()
+        {
+            var xml = File.ReadAllText(Sample("sprawozdanie-jm.xml"));
+            int od = xml.IndexOf("<RZiSJednostkaMala>"), @do = xml.IndexOf("</RZiSJednostkaMala>") + "</RZiSJednostkaMala>".Length;
+            var rzis = xml.Substring(od, @do - od).Replace("RZiSJednostkaMala", "RZiSJednostkaInna");
+            foreach (var (mala, inna) in new[] { ("J", "L"), ("I", "J"), ("H", "I"), ("G", "H"), ("F", "G") })
+                rzis = rzis.Replace("jma:" + mala + ">", "jin:" + inna + ">");
+            rzis = rzis.Replace("jma:", "jin:").Replace("<RZiSJednostkaInna>", "<RZiSJednostkaInna xmlns:jin=\"http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury\">");
+            var plik = Path.Combine(folder, "sprawozdanie-jm-rzis-pelny.xml");
+            File.WriteAllText(plik, xml.Substring(0, od) + rzis + xml.Substring(@do));
+            var ctrl = new SprawozdaniaKrsController(context);
+            ctrl.LoadFile(plik);
+
+            var files = Generuj(ctrl);
+            Assert.Contains("Zysk (strata) netto: 247 665,00 zł", Tekst(files, "Sprawozdanie z dzialalnosci"));
+            Assert.Contains("netto w kwocie 247 665,00 zł", Tekst(files, "Uchwała - zatwiedzenie"));
+            Assert.Contains("w kwocie 247 665,00 zł", Tekst(files, "Uchwała - podział zysku"));
+            Assert.Contains("Zysk (strata) netto roku obrotowego: 247 665,00 zł", Tekst(files, "Aktywa i pasywa bilansu"));
+            Assert.Contains("Wynik finansowy brutto: 273 000,00 zł", Tekst(files, "Przychody i koszty oraz WF"));
+        }
+
+        [Fact]
         public void JednostkaInna_IncomeStatementLettersOfAnnex1_AndShareholdersListed()
         {
             var ctrl = new SprawozdaniaKrsController(context);

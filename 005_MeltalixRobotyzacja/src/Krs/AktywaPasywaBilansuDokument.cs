@@ -107,16 +107,25 @@ namespace Meltalix.Robotyzacja.Krs
                 res.Add("pasywaOd", bilans.Pasywa.Pasywa_B.Pasywa_B_IV.KwotaB.DecimalToString());
                 res.Add("pasywaDo", bilans.Pasywa.Pasywa_B.Pasywa_B_IV.KwotaA.DecimalToString());
 
-                RZiSJednostkaMala rzis = (RZiSJednostkaMala)j.Item2;
-                if (rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
+                RZiSJednostkaMala rzis = j.Item2 as RZiSJednostkaMala;
+                JJ.RZiSJednostkaInna rzisInna = j.Item2 as JJ.RZiSJednostkaInna;
+                if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
                 {
                     RZiSJednostkaMalaRZiSPor rzisPor = (RZiSJednostkaMalaRZiSPor)rzis.Item;
                     res.Add("wynikNetto", rzisPor.J.KwotaA.DecimalToString());
                 }
-                else if (rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
+                else if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
                 {
                     RZiSJednostkaMalaRZiSKalk RZiSJednostkaMalaRZiSKalk = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
                     res.Add("wynikNetto", RZiSJednostkaMalaRZiSKalk.J.KwotaA.DecimalToString());
+                }
+                else if (rzisInna != null && rzisInna.Item.GetType() == typeof(JJ.RZiSJednostkaInnaRZiSPor))
+                {
+                    res.Add("wynikNetto", ((JJ.RZiSJednostkaInnaRZiSPor)rzisInna.Item).L.KwotaA.DecimalToString());
+                }
+                else if (rzisInna != null && rzisInna.Item.GetType() == typeof(JJ.RZiSJednostkaInnaRZiSKalk))
+                {
+                    res.Add("wynikNetto", ((JJ.RZiSJednostkaInnaRZiSKalk)rzisInna.Item).O.KwotaA.DecimalToString());
                 }
             }
 

@@ -58,21 +58,36 @@ namespace Meltalix.Robotyzacja.Krs
                 vars.Add("nazwaFirmy", wps.P_1.P_1A.NazwaFirmy);
                 vars.Add("dataOd", Converters.DateToString(wps.P_3.DataOd,dateFormat));
                 vars.Add("dataDo", Converters.DateToString(wps.P_3.DataDo, dateFormat));
-                RZiSJednostkaMala rzis = (RZiSJednostkaMala)jm.Item2;
+                RZiSJednostkaMala rzis = jm.Item2 as RZiSJednostkaMala;
+                RZiSJednostkaInna rzisInna = jm.Item2 as RZiSJednostkaInna;
                 decimal wynikFinansowy = 0;
-                if (rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
+                if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
                 {
                     var rzisp = (RZiSJednostkaMalaRZiSPor)rzis.Item;
                     vars.Add("sprzedazKrajowa", Converters.DecimalToString(rzisp.A.KwotaA));
                     vars.Add("wynikFinansowy", Converters.DecimalToString(rzisp.H.KwotaA));
                     wynikFinansowy = rzisp.H.KwotaA;
                 }
-                else if (rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
+                else if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
                 {
                     var rzisk = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
                     vars.Add("sprzedazKrajowa", Converters.DecimalToString(rzisk.A.KwotaA));
                     vars.Add("wynikFinansowy", Converters.DecimalToString(rzisk.H.KwotaA));
                     wynikFinansowy = rzisk.H.KwotaA;
+                }
+                else if (rzisInna != null && rzisInna.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
+                {
+                    var rzisp = (RZiSJednostkaInnaRZiSPor)rzisInna.Item;
+                    vars.Add("sprzedazKrajowa", Converters.DecimalToString(rzisp.A.KwotaA));
+                    vars.Add("wynikFinansowy", Converters.DecimalToString(rzisp.I.KwotaA));
+                    wynikFinansowy = rzisp.I.KwotaA;
+                }
+                else if (rzisInna != null && rzisInna.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
+                {
+                    var rzisk = (RZiSJednostkaInnaRZiSKalk)rzisInna.Item;
+                    vars.Add("sprzedazKrajowa", Converters.DecimalToString(rzisk.A.KwotaA));
+                    vars.Add("wynikFinansowy", Converters.DecimalToString(rzisk.L.KwotaA));
+                    wynikFinansowy = rzisk.L.KwotaA;
                 }
                 JednostkaMalaDodatkoweInformacjeIObjasnieniaJednostkaMala dinio = (JednostkaMalaDodatkoweInformacjeIObjasnieniaJednostkaMala)jm.Item3;
                 vars.Add("wynikPodatkowy", Converters.DecimalToString(dinio.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_10.RB));

@@ -77,8 +77,9 @@ namespace Meltalix.Robotyzacja.Krs
                 vars.Add("nazwaFirmy", wps.P_1.P_1A.NazwaFirmy);
                 vars.Add("nip", wps.P_1.P_1C);
                 vars.Add("sadMiejscowosc", wps.P_1.P_1A.Siedziba.Miejscowosc);
-                var rzis = (RZiSJednostkaMala)jm.Item2;
-                if (rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
+                var rzis = jm.Item2 as RZiSJednostkaMala;
+                var rzisInna = jm.Item2 as Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInna;
+                if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
                 {
                     var rzisp = (RZiSJednostkaMalaRZiSPor)rzis.Item;
                     vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisp.A.KwotaA));
@@ -91,7 +92,7 @@ namespace Meltalix.Robotyzacja.Krs
                     vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzisp.I.KwotaA));
                     vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisp.J.KwotaA));
                 }
-                else if (rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
+                else if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
                 {
                     var rzisp = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
                     vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisp.A.KwotaA));
@@ -103,6 +104,19 @@ namespace Meltalix.Robotyzacja.Krs
                     vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzisp.H.KwotaA));
                     vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzisp.I.KwotaA));
                     vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisp.J.KwotaA));
+                }
+                else if (rzisInna != null && rzisInna.Item.GetType() == typeof(Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
+                {
+                    var rzisp = (Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor)rzisInna.Item;
+                    vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisp.A.KwotaA));
+                    vars.Add("kosztyDzialalnosci", ExtApiMeltalix.Decimal2Str(rzisp.B.KwotaA));
+                    vars.Add("przychodyOperacyjne", ExtApiMeltalix.Decimal2Str(rzisp.D.KwotaA));
+                    vars.Add("kosztyOperacyjne", ExtApiMeltalix.Decimal2Str(rzisp.E.KwotaA));
+                    vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzisp.G.KwotaA));
+                    vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzisp.H.KwotaA));
+                    vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzisp.I.KwotaA));
+                    vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzisp.J.KwotaA));
+                    vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisp.L.KwotaA));
                 }
                 if (jm.Item1.GetType() == typeof(BilansJednostkaMala))
                 {

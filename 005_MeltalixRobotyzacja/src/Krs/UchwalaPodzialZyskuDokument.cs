@@ -59,16 +59,27 @@ namespace Meltalix.Robotyzacja.Krs
                 dic.Add("rok", j.Naglowek.OkresOd.Year.ToString());
                 dic.Add("miejscowosc", item.P_1.P_1B.Adres.Miejscowosc);
                 dic.Add("nazwaFirmy", item.P_1.P_1A.NazwaFirmy);
-                RZiSJednostkaMala item2 = (RZiSJednostkaMala)j.Item2;
-                if (item2.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
+                RZiSJednostkaMala item2 = j.Item2 as RZiSJednostkaMala;
+                RZiSJednostkaInna item2Inna = j.Item2 as RZiSJednostkaInna;
+                if (item2 != null && item2.Item.GetType() == typeof(RZiSJednostkaMalaRZiSPor))
                 {
                     var rz = (RZiSJednostkaMalaRZiSPor)item2.Item;
                     dic.Add("kwota", Converters.DecimalToString(rz.J.KwotaA));
                 }
-                else if (item2.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
+                else if (item2 != null && item2.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
                 {
                     var rz = (RZiSJednostkaMalaRZiSKalk)item2.Item;
                     dic.Add("kwota", Converters.DecimalToString(rz.J.KwotaA));
+                }
+                else if (item2Inna != null && item2Inna.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
+                {
+                    var rz = (RZiSJednostkaInnaRZiSPor)item2Inna.Item;
+                    dic.Add("kwota", Converters.DecimalToString(rz.L.KwotaA));
+                }
+                else if (item2Inna != null && item2Inna.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
+                {
+                    var rz = (RZiSJednostkaInnaRZiSKalk)item2Inna.Item;
+                    dic.Add("kwota", Converters.DecimalToString(rz.O.KwotaA));
                 }
             }
 
