@@ -128,6 +128,11 @@ public class StatPracKadryWykres : WykresBaseLoginFKPanel
             CommonDialogs.MessageBoxInfo("Wybierz zakres dat");
             return;
         }
+        if (OkresOd.Value.Date > OkresDo.Value.Date)
+        {
+            CommonDialogs.MessageBoxInfo("Data od nie może być późniejsza niż data do");
+            return;
+        }
         IStatsFk stats = Common.FK.Core.StatsMain.InitStats(program);
         int num = DateExtension.MonthDiff(OkresOd.Value, OkresDo.Value);
         DateTime value = OkresOd.Value;
