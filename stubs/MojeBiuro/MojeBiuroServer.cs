@@ -1,4 +1,4 @@
-// Zamiennik (stand-in) API MojeBiuro, z którego korzysta MojeBiuroClass (moduł skanów, 009): logowanie konta biura,
+// Zamiennik (stand-in) API MojeBiuro, z którego korzysta MojeBiuroClass (moduł skanów): logowanie konta biura,
 // jego firmy, kontrahenci firmy (odczyt, dodanie) i wydatki (odczyt po id, wyszukanie po kontrahencie i numerze, dodanie).
 // Serwer HTTP na 127.0.0.1 z danymi z pliku mojebiuro.json; dodane rekordy trzyma w pamięci do końca pracy.
 using System;

@@ -1,4 +1,4 @@
-// Zamiennik (stand-in) usług rejestrów publicznych, z których korzystają dokumenty KRS (005):
+// Zamiennik (stand-in) usług rejestrów publicznych, z których korzystają dokumenty KRS:
 // wyszukiwarki podmiotów GUS BIR (dane podmiotu po NIP, kody PKD po REGON), API Centralnego Rejestru Beneficjentów
 // Rzeczywistych (spółki i beneficjenci po NIP) i API kursów walut NBP (tabela A, kurs średni z dnia).
 // Serwer HTTP na 127.0.0.1; odpowiada z małego rejestru w pliku rejestry.xml.

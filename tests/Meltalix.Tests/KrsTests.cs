@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Meltalix.Tests
 {
-    /// <summary>Dokumenty KRS ze sprawozdań finansowych (005): rejestry publiczne z zamiennika na wolnym porcie.</summary>
+    /// <summary>Dokumenty KRS ze sprawozdań finansowych: rejestry publiczne z zamiennika na wolnym porcie.</summary>
     public class KrsTests : IDisposable
     {
         private readonly RejestryServer server;

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Meltalix.Tests
 {
-    /// <summary>MojeBiuro (009 ScanPanelMB): wydatki przez API (zamiennik ze stubs/MojeBiuro, jego mojebiuro.json).</summary>
+    /// <summary>MojeBiuro (ScanPanelMB): wydatki przez API (zamiennik ze stubs/MojeBiuro, jego mojebiuro.json).</summary>
     public class MojeBiuroTests : IDisposable
     {
         private readonly MojeBiuroServer server;

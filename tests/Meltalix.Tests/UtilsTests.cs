@@ -25,7 +25,7 @@ using Xunit;
 
 namespace Meltalix.Tests
 {
-    /// <summary>Narzędzia (012): status VAT, VIES, e-mail i SMS z szablonów, wyszukiwanie w Fk.</summary>
+    /// <summary>Narzędzia: status VAT, VIES, e-mail i SMS z szablonów, wyszukiwanie w Fk.</summary>
     public class UtilsTests
     {
         private static int FreePort()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Meltalix.Tests
 {
-    /// <summary>Wyciągi bankowe (015): próbki w Wyciagi/ - alior.pdf (2 strony), bnp.pdf, bs.pdf z warstwą tekstową, skan.pdf (bnp.pdf jako obraz, bez warstwy tekstowej).</summary>
+    /// <summary>Wyciągi bankowe: próbki w Wyciagi/ - alior.pdf (2 strony), bnp.pdf, bs.pdf z warstwą tekstową, skan.pdf (bnp.pdf jako obraz, bez warstwy tekstowej).</summary>
     public class WyciagTests
     {
         private static string Probka(string plik) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Wyciagi", plik);

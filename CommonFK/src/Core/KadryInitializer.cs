@@ -15,7 +15,7 @@ namespace Common.FK.Core
             {
                 case ProgramFKTyp.Soneta:
                     return new KadryEnova(program);
-                case ProgramFKTyp.InsertNexo: // integracja nexo (002) nie obejmuje kadr
+                case ProgramFKTyp.InsertNexo: // integracja nexo nie obejmuje kadr
                 default:
                     return null;
             }
