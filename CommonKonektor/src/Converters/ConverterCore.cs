@@ -27,7 +27,7 @@ namespace Common.Konektor.Converters
 		{			
 			if (File.Exists(file))
 			{
-				if(Common.UI.CommonDialogs.MessageBoxYesNo(string.Format(Meltalix.Lang.MainLang.FileExistsReplaceQuery, (object)Path.GetFileName(file))) == System.Windows.Forms.DialogResult.Yes)
+				if(Common.UI.CommonDialogs.MessageBoxYesNo(string.Format(Meltalix.Lang.MainLang.FileExistsReplaceQuery, Path.GetFileName(file))) == System.Windows.Forms.DialogResult.Yes)
 				{
 					return false;
 				}				

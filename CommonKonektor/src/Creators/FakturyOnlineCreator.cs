@@ -127,7 +127,7 @@ namespace Common.Konektor.Creators
 				}
 				else
 				{
-					throw new Exception(string.Format(MainLang.error_vat_rate, faktura.Numer, (object)pozycja.vatRate));
+					throw new Exception(string.Format(MainLang.error_vat_rate, faktura.Numer, pozycja.vatRate));
 				}
 				pvo.WartoscBrutto = Common.Functions.Converters.StringToDecimal(pozycja.gross);
 
