@@ -89,16 +89,16 @@ namespace Meltalix.Robotyzacja.Krs
                 res.Add("nettoSrodkiTrwale", bilans.Aktywa.Aktywa_A.Aktywa_A_II.Aktywa_A_II_1.KwotaA.DecimalToString());
                 res.Add("kapitalZapasowyOd", bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB.DecimalToString());
                 res.Add("kapitalZapasowyDo", bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA.DecimalToString());
-                var decr = bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA - bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB;
-                if (decr >= 0)
+                var zmiana = bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA - bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB;
+                if (zmiana >= 0)
                 {
-                    res.Add("kapitalZapasowyPlus", decr.DecimalToString());
+                    res.Add("kapitalZapasowyPlus", zmiana.DecimalToString());
                     res.Add("kapitalZapasowyMin", 0m.DecimalToString());
                 }
                 else
                 {
                     res.Add("kapitalZapasowyPlus", 0m.DecimalToString());
-                    res.Add("kapitalZapasowyMin", Math.Abs(decr).DecimalToString());
+                    res.Add("kapitalZapasowyMin", Math.Abs(zmiana).DecimalToString());
                 }
 
                 res.Add("rozlKwotaOd", bilans.Aktywa.Aktywa_B.Aktywa_B_IV.KwotaB.DecimalToString());
@@ -116,8 +116,8 @@ namespace Meltalix.Robotyzacja.Krs
                 }
                 else if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
                 {
-                    RZiSJednostkaMalaRZiSKalk RZiSJednostkaMalaRZiSKalk = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
-                    res.Add("wynikNetto", RZiSJednostkaMalaRZiSKalk.J.KwotaA.DecimalToString());
+                    RZiSJednostkaMalaRZiSKalk rzisKalk = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
+                    res.Add("wynikNetto", rzisKalk.J.KwotaA.DecimalToString());
                 }
                 else if (rzisInna != null && rzisInna.Item.GetType() == typeof(JJ.RZiSJednostkaInnaRZiSPor))
                 {
@@ -147,16 +147,16 @@ namespace Meltalix.Robotyzacja.Krs
             res.Add("nettoSrodkiTrwale", j.Bilans.Aktywa.Aktywa_A.Aktywa_A_II.Aktywa_A_II_1.KwotaA.DecimalToString());
             res.Add("kapitalZapasowyOd", j.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB.DecimalToString());
             res.Add("kapitalZapasowyDo", j.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA.DecimalToString());
-            var decr = j.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA - j.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB;
-            if (decr >= 0)
+            var zmiana = j.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA - j.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB;
+            if (zmiana >= 0)
             {
-                res.Add("kapitalZapasowyPlus", decr.DecimalToString());
+                res.Add("kapitalZapasowyPlus", zmiana.DecimalToString());
                 res.Add("kapitalZapasowyMin", 0m.DecimalToString());
             }
             else
             {
                 res.Add("kapitalZapasowyPlus", 0m.DecimalToString());
-                res.Add("kapitalZapasowyMin", Math.Abs(decr).DecimalToString());
+                res.Add("kapitalZapasowyMin", Math.Abs(zmiana).DecimalToString());
             }
 
             res.Add("rozlKwotaOd", j.Bilans.Aktywa.Aktywa_B.Aktywa_B_IV.KwotaB.DecimalToString());
@@ -172,8 +172,8 @@ namespace Meltalix.Robotyzacja.Krs
             }
             else if (j.RZiS.Item.GetType() == typeof(JJ.RZiSJednostkaInnaRZiSKalk))
             {
-                JJ.RZiSJednostkaInnaRZiSKalk rzisPor = (JJ.RZiSJednostkaInnaRZiSKalk)j.RZiS.Item;
-                res.Add("wynikNetto", rzisPor.O.KwotaA.DecimalToString());
+                JJ.RZiSJednostkaInnaRZiSKalk rzisKalk = (JJ.RZiSJednostkaInnaRZiSKalk)j.RZiS.Item;
+                res.Add("wynikNetto", rzisKalk.O.KwotaA.DecimalToString());
             }
 
             return res;

@@ -94,16 +94,16 @@ namespace Meltalix.Robotyzacja.Krs
                 }
                 else if (rzis != null && rzis.Item.GetType() == typeof(RZiSJednostkaMalaRZiSKalk))
                 {
-                    var rzisp = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
-                    vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisp.A.KwotaA));
-                    vars.Add("kosztyDzialalnosci", ExtApiMeltalix.Decimal2Str(rzisp.B.KwotaA));
-                    vars.Add("przychodyOperacyjne", ExtApiMeltalix.Decimal2Str(rzisp.D.KwotaA));
-                    vars.Add("kosztyOperacyjne", ExtApiMeltalix.Decimal2Str(rzisp.E.KwotaA));
-                    vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzisp.F.KwotaA));
-                    vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzisp.G.KwotaA));
-                    vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzisp.H.KwotaA));
-                    vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzisp.I.KwotaA));
-                    vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisp.J.KwotaA));
+                    var rzisk = (RZiSJednostkaMalaRZiSKalk)rzis.Item;
+                    vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisk.A.KwotaA));
+                    vars.Add("kosztyDzialalnosci", ExtApiMeltalix.Decimal2Str(rzisk.B.KwotaA));
+                    vars.Add("przychodyOperacyjne", ExtApiMeltalix.Decimal2Str(rzisk.D.KwotaA));
+                    vars.Add("kosztyOperacyjne", ExtApiMeltalix.Decimal2Str(rzisk.E.KwotaA));
+                    vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzisk.F.KwotaA));
+                    vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzisk.G.KwotaA));
+                    vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzisk.H.KwotaA));
+                    vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzisk.I.KwotaA));
+                    vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisk.J.KwotaA));
                 }
                 else if (rzisInna != null && rzisInna.Item.GetType() == typeof(Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
                 {
@@ -120,13 +120,13 @@ namespace Meltalix.Robotyzacja.Krs
                 }
                 if (jm.Item1.GetType() == typeof(BilansJednostkaMala))
                 {
-                    var jmm = (BilansJednostkaMala)jm.Item1;
-                    vars.Add("kapitalPodstawowy", ExtApiMeltalix.Decimal2Str(jmm.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
+                    var bilans = (BilansJednostkaMala)jm.Item1;
+                    vars.Add("kapitalPodstawowy", ExtApiMeltalix.Decimal2Str(bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
                 }
                 else if (jm.Item1.GetType() == typeof(BilansJednostkaInna))
                 {
-                    var ji = (BilansJednostkaInna)jm.Item1;
-                    vars.Add("kapitalPodstawowy", ExtApiMeltalix.Decimal2Str(ji.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
+                    var bilans = (BilansJednostkaInna)jm.Item1;
+                    vars.Add("kapitalPodstawowy", ExtApiMeltalix.Decimal2Str(bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
                 }
 
             }

@@ -65,13 +65,13 @@ namespace Meltalix.Robotyzacja.Krs
                 dic.Add("dataBilansu", item.P_3.DataDo.ToFriendlyDate());
                 if (j.Item1.GetType() == typeof(BilansJednostkaMala))
                 {
-                    var be = (BilansJednostkaMala)j.Item1;
-                    dic.Add("kwota", Converters.DecimalToString(be.Aktywa.KwotaA));
+                    var bilans = (BilansJednostkaMala)j.Item1;
+                    dic.Add("kwota", Converters.DecimalToString(bilans.Aktywa.KwotaA));
                 }
                 else if (j.Item1.GetType() == typeof(BilansJednostkaInna))
                 {
-                    var be = (BilansJednostkaInna)j.Item1;
-                    dic.Add("kwota", Converters.DecimalToString(be.Aktywa.KwotaA));
+                    var bilans = (BilansJednostkaInna)j.Item1;
+                    dic.Add("kwota", Converters.DecimalToString(bilans.Aktywa.KwotaA));
                 }
                 RZiSJednostkaMala item2 = j.Item2 as RZiSJednostkaMala;
                 RZiSJednostkaInna item2Inna = j.Item2 as RZiSJednostkaInna;
