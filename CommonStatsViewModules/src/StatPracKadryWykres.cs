@@ -105,8 +105,8 @@ public class StatPracKadryWykres : WykresBaseLoginFKPanel
         edit_date_do.ImageIndex = 81;
         edit_date_do.EditWidth = 120;
         CreateStaticItem("     ", ribbonPageGroup);
-        List<string> obj = UserExtension.LoadUsers(base.Context.DbSession).Select((Meltalix.DB.Model.Users w) => w.Name).ToList();
-        usersEditor = CreateComboBoxItem(Langs.Stats.Uzytkownik, ribbonPageGroup, obj);
+        List<string> userNames = UserExtension.LoadUsers(base.Context.DbSession).Select((Meltalix.DB.Model.Users w) => w.Name).ToList();
+        usersEditor = CreateComboBoxItem(Langs.Stats.Uzytkownik, ribbonPageGroup, userNames);
         base.CreateMenu(module_name);
     }
 
@@ -134,33 +134,33 @@ public class StatPracKadryWykres : WykresBaseLoginFKPanel
             return;
         }
         IStatsFk stats = Common.FK.Core.StatsMain.InitStats(program);
-        int num = DateExtension.MonthDiff(OkresOd.Value, OkresDo.Value);
-        DateTime value = OkresOd.Value;
+        int roznicaMiesiecy = DateExtension.MonthDiff(OkresOd.Value, OkresDo.Value);
+        DateTime poczatek = OkresOd.Value;
         List<Kontrahenci> list = DataLoaders.LoadKontrahenci(base.Context.DbSession);
         Dictionary<string, StatystykiPracownikaKadryItem> dictionary = new Dictionary<string, StatystykiPracownikaKadryItem>();
-        for (int i = 0; i <= num; i++)
+        for (int i = 0; i <= roznicaMiesiecy; i++)
         {
-            DateTime dt = value.AddMonths(i);
+            DateTime dt = poczatek.AddMonths(i);
             foreach (Kontrahenci item in list)
             {
-                Users users = item.Opiekun(TypOpiekuna.Ogolny, dt.LastMonthDay());
-                if (users != null && users.Name == UserName)
+                Users opiekun = item.Opiekun(TypOpiekuna.Ogolny, dt.LastMonthDay());
+                if (opiekun != null && opiekun.Name == UserName)
                 {
-                    string text = $"{dt:MMMM yyyy}";
+                    string okres = $"{dt:MMMM yyyy}";
                     string databaseName = program.GetDatabaseName(item.OptimaLogin);
                     KadryIloscPracUmowItem kadryStat = stats.GetKadryStat(databaseName, dt);
                     if (kadryStat != null)
                     {
-                        if (!dictionary.ContainsKey(text))
+                        if (!dictionary.ContainsKey(okres))
                         {
-                            dictionary.Add(text, new StatystykiPracownikaKadryItem
+                            dictionary.Add(okres, new StatystykiPracownikaKadryItem
                             {
-                                Okres = text
+                                Okres = okres
                             });
                         }
-                        dictionary[text].IloscFirm++;
-                        dictionary[text].IloscPracownikow += kadryStat.IloscPracownikow;
-                        dictionary[text].IloscUmow += kadryStat.IloscUmow;
+                        dictionary[okres].IloscFirm++;
+                        dictionary[okres].IloscPracownikow += kadryStat.IloscPracownikow;
+                        dictionary[okres].IloscUmow += kadryStat.IloscUmow;
                     }
                 }
             }
