@@ -203,7 +203,7 @@ namespace DalreFen.WyciagBnk.Helpers
                 return new List<string>();
             }
 
-            string text1 = text;
+            string textOrg = text;
             string[] pattern = new string[]
             {
                 @"(\D*)[\r\n\s]*((?:ul\.?|ws\.|al\.|pl\.|ALEJE|ULICA|plac|\n|\r\n))(\D+)(\d+)(.*)[\r\n\s]*(\d{2}[-]\d{3})\s?(\w+)",
@@ -223,7 +223,7 @@ namespace DalreFen.WyciagBnk.Helpers
 
             for (int i = 0; i < pattern.Length; i++)
             {
-                text = text1;
+                text = textOrg;
                 MatchCollection mc = Regex.Matches(text, pattern[i], RegexOptions.IgnoreCase);
                 List<string> lista = new List<string>();
 
@@ -262,7 +262,7 @@ namespace DalreFen.WyciagBnk.Helpers
             int idx = linlen.OrderByDescending(x => x.Value).First().Key;
 
             List<string> lines = list[idx] ?? new List<string>();
-            text = line[idx] ?? text1;
+            text = line[idx] ?? textOrg;
 
             return lines;
         }
