@@ -52,8 +52,7 @@ namespace Common.CRM.View
                 return null;
             }
 
-            IProgramFKClass fk = LoginFkCore.LoginFirm(contextApp, bazaGlowna);
-            return fk;
+            return LoginFkCore.LoginFirm(contextApp, bazaGlowna);
         }
     }
 }

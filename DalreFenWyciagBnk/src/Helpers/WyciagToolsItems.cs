@@ -522,8 +522,7 @@ namespace DalreFen.WyciagBnk.Helpers
                 }
             }
 
-            List<decimal> item = amounts.OrderBy(x => x.Key).Select(x => x.Value).ToList();
-            return item;
+            return amounts.OrderBy(x => x.Key).Select(x => x.Value).ToList();
         }
 
         public static Dictionary<int, string> GetPozKwotByLine(string liniaOrg)
@@ -660,8 +659,7 @@ namespace DalreFen.WyciagBnk.Helpers
                 }
             }
 
-            var item = pozycje.OrderBy(x => x).ToList();
-            return item;
+            return pozycje.OrderBy(x => x).ToList();
         }
 
         private static string GetNumberByText(string text)
