@@ -164,7 +164,7 @@ namespace Common.Scaning
                 return;
             }
 
-            var tmpDir = Path.Combine(kontrahent.FolderPath, "SkanyTmp");
+            var tmpDir = Path.Combine(kontrahent.FolderPath, ClientMainPathGenerator.TmpDirName);
             if (Directory.Exists(tmpDir) && Directory.GetFiles(tmpDir).Length > 0)
             {
                 CommonDialogs.MessageBoxInfo(MainLang.error_file_scan);
