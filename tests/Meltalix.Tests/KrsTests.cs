@@ -9,6 +9,7 @@ using BIRService;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
 using Meltalix.Business;
+using Meltalix.Business.CRBR_v4;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Business.RESTApi;
 using Meltalix.DB.Model;
@@ -135,6 +136,14 @@ namespace Meltalix.Tests
             Assert.Contains("w kwocie 247 665,00 zł", Tekst(files, "Uchwała - podział zysku"));
             Assert.Contains("Zysk (strata) netto roku obrotowego: 247 665,00 zł", Tekst(files, "Aktywa i pasywa bilansu"));
             Assert.Contains("Wynik finansowy brutto: 273 000,00 zł", Tekst(files, "Przychody i koszty oraz WF"));
+
+            // ten sam rachunek w wariancie kalkulacyjnym: zysk brutto to L, netto O
+            rzis = rzis.Replace("jin:RZiSPor>", "jin:RZiSKalk>").Replace("jin:L>", "jin:O>").Replace("jin:I>", "jin:L>");
+            File.WriteAllText(plik, xml.Substring(0, od) + rzis + xml.Substring(@do));
+            ctrl.LoadFile(plik);
+            var szd = Tekst(Generuj(ctrl), "Sprawozdanie z dzialalnosci");
+            Assert.Contains("Zysk (strata) brutto: 273 000,00 zł", szd);
+            Assert.Contains("Zysk (strata) netto: 247 665,00 zł", szd);
         }
 
         [Fact]
@@ -158,6 +167,28 @@ namespace Meltalix.Tests
             var apb = Tekst(files, "Aktywa i pasywa bilansu");
             Assert.Contains("Zysk (strata) netto roku obrotowego: 1 053 000,00 zł", apb);
             Assert.Contains("Adam Wierzbicki\nEwa Nowak\nPiotr Zieliński", apb);
+        }
+
+        [Fact]
+        public void JednostkaInna_IncomeStatementByFunction_AndRegistriesUnavailable_SprawozdanieGenerated()
+        {
+            var xml = File.ReadAllText(Sample("sprawozdanie-ji.xml"));
+            int od = xml.IndexOf("<jin:RZiSPor>"), @do = xml.IndexOf("</jin:RZiSPor>") + "</jin:RZiSPor>".Length;
+            var plik = Path.Combine(folder, "sprawozdanie-ji-kalk.xml");
+            File.WriteAllText(plik, xml.Substring(0, od) + "<jin:RZiSKalk><jin:A><dtsf:KwotaA>12500000.00</dtsf:KwotaA></jin:A>" +
+                "<jin:L><dtsf:KwotaA>1300000.00</dtsf:KwotaA></jin:L><jin:O><dtsf:KwotaA>1053000.00</dtsf:KwotaA></jin:O></jin:RZiSKalk>" + xml.Substring(@do));
+            var ctrl = new SprawozdaniaKrsController(context);
+            ctrl.LoadFile(plik);
+
+            var szd = Tekst(Generuj(ctrl), "Sprawozdanie z dzialalnosci");
+            Assert.Contains("Zysk (strata) brutto: 1 300 000,00 zł", szd);
+            Assert.Contains("Zysk (strata) netto: 1 053 000,00 zł", szd);
+
+            // GUS i CRBR nie odpowiedziały, a użytkownik generuje mimo to: dokument dostaje puste dane rejestrów
+            var dokument = new SprawozdanieZDzialalnosciDokument();
+            dokument.Init(ctrl.Jednostka, ctrl.TypJednostkiKrs, folder, null, null, new List<SpolkaIBeneficjenciApiZapytaniaTyp>());
+            dokument.Generate();
+            Assert.Contains("Zysk (strata) netto: 1 053 000,00 zł", Tekst(new List<string> { dokument.DestFile }, "Sprawozdanie z dzialalnosci"));
         }
 
         [Fact]

@@ -28,10 +28,10 @@ namespace Meltalix.Robotyzacja.Krs
             {
                 vars = GenerateJednostkaInna(out dataKrs);
             }
-            vars.Add("dzienWpisuKRS", podmiotDane.Dane.DataWpisuDoRejEwid);
-            vars.Add("formaPrawna", podmiotDane.Dane.FormaPrawna);
-            vars.Add("adres", podmiotDane.Dane.AdresLinia);
-            vars.Add("pkd", String.Join("\n", pkd.Where(x => x.Przewazajace == 1).Select(z => "- " + z.Kod + " - " + z.Nazwa)));
+            vars.Add("dzienWpisuKRS", podmiotDane?.Dane.DataWpisuDoRejEwid);
+            vars.Add("formaPrawna", podmiotDane?.Dane.FormaPrawna);
+            vars.Add("adres", podmiotDane?.Dane.AdresLinia);
+            vars.Add("pkd", String.Join("\n", (pkd ?? new List<PkdItem>()).Where(x => x.Przewazajace == 1).Select(z => "- " + z.Kod + " - " + z.Nazwa)));
             var udzialy = string.Empty;
             var czlonkowieZarzadu = string.Empty;
             int poz = 1;
@@ -48,7 +48,7 @@ namespace Meltalix.Robotyzacja.Krs
             }
             vars.Add("czlonkowieZarzadu", czlonkowieZarzadu.TrimEnd('\n'));
             vars.Add("udzialyWSpolce", udzialy.TrimEnd('\n'));
-            var pkdGlowny = pkd.FirstOrDefault(x => x.Przewazajace == 1);
+            var pkdGlowny = pkd?.FirstOrDefault(x => x.Przewazajace == 1);
             if (pkdGlowny != null)
             {
                 vars.Add("dzialalnosc", pkdGlowny.Nazwa.ToLower());
@@ -118,6 +118,13 @@ namespace Meltalix.Robotyzacja.Krs
                     vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzisp.J.KwotaA));
                     vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisp.L.KwotaA));
                 }
+                else if (rzisInna != null && rzisInna.Item.GetType() == typeof(Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
+                {
+                    var rzisk = (Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)rzisInna.Item;
+                    vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisk.A.KwotaA));
+                    vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzisk.L.KwotaA));
+                    vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisk.O.KwotaA));
+                }
                 if (jm.Item1.GetType() == typeof(BilansJednostkaMala))
                 {
                     var bilans = (BilansJednostkaMala)jm.Item1;
@@ -151,16 +158,26 @@ namespace Meltalix.Robotyzacja.Krs
                         { "nazwaFirmy", ji.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1A.NazwaFirmy },
                         { "nip", ji.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1D }
                     };
-            var rzis = (Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ji.RZiS.Item;
-            vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzis.A.KwotaA));
-            vars.Add("kosztyDzialalnosci", ExtApiMeltalix.Decimal2Str(rzis.B.KwotaA));
-            vars.Add("przychodyOperacyjne", ExtApiMeltalix.Decimal2Str(rzis.D.KwotaA));
-            vars.Add("kosztyOperacyjne", ExtApiMeltalix.Decimal2Str(rzis.E.KwotaA));
-            vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.G.KwotaA));
-            vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.H.KwotaA));
-            vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzis.I.KwotaA));
-            vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzis.J.KwotaA));
-            vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzis.L.KwotaA));
+            if (ji.RZiS.Item.GetType() == typeof(Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
+            {
+                var rzis = (Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ji.RZiS.Item;
+                vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzis.A.KwotaA));
+                vars.Add("kosztyDzialalnosci", ExtApiMeltalix.Decimal2Str(rzis.B.KwotaA));
+                vars.Add("przychodyOperacyjne", ExtApiMeltalix.Decimal2Str(rzis.D.KwotaA));
+                vars.Add("kosztyOperacyjne", ExtApiMeltalix.Decimal2Str(rzis.E.KwotaA));
+                vars.Add("przychodyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.G.KwotaA));
+                vars.Add("kosztyFinansowe", ExtApiMeltalix.Decimal2Str(rzis.H.KwotaA));
+                vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzis.I.KwotaA));
+                vars.Add("podatekDochodowy", ExtApiMeltalix.Decimal2Str(rzis.J.KwotaA));
+                vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzis.L.KwotaA));
+            }
+            else if (ji.RZiS.Item.GetType() == typeof(Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
+            {
+                var rzisk = (Meltalix.Robotyzacja.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)ji.RZiS.Item;
+                vars.Add("przychodyZeSprzedazy", ExtApiMeltalix.Decimal2Str(rzisk.A.KwotaA));
+                vars.Add("wynikBrutto", ExtApiMeltalix.Decimal2Str(rzisk.L.KwotaA));
+                vars.Add("wynikNetto", ExtApiMeltalix.Decimal2Str(rzisk.O.KwotaA));
+            }
             vars.Add("kapitalPodstawowy", ExtApiMeltalix.Decimal2Str(ji.Bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
             return vars;
         }
