@@ -155,7 +155,7 @@ namespace Meltalix.Tests
                 ":62F:C240229PLN3359,50\n:64:C240229PLN3359,50\n", mt940);
         }
 
-        /// <summary>Reguły tekstu, na których stoją czytniki: kwota po kwocie bez separatora tysięcy, dwie postaci daty w wierszu, daty angielskie.</summary>
+        /// <summary>Reguły tekstu, na których stoją czytniki: kwota po kwocie bez separatora tysięcy, dwie postaci daty w wierszu, daty angielskie, numer konta w tekście.</summary>
         [Fact]
         public void WyciagToolsItems_AmountsDatesAndEnglishPeriod()
         {
@@ -165,6 +165,10 @@ namespace Meltalix.Tests
             linia = "05.01.2023 2023-01-06 PRZELEW";
             Assert.Equal(new[] { new DateTime(2023, 1, 5), new DateTime(2023, 1, 6) }, WyciagToolsItems.GetDatyByLine(ref linia).OrderBy(d => d.Key).Select(d => d.Value));
             Assert.Equal("PRZELEW", linia);
+            linia = "05.01.2023 06.01.23 PRZELEW";
+            Assert.Equal(2, WyciagToolsItems.GetDatyByLine(ref linia).Count);
+
+            Assert.Equal("PL61 1090 1014 0000 0712 1981 2874 ", WyciagToolsItems.GetNrKontaFormat("Nr 1 rachunku: PL61109010140000071219812874"));
 
             Assert.Equal(new[] { new DateTime(2023, 1, 1), new DateTime(2023, 1, 31) }, WyciagToolsItems.GetDatesOkres("Statement from Jan 1, 2023 to Jan 31, 2023", out var lang));
             Assert.Equal("en", lang);

@@ -734,8 +734,12 @@ namespace DalreFen.WyciagBnk.Helpers
 
             foreach (Match m in mc)
             {
-                rb += m.Groups[1].Value;
                 string num = m.Groups[2].Value.Replace(" ", "");
+                if (num.Length < 2)
+                {
+                    continue;
+                }
+                rb += m.Groups[1].Value;
                 rb += num.Substring(0, 2) + " ";
                 for (int x = 2; x < num.Length; x += 4)
                 {
